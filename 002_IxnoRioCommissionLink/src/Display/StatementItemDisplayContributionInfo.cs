@@ -1,0 +1,7 @@
+namespace IxnoRio.CommissionLink.Display {
+    /// <summary>
+    /// No members.
+    /// </summary>
+    internal class StatementItemDisplayContributionInfo {
+    }
+}

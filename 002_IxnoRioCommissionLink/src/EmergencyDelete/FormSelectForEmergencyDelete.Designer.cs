@@ -1,0 +1,325 @@
+using System.ComponentModel;
+using System.Windows.Forms;
+using DevExpress.Utils;
+
+namespace IxnoRio.CommissionLink.EmergencyDelete
+{
+    partial class FormSelectForEmergencyDelete
+    {
+        private IContainer components = null;
+
+        private Button buttonInvestigateSource;
+        private Label labelSourceFieldValue;
+        private TextBox textBoxSourceFieldValue;
+        private TextBox textBoxMessage;
+        private Button buttonExit;
+        private Label labelSourceFieldName;
+        private DevExpress.XtraEditors.ComboBoxEdit comboBoxEditSourceFieldName;
+        private DevExpress.XtraEditors.ComboBoxEdit comboBoxEditStatementFieldName;
+        private Label labelStatementFieldName;
+        private TextBox textBoxStatementFieldValue;
+        private Label labelStatementFieldValue;
+        private Button buttonInvestigateStatement;
+        private DevExpress.XtraEditors.ComboBoxEdit comboBoxEditStatementItemFieldName;
+        private Label labelStatementItemFieldName;
+        private TextBox textBoxStatementItemFieldValue;
+        private Label labelStatementItemFieldValue;
+        private Button buttonInvestigateStatementItem;
+        private DevExpress.XtraEditors.LabelControl labelControlMessage;
+        private DevExpress.XtraEditors.LabelControl labelControlNote;
+        private TextBox textBoxNote;
+        private DevExpress.XtraEditors.PanelControl panelControl1;
+        private DevExpress.XtraEditors.LabelControl labelControlDelete;
+        private DevExpress.XtraEditors.SimpleButton simpleButtonDelete;
+        private DevExpress.XtraEditors.TextEdit textEditDelete;
+        private DevExpress.XtraEditors.CheckEdit checkEditDelete;
+        private DevExpress.XtraEditors.LabelControl labelControlDeleteSourceFileKey;
+        private DevExpress.XtraEditors.LabelControl labelControlDeleteInfo;
+        private DevExpress.XtraEditors.SimpleButton simpleButtonClearMessage;
+        private DevExpress.XtraEditors.SimpleButton simpleButtonClearNote;
+        
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {            
+            var resources = new System.ComponentModel.ComponentResourceManager(typeof(FormSelectForEmergencyDelete));
+            this.buttonInvestigateSource = new System.Windows.Forms.Button();
+            this.labelSourceFieldValue = new System.Windows.Forms.Label();
+            this.textBoxSourceFieldValue = new System.Windows.Forms.TextBox();
+            this.textBoxMessage = new System.Windows.Forms.TextBox();
+            this.buttonExit = new System.Windows.Forms.Button();
+            this.labelSourceFieldName = new System.Windows.Forms.Label();
+            this.comboBoxEditSourceFieldName = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.comboBoxEditStatementFieldName = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.labelStatementFieldName = new System.Windows.Forms.Label();
+            this.textBoxStatementFieldValue = new System.Windows.Forms.TextBox();
+            this.labelStatementFieldValue = new System.Windows.Forms.Label();
+            this.buttonInvestigateStatement = new System.Windows.Forms.Button();
+            this.comboBoxEditStatementItemFieldName = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.labelStatementItemFieldName = new System.Windows.Forms.Label();
+            this.textBoxStatementItemFieldValue = new System.Windows.Forms.TextBox();
+            this.labelStatementItemFieldValue = new System.Windows.Forms.Label();
+            this.buttonInvestigateStatementItem = new System.Windows.Forms.Button();
+            this.labelControlMessage = new DevExpress.XtraEditors.LabelControl();
+            this.labelControlNote = new DevExpress.XtraEditors.LabelControl();
+            this.textBoxNote = new System.Windows.Forms.TextBox();
+            this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
+            this.labelControlDeleteInfo = new DevExpress.XtraEditors.LabelControl();
+            this.labelControlDeleteSourceFileKey = new DevExpress.XtraEditors.LabelControl();
+            this.simpleButtonDelete = new DevExpress.XtraEditors.SimpleButton();
+            this.textEditDelete = new DevExpress.XtraEditors.TextEdit();
+            this.checkEditDelete = new DevExpress.XtraEditors.CheckEdit();
+            this.labelControlDelete = new DevExpress.XtraEditors.LabelControl();
+            this.simpleButtonClearMessage = new DevExpress.XtraEditors.SimpleButton();
+            this.simpleButtonClearNote = new DevExpress.XtraEditors.SimpleButton();
+            ((System.ComponentModel.ISupportInitialize)(this.comboBoxEditSourceFieldName.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.comboBoxEditStatementFieldName.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.comboBoxEditStatementItemFieldName.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).BeginInit();
+            this.panelControl1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.textEditDelete.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.checkEditDelete.Properties)).BeginInit();
+            this.SuspendLayout();            
+            this.buttonInvestigateSource.Location = new System.Drawing.Point(469, 74);
+            this.buttonInvestigateSource.Name = "buttonInvestigateSource";
+            this.buttonInvestigateSource.Size = new System.Drawing.Size(141, 23);
+            this.buttonInvestigateSource.TabIndex = 4;
+            this.buttonInvestigateSource.Text = "Investigate &Source";
+            this.buttonInvestigateSource.UseVisualStyleBackColor = true;
+            this.buttonInvestigateSource.Click += new System.EventHandler(this.buttonInvestigateSource_Click);            
+            this.labelSourceFieldValue.AutoSize = true;
+            this.labelSourceFieldValue.Location = new System.Drawing.Point(11, 55);
+            this.labelSourceFieldValue.Name = "labelSourceFieldValue";
+            this.labelSourceFieldValue.Size = new System.Drawing.Size(96, 13);
+            this.labelSourceFieldValue.TabIndex = 2;
+            this.labelSourceFieldValue.Text = "Source Field Value";
+            this.textBoxSourceFieldValue.Location = new System.Drawing.Point(151, 48);
+            this.textBoxSourceFieldValue.Name = "textBoxSourceFieldValue";
+            this.textBoxSourceFieldValue.Size = new System.Drawing.Size(459, 20);
+            this.textBoxSourceFieldValue.TabIndex = 3;
+            this.textBoxMessage.Location = new System.Drawing.Point(14, 316);
+            this.textBoxMessage.Multiline = true;
+            this.textBoxMessage.Name = "textBoxMessage";
+            this.textBoxMessage.ReadOnly = true;            
+            this.textBoxMessage.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.textBoxMessage.Size = new System.Drawing.Size(293, 262);
+            this.textBoxMessage.TabIndex = 19;
+            this.buttonExit.Location = new System.Drawing.Point(509, 692);
+            this.buttonExit.Name = "buttonExit";
+            this.buttonExit.Size = new System.Drawing.Size(101, 23);
+            this.buttonExit.TabIndex = 28;
+            this.buttonExit.Text = "E&xit";
+            this.buttonExit.UseVisualStyleBackColor = true;
+            this.buttonExit.Click += new System.EventHandler(this.buttonExit_Click);            
+            this.labelSourceFieldName.AutoSize = true;
+            this.labelSourceFieldName.Location = new System.Drawing.Point(11, 16);
+            this.labelSourceFieldName.Name = "labelSourceFieldName";            
+            this.labelSourceFieldName.Size = new System.Drawing.Size(97, 13);
+            this.labelSourceFieldName.TabIndex = 0;
+            this.labelSourceFieldName.Text = "Source Field Name";
+            this.comboBoxEditSourceFieldName.EditValue = "<Choose a Field>";
+            this.comboBoxEditSourceFieldName.Location = new System.Drawing.Point(151, 12);
+            this.comboBoxEditSourceFieldName.Name = "comboBoxEditSourceFieldName";
+            this.comboBoxEditSourceFieldName.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
+            this.comboBoxEditSourceFieldName.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});            
+            this.comboBoxEditSourceFieldName.Properties.Items.AddRange(new object[] {
+            "File Name",
+            "Source File Key",
+            "Source File Id (PK)"});
+            this.comboBoxEditSourceFieldName.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;            
+            this.comboBoxEditSourceFieldName.Size = new System.Drawing.Size(156, 22);
+            this.comboBoxEditSourceFieldName.TabIndex = 1;
+            this.comboBoxEditStatementFieldName.EditValue = "<Choose a Field>";
+            this.comboBoxEditStatementFieldName.Location = new System.Drawing.Point(151, 97);
+            this.comboBoxEditStatementFieldName.Name = "comboBoxEditStatementFieldName";
+            this.comboBoxEditStatementFieldName.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
+            this.comboBoxEditStatementFieldName.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.comboBoxEditStatementFieldName.Properties.Items.AddRange(new object[] {
+            "Reference",
+            "Source File Id",
+            "Statement Id (PK)"});
+            this.comboBoxEditStatementFieldName.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;            
+            this.comboBoxEditStatementFieldName.Size = new System.Drawing.Size(156, 22);
+            this.comboBoxEditStatementFieldName.TabIndex = 6;
+            this.labelStatementFieldName.AutoSize = true;
+            this.labelStatementFieldName.Location = new System.Drawing.Point(11, 101);
+            this.labelStatementFieldName.Name = "labelStatementFieldName";            
+            this.labelStatementFieldName.Size = new System.Drawing.Size(111, 13);
+            this.labelStatementFieldName.TabIndex = 5;
+            this.labelStatementFieldName.Text = "Statement Field Name";
+            this.textBoxStatementFieldValue.Location = new System.Drawing.Point(151, 137);
+            this.textBoxStatementFieldValue.Name = "textBoxStatementFieldValue";            
+            this.textBoxStatementFieldValue.Size = new System.Drawing.Size(459, 20);
+            this.textBoxStatementFieldValue.TabIndex = 8;
+            this.labelStatementFieldValue.AutoSize = true;
+            this.labelStatementFieldValue.Location = new System.Drawing.Point(11, 140);
+            this.labelStatementFieldValue.Name = "labelStatementFieldValue";            
+            this.labelStatementFieldValue.Size = new System.Drawing.Size(110, 13);
+            this.labelStatementFieldValue.TabIndex = 7;
+            this.labelStatementFieldValue.Text = "Statement Field Value";
+            this.buttonInvestigateStatement.Location = new System.Drawing.Point(469, 163);
+            this.buttonInvestigateStatement.Name = "buttonInvestigateStatement";
+            this.buttonInvestigateStatement.Size = new System.Drawing.Size(141, 23);
+            this.buttonInvestigateStatement.TabIndex = 9;
+            this.buttonInvestigateStatement.Text = "Investigate S&tatement";
+            this.buttonInvestigateStatement.UseVisualStyleBackColor = true;
+            this.buttonInvestigateStatement.Click += new System.EventHandler(this.buttonInvestigateStatement_Click);            
+            this.comboBoxEditStatementItemFieldName.EditValue = "<Choose a Field>";
+            this.comboBoxEditStatementItemFieldName.Location = new System.Drawing.Point(151, 185);
+            this.comboBoxEditStatementItemFieldName.Name = "comboBoxEditStatementItemFieldName";
+            this.comboBoxEditStatementItemFieldName.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
+            this.comboBoxEditStatementItemFieldName.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.comboBoxEditStatementItemFieldName.Properties.Items.AddRange(new object[] {
+            "Policy Number",
+            "Statement Id",
+            "Statement Item Id (PK)"});
+            this.comboBoxEditStatementItemFieldName.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;            
+            this.comboBoxEditStatementItemFieldName.Size = new System.Drawing.Size(156, 22);
+            this.comboBoxEditStatementItemFieldName.TabIndex = 11;
+            this.labelStatementItemFieldName.AutoSize = true;
+            this.labelStatementItemFieldName.Location = new System.Drawing.Point(11, 189);
+            this.labelStatementItemFieldName.Name = "labelStatementItemFieldName";            
+            this.labelStatementItemFieldName.Size = new System.Drawing.Size(134, 13);
+            this.labelStatementItemFieldName.TabIndex = 10;
+            this.labelStatementItemFieldName.Text = "Statement Item Field Name";
+            this.textBoxStatementItemFieldValue.Location = new System.Drawing.Point(151, 225);
+            this.textBoxStatementItemFieldValue.Name = "textBoxStatementItemFieldValue";            
+            this.textBoxStatementItemFieldValue.Size = new System.Drawing.Size(459, 20);
+            this.textBoxStatementItemFieldValue.TabIndex = 13;
+            this.labelStatementItemFieldValue.AutoSize = true;
+            this.labelStatementItemFieldValue.Location = new System.Drawing.Point(11, 228);
+            this.labelStatementItemFieldValue.Name = "labelStatementItemFieldValue";            
+            this.labelStatementItemFieldValue.Size = new System.Drawing.Size(133, 13);
+            this.labelStatementItemFieldValue.TabIndex = 12;
+            this.labelStatementItemFieldValue.Text = "Statement Item Field Value";
+            this.buttonInvestigateStatementItem.Location = new System.Drawing.Point(469, 251);
+            this.buttonInvestigateStatementItem.Name = "buttonInvestigateStatementItem";
+            this.buttonInvestigateStatementItem.Size = new System.Drawing.Size(141, 23);
+            this.buttonInvestigateStatementItem.TabIndex = 14;
+            this.buttonInvestigateStatementItem.Text = "Investigate Statement &Item";
+            this.buttonInvestigateStatementItem.UseVisualStyleBackColor = true;
+            this.buttonInvestigateStatementItem.Click += new System.EventHandler(this.buttonInvestigateStatementItem_Click);            
+            this.labelControlMessage.Location = new System.Drawing.Point(15, 297);
+            this.labelControlMessage.Name = "labelControlMessage";            
+            this.labelControlMessage.Size = new System.Drawing.Size(92, 13);
+            this.labelControlMessage.TabIndex = 15;
+            this.labelControlMessage.Text = "Message Container";
+            this.labelControlNote.Location = new System.Drawing.Point(317, 297);
+            this.labelControlNote.Name = "labelControlNote";            
+            this.labelControlNote.Size = new System.Drawing.Size(73, 13);
+            this.labelControlNote.TabIndex = 17;
+            this.labelControlNote.Text = "Note Container";
+            this.textBoxNote.Location = new System.Drawing.Point(317, 316);
+            this.textBoxNote.Multiline = true;
+            this.textBoxNote.Name = "textBoxNote";            
+            this.textBoxNote.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.textBoxNote.Size = new System.Drawing.Size(293, 262);
+            this.textBoxNote.TabIndex = 20;
+            this.panelControl1.Controls.Add(this.labelControlDeleteInfo);
+            this.panelControl1.Controls.Add(this.labelControlDeleteSourceFileKey);
+            this.panelControl1.Controls.Add(this.simpleButtonDelete);
+            this.panelControl1.Controls.Add(this.textEditDelete);
+            this.panelControl1.Controls.Add(this.checkEditDelete);
+            this.panelControl1.Controls.Add(this.labelControlDelete);
+            this.panelControl1.Location = new System.Drawing.Point(14, 596);
+            this.panelControl1.Name = "panelControl1";            
+            this.panelControl1.Size = new System.Drawing.Size(596, 90);
+            this.panelControl1.TabIndex = 21;
+            this.labelControlDeleteInfo.Appearance.ForeColor = System.Drawing.Color.Red;
+            this.labelControlDeleteInfo.Location = new System.Drawing.Point(5, 32);
+            this.labelControlDeleteInfo.Name = "labelControlDeleteInfo";            
+            this.labelControlDeleteInfo.Size = new System.Drawing.Size(479, 13);
+            this.labelControlDeleteInfo.TabIndex = 23;
+            this.labelControlDeleteInfo.Text = "Use this facility only if you are sure of your actions && you know exactly which source file key to use.";
+            this.labelControlDeleteSourceFileKey.Location = new System.Drawing.Point(163, 61);
+            this.labelControlDeleteSourceFileKey.Name = "labelControlDeleteSourceFileKey";            
+            this.labelControlDeleteSourceFileKey.Size = new System.Drawing.Size(102, 13);
+            this.labelControlDeleteSourceFileKey.TabIndex = 25;
+            this.labelControlDeleteSourceFileKey.Text = "Enter Source File Key";
+            this.simpleButtonDelete.Location = new System.Drawing.Point(489, 57);
+            this.simpleButtonDelete.Name = "simpleButtonDelete";
+            this.simpleButtonDelete.Size = new System.Drawing.Size(92, 19);
+            this.simpleButtonDelete.TabIndex = 27;
+            this.simpleButtonDelete.Text = "&Delete";
+            this.simpleButtonDelete.Click += new System.EventHandler(this.simpleButtonDelete_Click);            
+            this.textEditDelete.Location = new System.Drawing.Point(271, 57);
+            this.textEditDelete.Name = "textEditDelete";            
+            this.textEditDelete.Size = new System.Drawing.Size(203, 20);
+            this.textEditDelete.TabIndex = 26;
+            this.checkEditDelete.Location = new System.Drawing.Point(5, 57);
+            this.checkEditDelete.Name = "checkEditDelete";
+            this.checkEditDelete.Properties.Caption = "Activate Delete Facility";
+            this.checkEditDelete.Properties.GlyphAlignment = HorzAlignment.Far;
+            this.checkEditDelete.Size = new System.Drawing.Size(139, 19);
+            this.checkEditDelete.TabIndex = 24;
+            this.checkEditDelete.CheckedChanged += new System.EventHandler(this.checkEditDelete_CheckedChanged);            
+            this.labelControlDelete.Location = new System.Drawing.Point(5, 5);
+            this.labelControlDelete.Name = "labelControlDelete";            
+            this.labelControlDelete.Size = new System.Drawing.Size(67, 13);
+            this.labelControlDelete.TabIndex = 22;
+            this.labelControlDelete.Text = "Delete Facility";
+            this.simpleButtonClearMessage.Location = new System.Drawing.Point(113, 290);
+            this.simpleButtonClearMessage.Name = "simpleButtonClearMessage";
+            this.simpleButtonClearMessage.Size = new System.Drawing.Size(111, 20);
+            this.simpleButtonClearMessage.TabIndex = 16;
+            this.simpleButtonClearMessage.Text = "Clear &Message";
+            this.simpleButtonClearMessage.Click += new System.EventHandler(this.simpleButtonClearMessage_Click);            
+            this.simpleButtonClearNote.Location = new System.Drawing.Point(396, 290);
+            this.simpleButtonClearNote.Name = "simpleButtonClearNote";            
+            this.simpleButtonClearNote.Size = new System.Drawing.Size(111, 20);
+            this.simpleButtonClearNote.TabIndex = 18;
+            this.simpleButtonClearNote.Text = "Clear &Note";
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(627, 722);
+            this.Controls.Add(this.simpleButtonClearNote);
+            this.Controls.Add(this.simpleButtonClearMessage);
+            this.Controls.Add(this.panelControl1);
+            this.Controls.Add(this.textBoxNote);
+            this.Controls.Add(this.labelControlNote);
+            this.Controls.Add(this.labelControlMessage);
+            this.Controls.Add(this.comboBoxEditStatementItemFieldName);
+            this.Controls.Add(this.labelStatementItemFieldName);
+            this.Controls.Add(this.textBoxStatementItemFieldValue);
+            this.Controls.Add(this.labelStatementItemFieldValue);
+            this.Controls.Add(this.buttonInvestigateStatementItem);
+            this.Controls.Add(this.comboBoxEditStatementFieldName);
+            this.Controls.Add(this.labelStatementFieldName);
+            this.Controls.Add(this.textBoxStatementFieldValue);
+            this.Controls.Add(this.labelStatementFieldValue);
+            this.Controls.Add(this.buttonInvestigateStatement);
+            this.Controls.Add(this.comboBoxEditSourceFieldName);
+            this.Controls.Add(this.labelSourceFieldName);
+            this.Controls.Add(this.buttonExit);
+            this.Controls.Add(this.textBoxMessage);
+            this.Controls.Add(this.textBoxSourceFieldValue);
+            this.Controls.Add(this.labelSourceFieldValue);
+            this.Controls.Add(this.buttonInvestigateSource);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.Name = "FormSelectForEmergencyDelete";
+            this.Text = "Emergency Delete Form";
+            this.Load += new System.EventHandler(this.FormSelectForEmergencyDelete_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.comboBoxEditSourceFieldName.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.comboBoxEditStatementFieldName.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.comboBoxEditStatementItemFieldName.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).EndInit();
+            this.panelControl1.ResumeLayout(false);
+            this.panelControl1.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.textEditDelete.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.checkEditDelete.Properties)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+    }
+}

@@ -1,0 +1,70 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Windows.Forms;
+
+using IxnoRio.CommissionLink.Commands;
+using IxnoRio.CommissionLink.Core;
+using IxnoRio.CommissionLink.Core.StatementImports;
+using IxnoRio.CommissionLink.Library;
+using IxnoRio.CommissionLink.Providers.Sesame;
+
+namespace IxnoRio.CommissionLink.StatementsFormImports.LoadProducts
+{
+    public class SesameSourceFile : LoadSourceFile
+    {
+        #region '1. System override methods'
+
+        public override string[] FilterAndFilePathsOpenDialog()
+        {
+            var openFileDialogFilter = "CSV Files (sesame*.csv)|Sesame*.csv";
+            return GeneralUtility.GetSoureFileFullPath("Sesame", openFileDialogFilter);
+        }
+
+        public override bool ProviderNameDragAndDrop(string sourceFileFullPath)
+        {
+            var found = false;
+
+            var file = Path.GetFileName(sourceFileFullPath);
+            if (file.Length < 21)
+            {
+                return found;
+            }
+
+            var ext = Path.GetExtension(file).ToLower();
+            var prefix = file.Substring(0, 6).ToLower();
+            if (ext.Equals(".csv") && prefix.Equals("sesame"))
+            {
+                found = true;
+            }
+
+            return found;
+        }
+
+        public override void ExecuteToAcquireStatement(string sourceFileFullPath)
+        {
+            var statement = new SesameGetStatement(sourceFileFullPath, Application.StartupPath);
+            statement.Execute();
+
+            if (ComStatementCommands.CCC_IsSourceFileInDatabase(statement.CCC_DatabaseRecord.SourceFile.SourceFileKey))
+            {
+                MessageBox.Show("Source File already loaded.");
+                return;
+            }
+
+            foreach (var stat in statement.CCC_DatabaseRecord.Statements)
+            {
+                if (ComStatementCommands.CCC_IsStatementFileInDatabase(stat.CCC_Reference))
+                {
+                    Trace.WriteLine(String.Format("Statement with Reference [{0}] already loaded.", stat.CCC_Reference));
+                    MessageBox.Show(String.Format("Statement with Reference [{0}] already loaded.", stat.CCC_Reference));
+                    return;
+                }
+            }
+
+            ComStatementCommands.CCC_InsertDatabaseRecord(statement.CCC_DatabaseRecord);
+        }
+
+        #endregion
+    }
+}

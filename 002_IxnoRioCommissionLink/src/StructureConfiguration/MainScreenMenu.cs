@@ -1,0 +1,36 @@
+using System;
+using IxnoRio.CommissionLink.Core;
+
+namespace IxnoRio.CommissionLink.StructureConfiguration
+{
+    /// <summary>
+    /// Holds the toolbar layouts of the main screen.
+    /// </summary>
+    [Serializable]
+    public sealed class MainScreenMenu
+    {
+        /// <summary>
+        /// Stored as strings in the XML config file.
+        /// </summary>
+        public string PrimaryToolbars { get; set; }
+        public string SeconderyToolbars { get; set; }
+
+        /// <summary>
+        /// Gets the default Wid list of the MainScreenSettings Enum Value
+        /// </summary>
+        /// <param name="areaCategory">The area category.</param>
+        /// <returns></returns>
+        public string GetDefaultListWid(MainScreenSettings areaCategory)
+        {
+            // Only Secondary returns a value; every other area category returns null, including
+            // Primary.
+            string wid = null;
+
+            if (areaCategory == MainScreenSettings.Secondary)
+            {
+                wid = SeconderyToolbars;
+            }
+            return wid;
+        }
+    }
+}

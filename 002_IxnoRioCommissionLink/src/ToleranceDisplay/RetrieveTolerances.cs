@@ -1,0 +1,59 @@
+using System;
+using IxnoRio.CommissionLink.Core;
+
+namespace IxnoRio.CommissionLink.ToleranceDisplay {
+    /// <summary>
+    /// Builds the tolerance values and mode from the user settings.
+    /// </summary>
+    public class RetrieveTolerances {
+        public ToleranceValues GetToleranceSettings() {
+            IxnoRio.CommissionLink.Properties.Settings settings = IxnoRio.CommissionLink.Properties.Settings.Default;
+            ToleranceValues tolerance = new ToleranceValues();
+            // Chooses between a start/end day window and a plus-or-minus days value. It matters
+            // only when the date is not exact.
+            bool customRange = settings.ToleranceCustomRange;
+            tolerance.AmountValue = settings.ToleranceAmountValue;
+            tolerance.AmountPercent = settings.ToleranceAmountPercentValue;
+            tolerance.DateDays = settings.ToleranceDateDaysValue;
+            tolerance.StartDays = settings.ToleranceStartDays;
+            tolerance.EndDays = settings.ToleranceEndDays;
+
+            bool exactAmount = settings.ToleranceExactAmount;
+            bool exactDate = settings.ToleranceExactDate;
+            bool byValue = settings.ToleranceAmountByValue;
+            bool byPercent = settings.ToleranceAmountByPercent;
+
+            // Exact amount takes priority, so the by-value and by-percent flags are ignored
+            // whenever it is set.
+            if (exactAmount && exactDate) {
+                tolerance.ToleranceMode = ToleranceMode.ExactAmountExactDate;
+            } else if (!exactAmount && exactDate) {
+                if (byValue && byPercent) {
+                    tolerance.ToleranceMode = ToleranceMode.AmountValueAndPercentExactDate;
+                } else if (!byValue && byPercent) {
+                    tolerance.ToleranceMode = ToleranceMode.AmountPercentExactDate;
+                } else if (byValue && !byPercent) {
+                    tolerance.ToleranceMode = ToleranceMode.AmountValueExactDate;
+                } else {
+                    // Inexact amount needs at least one of value or percent; with neither set,
+                    // auto-posting fails with this exception.
+                    throw new ApplicationException("Ambiguous amount-date tolerance settings(Level 2, [Exact Date]).");
+                }
+            } else if (!exactAmount && !exactDate) {
+                if (byValue && byPercent) {
+                    tolerance.ToleranceMode = customRange ? ToleranceMode.AmountValueAndPercentDateRange : ToleranceMode.AmountValueAndPercentDateDays;
+                } else if (!byValue && byPercent) {
+                    tolerance.ToleranceMode = customRange ? ToleranceMode.AmountPercentDateRange : ToleranceMode.AmountPercentDateDays;
+                } else if (byValue && !byPercent) {
+                    tolerance.ToleranceMode = customRange ? ToleranceMode.AmountValueDateRange : ToleranceMode.AmountValueDateDays;
+                } else {
+                    throw new ApplicationException("Ambiguous amount-date tolerance settings(Level 2, [Days]).");
+                }
+            } else {
+                // Exact amount with an inexact date. Both amount flags are ignored here as well.
+                tolerance.ToleranceMode = customRange ? ToleranceMode.ExactAmountDateRange : ToleranceMode.ExactAmountDateDays;
+            }
+            return tolerance;
+        }
+    }
+}

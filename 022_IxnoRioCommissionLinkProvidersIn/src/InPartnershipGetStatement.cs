@@ -1,0 +1,119 @@
+using System.IO;
+using IxnoRio.CommissionLink.Core;
+
+namespace IxnoRio.CommissionLink.Providers.InPartnership
+{
+    /// <summary>
+    /// Loads the source file, converts it to one statement, and passes source text, its XML, the
+    /// three XSLT texts and the statement to the loader.
+    /// </summary>
+    public class InPartnershipGetStatement : GetStatementCore
+    {
+        // Constants
+        private const string SourceXsltFilename = "IP_Source.xslt";
+        private const string StatementXsltFilename = "IP_Statement.xslt";
+        private const string StatementItemXsltFilename = "IP_StatementItem.xslt";
+
+        // Private Fields
+        string _xsltPath;
+
+        string _DDD_sourceText = null;
+        string _DDD_sourceXmlText = null;
+        Source _DDD_Source = null;
+        StatementCore[] _DDD_statements = null;
+
+        DBMap_DatabaseRecord _CCC_databaseRecord = null;
+
+        public InPartnershipGetStatement(string sourceFileFullPath, string applicationStartupPath)
+            : base(sourceFileFullPath)
+        {
+            // XSLT templates are read from an Xslt folder under the startup path each time Execute
+            // runs.
+            _xsltPath = Path.Combine(applicationStartupPath, "Xslt");
+        }
+
+        #region Properties
+
+        public DBMap_DatabaseRecord CCC_DatabaseRecord
+        {
+            get { return _CCC_databaseRecord; }
+        }
+
+        #endregion
+
+        #region Private Methods
+
+        private void DDD_ProcessSourceFile()
+        {
+            _DDD_sourceText = File.ReadAllText(_sourceFullPath);
+            ConvertToSource source = new ConvertToSource(_DDD_sourceText);
+            source.SourceFilePath = _sourceFullPath;
+            _DDD_Source = source.DoIt();
+            _DDD_sourceXmlText = Util.Serialize(_DDD_Source);
+        }
+
+        private void DDD_ProcessStatements()
+        {
+            // This provider always produces exactly one statement per file.
+            int statementCount = 1;
+            _DDD_statements = new StatementCore[statementCount];
+            for (int index = 0; index < statementCount; index++)
+            {
+                ConvertToStatement convert = new ConvertToStatement(_DDD_Source);
+                InPartnershipStatement statement = convert.DoIt();
+                _DDD_statements[index] = statement;
+            }
+        }
+
+        #endregion Private Methods
+
+        #region Public Methods
+
+        /// <summary>
+        /// The source must be processed before statements, since conversion reads the Source built
+        /// there.
+        /// </summary>
+        public void Execute()
+        {
+            DDD_ProcessSourceFile();
+            DDD_ProcessStatements();
+
+            DDDD.Info ddddInfo = new DDDD.Info();
+            ddddInfo.Provider = Provider.InPartnership;
+            ddddInfo.SourceFileId = GetSourceFileId();
+            ddddInfo.SourceFileName = Path.GetFileName(_sourceFullPath);
+            ddddInfo.SourceFileText = _DDD_sourceText;
+            ddddInfo.SourceUniqueFileIdentifier = _DDD_Source.Reference;
+            ddddInfo.SourceXmlText = _DDD_sourceXmlText;
+            ddddInfo.SourceXsltText = GetSourceFileXsltText();
+            ddddInfo.StatementStatus = StatementStatus.Complete;
+            ddddInfo.StatementXsltText = GetStatementXsltText();
+            ddddInfo.StatementItemIgnoreReason = IgnoreReason.NotIgnored;
+            // Items are stored as not ignored, incomplete and with no payment status set.
+            ddddInfo.StatementItemIsComplete = false;
+            ddddInfo.StatementItemStatus = PaymentStatus.NotSet;
+            ddddInfo.StatementItemXsltText = GetStatementItemXsltText();
+            ddddInfo.Statements = _DDD_statements;
+
+            DDDD D = new DDDD(ddddInfo);
+            _CCC_databaseRecord = D.Execute();
+        }
+
+        private string GetSourceFileXsltText()
+        {
+            return File.ReadAllText(Path.Combine(_xsltPath, SourceXsltFilename));
+        }
+
+        private string GetStatementXsltText()
+        {
+            return File.ReadAllText(Path.Combine(_xsltPath, StatementXsltFilename));
+        }
+
+        private string GetStatementItemXsltText()
+        {
+            return File.ReadAllText(Path.Combine(_xsltPath, StatementItemXsltFilename));
+        }
+
+        #endregion Public Methods
+    }
+}

@@ -1,0 +1,18 @@
+using System.Xml.Serialization;
+using IxnoRio.CommissionLink.Core;
+
+namespace IxnoRio.CommissionLink.Providers.SevenInvestmentManagement
+{
+	[XmlRoot(IsNullable = false, ElementName = "SIMConfiguration")]
+	public class SIM_Configuration : ConfigurationCore
+	{
+		/// <summary>
+		/// Ties this configuration to the PLT_SIM provider so the shared core knows which provider
+		/// it describes.
+		/// </summary>
+		protected override Provider GetProvider()
+		{
+			return Provider.PLT_SIM;
+		}
+	}
+}

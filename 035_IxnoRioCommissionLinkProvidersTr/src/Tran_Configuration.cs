@@ -1,0 +1,17 @@
+using IxnoRio.CommissionLink.Core;
+using System.Xml.Serialization;
+
+namespace IxnoRio.CommissionLink.Providers.Transact
+{
+    [XmlRoot(IsNullable = false, ElementName = "TransactConfiguration")]
+    public class Tran_Configuration : ConfigurationCore
+    {
+        /// <summary>
+        /// Ties this configuration to the Tran provider.
+        /// </summary>
+        protected override Provider GetProvider()
+        {
+            return Provider.Tran;
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using IxnoRio.Core;
+using IxnoRio.SolneRix.MockDomainObjects.Classes;
+using System;
+using System.Collections.Generic;
+
+namespace IxnoRio.SolneRix.Commands.HelperCommands
+{
+  [Serializable]
+  public class GetBusinessDetailTermsCommand : FacadeCommand
+  {
+    public GetBusinessDetailTermsCommand()
+    {
+    }
+
+    public List<ClientBusinessOptionsItem> Result
+    {
+      get { return (List<ClientBusinessOptionsItem>)BaseResult; }
+      set { BaseResult = value; }
+    }
+
+    public List<string> BusinessWids;
+  }
+}

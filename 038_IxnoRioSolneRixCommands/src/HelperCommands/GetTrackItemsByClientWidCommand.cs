@@ -1,0 +1,23 @@
+using System;
+using System.Data;
+using IxnoRio.Core;
+using IxnoRio.Common.GeneralSystems;
+
+namespace IxnoRio.SolneRix.Commands.HelperCommands
+{
+  [Serializable]
+  public class GetTrackItemsByClientWidCommand : FacadeCommand
+  {
+    public GetTrackItemsByClientWidCommand()
+    {
+    }
+
+    public DataSet Result
+    {
+      get { return (DataSet)BaseResult; }
+      set { BaseResult = value; }
+    }
+
+    public string Wid;
+  }
+}

@@ -1,0 +1,35 @@
+using System;
+using IxnoRio.Common.GeneralSystems;
+using IxnoRio.Core;
+using IxnoRio.SolneRix.MockDomainObjects;
+
+namespace IxnoRio.SolneRix.Commands.TypedCommands
+{
+    /// <summary>
+    /// Selects final salary pension rows by one business CPR key instead of a Query. It derives
+    /// from FacadeCommand directly.
+    /// </summary>
+    [Serializable]
+    public class FinalSalaryPensionMembersSelectCommand : FacadeCommand
+    {
+        public SystemInformation ServerDetails;
+        public string InputBusinessCprWid;
+
+        /// <summary>
+        /// Hides the base Result with a typed cast over BaseResult. Storing another type makes the
+        /// getter throw.
+        /// </summary>
+        public new FinalSalaryPensionTypedDataTableEnhanced Result
+        {
+            get { return (FinalSalaryPensionTypedDataTableEnhanced)BaseResult; }
+            set { BaseResult = value; }
+        }
+        /// <summary>
+        /// Result must be non-null here, or setting the format throws.
+        /// </summary>
+        public override void ResultPreSerialization()
+        {
+            Result.RemotingFormat = System.Data.SerializationFormat.Binary;
+        }
+    }
+}

@@ -1,0 +1,3 @@
+namespace IxnoRio.SolneRix.MockDomainObjects
+{
+}

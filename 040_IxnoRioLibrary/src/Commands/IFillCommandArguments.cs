@@ -1,0 +1,7 @@
+namespace IxnoRio.Library.Commands
+{
+  public interface IFillCommandArguments
+  {
+		void FillCommandArguments(CommandWithArguments command);
+  }
+} 

@@ -1,0 +1,9 @@
+namespace IxnoRio.Library.Framework
+{
+    public enum ProviderType
+    {
+        OleDB,
+        SqlClient,
+        Oracle
+    }
+}

@@ -1,0 +1,10 @@
+namespace IxnoRio.Library.Manager2
+{
+    /// <summary>
+    /// Refreshes the zone details from whatever object is now current.
+    /// </summary>
+    public interface IAppZoneManagerDetailsUpdateBehaviour
+    {
+        void UpdateZoneDetails(object currentObject);
+    }
+}
