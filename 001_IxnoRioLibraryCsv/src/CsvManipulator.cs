@@ -12,14 +12,14 @@ namespace IxnoRio.Library.Csv
     /// </summary>
     public class CsvManipulator
     {
-        CsvReader _reader;
+        Csv2.CsvReader _reader;
         string _sourceFile;
         string _destinationFile;
 
         public bool HasHeaders { get; set; } = true;
         public bool HasQuotes { get; set; } = true;
         public char Delim { get; set; } = ',';
-        public CsvReader.EncodingTypes Encoding { get; set; } = CsvReader.EncodingTypes.UTF8;
+        public Csv2.CsvReader.EncodingTypes Encoding { get; set; } = Csv2.CsvReader.EncodingTypes.UTF8;
 
         public sealed class LineItem
         {
@@ -43,7 +43,7 @@ namespace IxnoRio.Library.Csv
 
         public bool ProcessFile(bool autowriteFile = true)
         {
-            _reader = new CsvReader(_sourceFile, HasHeaders, HasQuotes, Delim, Encoding);
+            _reader = new Csv2.CsvReader(_sourceFile, HasHeaders, HasQuotes, Delim, Encoding);
             HeaderLine = string.Empty;
             LineItems = new List<LineItem>();
             LineCount = 0;

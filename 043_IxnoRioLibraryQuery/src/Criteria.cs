@@ -55,7 +55,13 @@ namespace IxnoRio.Library.Query
             DateMonthEquals,
             DateMonthGreaterThanOrEquals,
             DateMonthLessThanOrEquals,
-            SQLExpression
+            SQLExpression,
+            Custom,
+            IsIn,
+            IsBlank,
+            MonthPart,
+            QuarterPart,
+            YearPart
         }
     }
 }

@@ -90,12 +90,13 @@ namespace IxnoRio.Library.Query
             Text,
             Number,
             DateType,
-            DateTime
+            DateTime,
+            IsBlankText
         }
 
         /// <summary>
-        /// Word operators are padded with spaces and symbols are not. In and InSubQuery share " IN
-        /// ", and the DateMonth operators map to plain comparisons. SQLExpression or any unlisted
+        /// Word operators are padded with spaces and symbols are not. In, InSubQuery and IsIn share " IN
+        /// ", and the DateMonth and date-part operators map to plain comparisons. SQLExpression or any unlisted
         /// value gives an empty string.
         /// </summary>
         public static string GetOperator(Criteria.CriteriaOperator thisOperator) {
@@ -126,6 +127,12 @@ namespace IxnoRio.Library.Query
                     return ">=";
                 case Criteria.CriteriaOperator.DateMonthLessThanOrEquals:
                     return "<=";
+                case Criteria.CriteriaOperator.IsIn:
+                    return " IN ";
+                case Criteria.CriteriaOperator.MonthPart:
+                case Criteria.CriteriaOperator.QuarterPart:
+                case Criteria.CriteriaOperator.YearPart:
+                    return "=";
 
                 default:
                     return "";

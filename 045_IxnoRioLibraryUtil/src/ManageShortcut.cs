@@ -19,8 +19,8 @@ namespace IxnoRio.Library.Util
             {
                 File.Delete(shortcutData.Path);
             }
-            var ws = new IWshRuntimeLibrary.WshShellClass();
-            IWshRuntimeLibrary.IWshShortcut shortcut = (IWshRuntimeLibrary.IWshShortcut)ws.CreateShortcut(shortcutData.Path);
+            dynamic ws = System.Activator.CreateInstance(System.Type.GetTypeFromProgID("WScript.Shell"));
+            dynamic shortcut = ws.CreateShortcut(shortcutData.Path);
             shortcut.Arguments = shortcutData.Arguments;
             shortcut.TargetPath = shortcutData.TargetPath;
             if(shortcutData.IconLocation != "")

@@ -328,7 +328,7 @@ namespace IxnoRio.Library.Util
             string exCode = string.Empty;
 
             string AND = "";
-            ArrayListObj alCriteria;
+            System.Collections.ArrayList alCriteria;
 
             exCode = _query.getWhereCode();
 
@@ -384,7 +384,7 @@ namespace IxnoRio.Library.Util
                     return SqlGeneratorBase.FieldType.Text;
                 case CriteriaBase.FieldType.Number:
                     return SqlGeneratorBase.FieldType.Number;
-                case CriteriaBase.FieldType.Date:
+                case CriteriaBase.FieldType.DateType:
                     return SqlGeneratorBase.FieldType.DateType;
                 case CriteriaBase.FieldType.DateTime:
                     return SqlGeneratorBase.FieldType.DateTime;
@@ -489,7 +489,7 @@ namespace IxnoRio.Library.Util
                         | operatorType == Criteria.CriteriaOperator.QuarterPart
                         | operatorType == Criteria.CriteriaOperator.YearPart)
                     {
-                        returnResult = notText + _sqlGen.GetDatePartSyntax("'m'", tableName, fieldName) + oper + _sqlGen.GetNumberFieldValue(fieldValue);
+                        returnResult = notText + _sqlGen.GetDatePartSyntax(GetDatePartType(operatorType), tableName, fieldName) + oper + _sqlGen.GetNumberFieldValue(fieldValue);
                     }
                     else
                     {
@@ -504,7 +504,7 @@ namespace IxnoRio.Library.Util
                         | operatorType == Criteria.CriteriaOperator.QuarterPart
                         | operatorType == Criteria.CriteriaOperator.YearPart)
                     {
-                        returnResult = notText + _sqlGen.GetDatePartSyntax("'m'", tableName, fieldName) + oper + _sqlGen.GetNumberFieldValue(fieldValue);
+                        returnResult = notText + _sqlGen.GetDatePartSyntax(GetDatePartType(operatorType), tableName, fieldName) + oper + _sqlGen.GetNumberFieldValue(fieldValue);
                     }
                     else
                     {
@@ -523,6 +523,15 @@ namespace IxnoRio.Library.Util
 
         }
 
+
+        private static string GetDatePartType(Criteria.CriteriaOperator operatorType)
+        {
+            if (operatorType == Criteria.CriteriaOperator.YearPart)
+                return "'yyyy'";
+            if (operatorType == Criteria.CriteriaOperator.QuarterPart)
+                return "'q'";
+            return "'m'";
+        }
 
         private string SQLWhereBetween(CriteriaBetween criteria)
         {
@@ -565,7 +574,7 @@ namespace IxnoRio.Library.Util
                     whereBetweenStatement = notText + tableNameSql + fieldName + oper + _sqlGen.GetNumberBetween(values);
                     break;
 
-                case CriteriaBase.FieldType.Date:
+                case CriteriaBase.FieldType.DateType:
 
                     whereBetweenStatement = notText + tableNameSql + fieldName + oper + _sqlGen.GetDateFieldValue(criteria.FromValue) + " AND "
                                             + _sqlGen.GetDateFieldValue(criteria.ToValue);
@@ -632,7 +641,7 @@ namespace IxnoRio.Library.Util
 
                     break;
 
-                case CriteriaBase.FieldType.Date:
+                case CriteriaBase.FieldType.DateType:
 
                     break;
 

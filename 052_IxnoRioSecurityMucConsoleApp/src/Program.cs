@@ -199,7 +199,7 @@ namespace IxnoRio.Security.MucConsoleApp
                 Console.WriteLine($"Initial State: {modeText}");
 
                 // Should we proceed ?
-                if (mode == ServiceItem.StateIndicators.FullOk || mode == ServiceItem.StateIndicators.InitialiseWarning)
+                if (mode == ServiceItem.StateIndicators.ServiceOn_LicenseOk || mode == ServiceItem.StateIndicators.ServiceOff_LicenseOk)
                 {
                     // The timers are started only after Initialise has succeeded, so they never
                     // run against a manager that failed to initialise.

@@ -44,7 +44,7 @@ namespace IxnoRio.Security.SecService
             set 
             {
                 // hard limit - not negotiable
-                value = Math.Max(value, 120);
+                value = Math.Min(value, 120);
 
                 _getLicenseCheckIntervalHours = value; 
             }

@@ -202,8 +202,8 @@ namespace IxnoRio.Library.Framework
 
             AbstractColumnMap columnMap = _DataMap.GetColumnMapForField(c.FieldName);
 
-            if (c.CritOperator != Criteria.CriteriaOperator.Parameterless
-                && c.CritOperator != Criteria.CriteriaOperator.Spare
+            if (c.CritOperator != Criteria.CriteriaOperator.IsIn
+                && c.CritOperator != Criteria.CriteriaOperator.Custom
                 && c.Value != DBNull.Value)
             {
                 QomParameter parameter = new QomParameter();
@@ -211,9 +211,9 @@ namespace IxnoRio.Library.Framework
 
                 if (columnMap.ColumnType == DbType.Date || columnMap.ColumnType == DbType.DateTime)
                 {
-                    if (c.CritOperator == Criteria.CriteriaOperator.Year
-                        || c.CritOperator == Criteria.CriteriaOperator.Quater
-                        || c.CritOperator == Criteria.CriteriaOperator.Month)
+                    if (c.CritOperator == Criteria.CriteriaOperator.YearPart
+                        || c.CritOperator == Criteria.CriteriaOperator.QuarterPart
+                        || c.CritOperator == Criteria.CriteriaOperator.MonthPart)
                     {
                         parameter.ParamType = DbType.Int32;
                         parameter.ParamValue = Convert.ToInt32(c.Value);
@@ -259,18 +259,19 @@ namespace IxnoRio.Library.Framework
             }
         }
 
-        private String MakeDatePartWrapper(string fieldName)
+        private String MakeDatePartWrapper(string fieldName, Criteria.CriteriaOperator criteriaOperator)
         {
+            string part = criteriaOperator == Criteria.CriteriaOperator.YearPart ? "yyyy" : criteriaOperator == Criteria.CriteriaOperator.QuarterPart ? "q" : "m";
             switch (_ProviderType)
             {
                 case ProviderType.OleDB:
-                    return "DatePart('m'," + fieldName + ")";
+                    return "DatePart('" + part + "'," + fieldName + ")";
 
                 case ProviderType.SqlClient:
-                    return "DatePart(m," + fieldName + ")";
+                    return "DatePart(" + part + "," + fieldName + ")";
 
                 case ProviderType.Oracle:
-                    return "DatePart(m," + fieldName + ")";
+                    return "DatePart(" + part + "," + fieldName + ")";
 
                 default:
                     return "";
@@ -304,21 +305,21 @@ namespace IxnoRio.Library.Framework
                     predicate = cIn.NotText() + _DataMap.GetColumnForField(cIn.FieldName) + " " + cIn.Operation() + " (" + inParams + ") ";
                     break;
 
-                case Criteria.CriteriaOperator.Parameterless:
+                case Criteria.CriteriaOperator.IsIn:
                     Criteria cp = (Criteria)criteria;
                     predicate = cp.NotText() + _DataMap.GetColumnForField(cp.FieldName) + " " + cp.Operation() + " (" + cp.Value.ToString() + ") ";
                     break;
 
-                case Criteria.CriteriaOperator.Spare:
+                case Criteria.CriteriaOperator.Custom:
                     Criteria csp = (Criteria)criteria;
                     predicate = csp.NotText() + _DataMap.GetColumnForField(csp.FieldName) + " " + csp.Value.ToString();
                     break;
 
-                case Criteria.CriteriaOperator.Year:
-                case Criteria.CriteriaOperator.Quater:
-                case Criteria.CriteriaOperator.Month:
+                case Criteria.CriteriaOperator.YearPart:
+                case Criteria.CriteriaOperator.QuarterPart:
+                case Criteria.CriteriaOperator.MonthPart:
                     Criteria cDatePart = (Criteria)criteria;
-                    predicate = cDatePart.NotText() + MakeDatePartWrapper(_DataMap.GetColumnForField(cDatePart.FieldName)) + " " + cDatePart.Operation() + " " + cDatePart.ParameterName;
+                    predicate = cDatePart.NotText() + MakeDatePartWrapper(_DataMap.GetColumnForField(cDatePart.FieldName), criteriaOperator) + " " + cDatePart.Operation() + " " + cDatePart.ParameterName;
                     break;
 
                 default:

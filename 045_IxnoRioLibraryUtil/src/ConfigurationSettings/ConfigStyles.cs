@@ -253,7 +253,8 @@ namespace IxnoRio.Library.Util.ConfigurationSettings
         public bool IgnoreVGridReadOnlyColourUpdate { get; set; }
 
         /// <summary>
-        /// Values follow declaration order, 0 to 4. The default is ShowForFocusedRecord.
+        /// Values follow declaration order, 0 to 5. The default is ShowForFocusedRecord. Default
+        /// leaves the choice to the grid.
         /// </summary>
         public enum GridShowButtonMode
         {
@@ -261,7 +262,8 @@ namespace IxnoRio.Library.Util.ConfigurationSettings
             ShowForFocusedRow,
             ShowForFocusedCell,
             ShowForFocusedRecord,
-            ShowOnlyInEditor
+            ShowOnlyInEditor,
+            Default
         }
 
         /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using IxnoRio.Library.Query;
-using IxnoRio.Library.Util.User;
 
 // ReSharper disable once CheckNamespace
 namespace IxnoRio.Library.Util.DataDictionary

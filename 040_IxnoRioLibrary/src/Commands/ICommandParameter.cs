@@ -1,0 +1,9 @@
+namespace IxnoRio.Library.Commands
+{
+  /// <summary>
+  /// Marks an object that can be handed to a command's Setup as its parameters.
+  /// </summary>
+  public interface ICommandParameter
+  {
+  } // end interface ICommandParameter
+}
