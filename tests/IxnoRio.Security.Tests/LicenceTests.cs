@@ -45,7 +45,7 @@ namespace IxnoRio.Security.Tests
             return output.ToString();
         }
 
-        static Process Start(string exe)
+        internal static Process Start(string exe)
         {
             return Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(Bin, exe) + "\"")
                 { UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true });
