@@ -246,8 +246,6 @@ namespace DevExpress.XtraReports.UI
     {
         public string Name { get; set; }
         public Font Font { get; set; }
-        public Color BackColor { get; set; } = Color.Empty;
-        public Color ForeColor { get; set; } = Color.Empty;
     }
 
     /// <summary>A horizontal strip of the report; its controls are its children.</summary>

@@ -1,5 +1,8 @@
 // Stand-in for DevExpress (DevExpress.Utils.PointFloat, DevExpress.DataAccess.ObjectBinding.ObjectDataSource,
-// and of DevExpress.XtraCharts the series, views and legend a report chart holds):
+// DevExpress.LookAndFeel.LookAndFeelStyle, DevExpress.Utils.GroupElementLocation,
+// DevExpress.XtraGrid.Views.Base.ShowButtonModeEnum, DevExpress.XtraBars.QueryShowPopupMenuEventArgs, of DevExpress.XtraCharts the
+// series, views and legend a report chart holds, and of DevExpress.XtraGrid the layout (card) view, shown as the
+// rows of its column view, one row per card):
 // the types outside XtraReports/XtraPrinting that the report layouts need, written from the callers in this code base.
 using System;
 using System.Collections;
@@ -39,6 +42,38 @@ namespace DevExpress.Utils
             return new PointFloat(float.Parse(parts[0], CultureInfo.InvariantCulture), float.Parse(parts[1], CultureInfo.InvariantCulture));
         }
     }
+}
+
+namespace DevExpress.XtraBars
+{
+    /// <summary>Raised before a bar manager shows the popup menu of a control: Cancel keeps it closed.</summary>
+    public class QueryShowPopupMenuEventArgs : System.ComponentModel.CancelEventArgs
+    {
+        public QueryShowPopupMenuEventArgs(PopupMenu menu, System.Windows.Forms.Control control, System.Drawing.Point position)
+        {
+            Menu = menu;
+            Control = control;
+            Position = position;
+        }
+
+        public PopupMenu Menu { get; }
+        public System.Windows.Forms.Control Control { get; }
+
+        /// <summary>The mouse position in screen coordinates.</summary>
+        public System.Drawing.Point Position { get; }
+    }
+
+    public delegate void QueryShowPopupMenuEventHandler(object sender, QueryShowPopupMenuEventArgs e);
+}
+
+namespace DevExpress.Utils
+{
+    public enum GroupElementLocation { Default, BeforeText, AfterText }
+}
+
+namespace DevExpress.LookAndFeel
+{
+    public enum LookAndFeelStyle { Flat, UltraFlat, Style3D, Office2003, Skin }
 }
 
 namespace DevExpress.DataAccess.ObjectBinding
@@ -143,5 +178,134 @@ namespace DevExpress.XtraCharts
     {
         public string Name { get; set; }
         public Font Font { get; set; } = new Font("Tahoma", 8F);
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Base
+{
+    public enum ShowButtonModeEnum { Default, ShowAlways, ShowForFocusedRow, ShowForFocusedCell, ShowOnlyInEditor }
+}
+
+namespace DevExpress.XtraGrid.Views.Base.ViewInfo
+{
+    /// <summary>Where in a view a point lies: the row (card) handle under it, if any.</summary>
+    public class BaseHitInfo
+    {
+        public int RowHandle { get; internal set; } = GridControl.InvalidRowHandle;
+    }
+}
+
+namespace DevExpress.XtraGrid.Columns
+{
+    /// <summary>A column of a layout view; its field is where the value sits on the card.</summary>
+    public class LayoutViewColumn : GridColumn
+    {
+        public DevExpress.XtraGrid.Views.Layout.LayoutViewField LayoutViewField { get; set; }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Layout.ViewInfo
+{
+    using DevExpress.XtraGrid.Views.Base.ViewInfo;
+
+    public enum LayoutViewHitTest { None, Card, Field, FieldCaption, HeaderPanel, LayoutViewEmpty, Carousel }
+
+    public class LayoutViewHitInfo : BaseHitInfo
+    {
+        public LayoutViewHitTest HitTest { get; internal set; }
+
+        public bool InCard
+        {
+            get { return HitTest == LayoutViewHitTest.Card || InLayoutItem; }
+        }
+
+        public bool InLayoutItem
+        {
+            get { return HitTest == LayoutViewHitTest.Field || HitTest == LayoutViewHitTest.FieldCaption; }
+        }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Layout
+{
+    using DevExpress.Utils;
+    using DevExpress.XtraGrid.Views.Base;
+    using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+    using DevExpress.XtraGrid.Views.Layout.ViewInfo;
+    using DevExpress.XtraLayout;
+
+    public enum LayoutViewMode { SingleRecord, Row, Column, MultiRow, MultiColumn, Carousel }
+
+
+    public class LayoutViewField : BaseLayoutItem
+    {
+        public int EditorPreferredWidth { get; set; }
+    }
+
+    public class LayoutViewOptionsItemText
+    {
+        public int TextToControlDistance { get; set; }
+    }
+
+    /// <summary>The template every card is laid out from.</summary>
+    public class LayoutViewCard : LayoutControlGroup
+    {
+        public GroupElementLocation HeaderButtonsLocation { get; set; }
+        public LayoutViewOptionsItemText OptionsItemText { get; } = new LayoutViewOptionsItemText();
+    }
+
+    public class LayoutViewOptionsView
+    {
+        public ShowButtonModeEnum ShowButtonMode { get; set; }
+        public bool ShowCardCaption { get; set; } = true;
+        public LayoutViewMode ViewMode { get; set; }
+    }
+
+    public class LayoutViewOptionsHeaderPanel
+    {
+        public bool EnableCarouselModeButton { get; set; } = true;
+        public bool EnableColumnModeButton { get; set; } = true;
+        public bool EnableCustomizeButton { get; set; } = true;
+        public bool EnableMultiColumnModeButton { get; set; } = true;
+        public bool EnablePanButton { get; set; } = true;
+        public bool EnableSingleModeButton { get; set; } = true;
+        public bool ShowCarouselModeButton { get; set; } = true;
+        public bool ShowColumnModeButton { get; set; } = true;
+        public bool ShowCustomizeButton { get; set; } = true;
+        public bool ShowMultiColumnModeButton { get; set; } = true;
+        public bool ShowPanButton { get; set; } = true;
+        public bool ShowSingleModeButton { get; set; } = true;
+    }
+
+    public class LayoutViewOptionsCustomization
+    {
+        public bool AllowFilter { get; set; } = true;
+        public bool AllowSort { get; set; } = true;
+    }
+
+    /// <summary>Shows each record as a card; in the stand-in the cards are the rows of the column view.</summary>
+    public class LayoutView : ColumnView
+    {
+        public Size CardMinSize { get; set; }
+        public LayoutViewCard TemplateCard { get; set; }
+        public LayoutViewOptionsView OptionsView { get; } = new LayoutViewOptionsView();
+        public LayoutViewOptionsHeaderPanel OptionsHeaderPanel { get; } = new LayoutViewOptionsHeaderPanel();
+        public LayoutViewOptionsCustomization OptionsCustomization { get; } = new LayoutViewOptionsCustomization();
+
+        /// <summary>A point on a card row is in that card, on one of its cells in a field; elsewhere it is empty space.</summary>
+        public new LayoutViewHitInfo CalcHitInfo(Point gridControlPoint)
+        {
+            GridHitInfo hit = base.CalcHitInfo(gridControlPoint);
+            var result = new LayoutViewHitInfo { RowHandle = hit.RowHandle };
+            if (hit.InRowCell)
+                result.HitTest = LayoutViewHitTest.Field;
+            else if (hit.InRow)
+                result.HitTest = LayoutViewHitTest.Card;
+            else if (hit.InColumnPanel)
+                result.HitTest = LayoutViewHitTest.HeaderPanel;
+            else
+                result.HitTest = LayoutViewHitTest.LayoutViewEmpty;
+            return result;
+        }
     }
 }

@@ -66,11 +66,6 @@ namespace DevExpress.XtraReports.UI
 
     public class XtraReport : Band
     {
-        public XtraReport()
-        {
-            Dpi = 100F;
-        }
-
         /// <summary>The report's bands are its children.</summary>
         public XRControlCollection Bands
         {
@@ -90,18 +85,15 @@ namespace DevExpress.XtraReports.UI
         public float SnapGridSize { get; set; }
         public string Version { get; set; }
 
-        /// <summary>Index of the data row the report is on; without a document pass it stays on the first row.</summary>
-        public int CurrentRowIndex
-        {
-            get { return 0; }
-        }
-
-        /// <summary>Reads a column of the current data row; a dotted name walks into nested members.</summary>
+        /// <summary>
+        /// Reads a column of the current data row; a dotted name walks into nested members. Without a document
+        /// pass the current row is the first row.
+        /// </summary>
         public object GetCurrentColumnValue(string columnName)
         {
             var list = ListBindingHelper.GetList(DataSource, DataMember) as IList;
-            if (list == null || list.Count <= CurrentRowIndex) return null;
-            object value = list[CurrentRowIndex];
+            if (list == null || list.Count == 0) return null;
+            object value = list[0];
             foreach (var part in columnName.Split('.'))
             {
                 if (value == null) return null;
