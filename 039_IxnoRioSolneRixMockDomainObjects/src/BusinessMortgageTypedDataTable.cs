@@ -2,11 +2,7 @@ namespace IxnoRio.SolneRix.MockDomainObjects {
     using System;
     using System.Data;
     using IxnoRio.Library.MockDomainObject;
-    using IxnoRio.Library.MData;
     using IxnoRio.Library.Query;
-    using IxnoRio.Library.Filter;
-    using IxnoRio.Library.DataAccess;
-    using IxnoRio.Library.DataAccess.QueryGeneration;
     
     
     [Serializable()]

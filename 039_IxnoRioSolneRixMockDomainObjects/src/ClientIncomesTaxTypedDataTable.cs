@@ -5,7 +5,6 @@ namespace IxnoRio.SolneRix.MockDomainObjects
     using System.Data;
 	using IxnoRio.Library.MockDomainObject;
 	using IxnoRio.Common.GeneralSystems;
-	using IxnoRio.SolneRix.MockDomainObjects.SupplementaryTypedDataTables;
 
 
 	[Serializable()]

@@ -1,7 +1,6 @@
 namespace IxnoRio.SolneRix.MockDomainObjects {
     using System;
     using System.Data;
-    [global::System.Serializable()]
     public partial class ClientProductTypedDataTable : global::IxnoRio.SolneRix.MockDomainObjects.PartyTypedDataTable {
         public partial class TypedDataRow : global::IxnoRio.SolneRix.MockDomainObjects.PartyTypedDataTable.TypedDataRow {
         

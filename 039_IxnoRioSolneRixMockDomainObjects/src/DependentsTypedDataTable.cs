@@ -1043,7 +1043,7 @@ namespace IxnoRio.SolneRix.MockDomainObjects
 
             // Wid and ClientReferenceWid are passed to CopyRow as skipped, so neither is taken
             // from the source row.
-            string[] skipTargets = { DependentsTypedDataTable.ColumnNames.Wid, DependentsTypedDataTable.ColumnNames.ClientReferenceWid };
+            string[] skipTargets = { DependentsTypedDataTable.ColumnNames.PK_Wid, DependentsTypedDataTable.ColumnNames.ClientReferenceWid };
             // The cast holds because this table only ever builds TypedDataRow rows (see
             // NewRowFromBuilder).
             foreach (DependentsTypedDataTable.TypedDataRow originalRow in sourceData.Rows)

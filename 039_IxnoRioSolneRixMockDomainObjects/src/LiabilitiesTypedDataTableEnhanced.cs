@@ -8,7 +8,6 @@ using IxnoRio.Library.MockDomainObject;
 
 namespace IxnoRio.SolneRix.MockDomainObjects
 {
-    [Serializable]
     public partial class LiabilitiesTypedDataTableEnhanced : LiabilitiesTypedDataTable  
     {
         #region SetDefaults
@@ -39,7 +38,7 @@ namespace IxnoRio.SolneRix.MockDomainObjects
                 destinationData.DefaultView.Sort += " DESC";
             }
             // These keep the destination rows' own identifiers and client link.
-            string[] ignoreColumns = {ColumnNames.Wid, ColumnNames.ClientReferenceWid, ColumnNames.WhoWid};
+            string[] ignoreColumns = {ColumnNames.PK_Wid, ColumnNames.ClientReferenceWid, ColumnNames.WhoWid};
 
             // The destination needs at least as many rows as the source, since both views share
             // index i.

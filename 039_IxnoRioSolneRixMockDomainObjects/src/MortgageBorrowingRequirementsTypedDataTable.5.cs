@@ -2,7 +2,6 @@ namespace IxnoRio.SolneRix.MockDomainObjects {
     /// <summary>
     /// Represents a field-type specific TypedDataTypeDataTable.
     /// </summary>
-    [global::System.SerializableAttribute()]
     public partial class MortgageBorrowingRequirementsTypedDataTable : global::IxnoRio.Library.MockDomainObject.TypedDataTableBase {
         /// <summary>
         /// Maps each field to the column name used in the database. Every constant matches its own

@@ -1,9 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using IxnoRio.Common.MockDomainObject;
 using IxnoRio.Library.MockDomainObject;
-using IxnoRio.Utility;
 
 namespace IxnoRio.SolneRix.MockDomainObjects
 {

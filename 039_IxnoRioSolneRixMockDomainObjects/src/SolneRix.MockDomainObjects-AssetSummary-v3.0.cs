@@ -1,6 +1,5 @@
 namespace IxnoRio.SolneRix.MockDomainObjects
 {
-	[global::System.Serializable()]
 	public partial class AssetSummaryTypedDataTable : global::IxnoRio.Library.MockDomainObject.TypedDataTableBase
 	{
 		/// <summary>

@@ -261,7 +261,7 @@ namespace IxnoRio.SolneRix.MockDomainObjects
             brokenRule.ColumnName = ColumnNames.PK_Wid;
             // Wid may hold at most 20 characters and must be present. A 20-character key passes
             // and a 21-character key fails.
-            isOk = BrokenRule.CheckRuleLength(brokenRule, row, brokenRule.ColumnName, maxLength: 20, isNullable: false);
+            isOk = BrokenRule.CheckRuleLength(brokenRule, row, brokenRule.ColumnName, maxLength: 20, allowNull: false);
             // Each rule goes to the collection together with its result.
             brokenRules.Add(brokenRule, isOk);
 
@@ -271,7 +271,7 @@ namespace IxnoRio.SolneRix.MockDomainObjects
             // Name may hold at most 255 characters and must be present. The column itself still
             // accepts DBNull, so a missing Name is caught only by this rule, not when the row is
             // added.
-            isOk = BrokenRule.CheckRuleLength(brokenRule, row, brokenRule.ColumnName, maxLength: 255, isNullable: false);
+            isOk = BrokenRule.CheckRuleLength(brokenRule, row, brokenRule.ColumnName, maxLength: 255, allowNull: false);
             brokenRules.Add(brokenRule, isOk);
 
             brokenRule = new BrokenRule();
@@ -280,7 +280,7 @@ namespace IxnoRio.SolneRix.MockDomainObjects
             brokenRule.CaptionColumnName = "Group Reference";
             brokenRule.ColumnName = ColumnNames.GroupReference;
             // The group reference may hold at most 50 characters. Unlike the two checks above, no
-            // isNullable argument is passed.
+            // allowNull argument is passed.
             isOk = BrokenRule.CheckRuleLength(brokenRule, row, brokenRule.ColumnName, maxLength: 50);
             brokenRules.Add(brokenRule, isOk);
 

@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using System.Xml.Serialization;
 using IxnoRio.SolneRix.MockDomainObjects.Classes;
-using ComExpectedScheduleTypedDataTable;
+using static IxnoRio.SolneRix.MockDomainObjects.ComExpectedScheduleTypedDataTable;
 
 namespace IxnoRio.SolneRix.MockDomainObjects.Classes
 {

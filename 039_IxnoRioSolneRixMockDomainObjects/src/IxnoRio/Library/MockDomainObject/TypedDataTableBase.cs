@@ -4,7 +4,7 @@ using System.Data;
 using System.Collections;
 using System.Diagnostics;
 using System.Runtime.Serialization;
-using IxnoRio.SolneRix.MockDomainObjects.Core;
+using IxnoRio.Library.Util;
 
 namespace IxnoRio.Library.MockDomainObject
 {
@@ -111,7 +111,7 @@ namespace IxnoRio.Library.MockDomainObject
 
         public static String GenerateTableKey(short tableId)
         {
-            return CommonFunctions.GenerateWorldKey(tableId);
+            return General.GenerateNewWid(tableId);
         }
 
         public String GenerateKey()
