@@ -43,7 +43,7 @@ namespace IxnoRio.Common.GeneralSystems
 
 
         /// <summary>
-        /// Numbers run 0 to 147 without gaps; add new values at the end with 148, since the number
+        /// Numbers run 0 to 149 without gaps; add new values at the end with 150, since the number
         /// picks the calculation.
         /// </summary>
         public enum CalculatedValues
@@ -322,6 +322,9 @@ namespace IxnoRio.Common.GeneralSystems
             CrmClientsWithEmptyGroupReference               = 146,
 
             ProviderLinkFailureCountData                    = 147,
+
+            OrgCommissionScheduleActivitiesCount            = 148,
+            OrgBusinessReceiptReceivedCount                 = 149,
         }
     }
 }

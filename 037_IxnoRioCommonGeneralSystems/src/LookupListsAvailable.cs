@@ -502,6 +502,8 @@ namespace IxnoRio.Common.GeneralSystems
 
 
             PrimaryAssetClass= 378,
+
+            Providers = 379,
             #endregion
         }
 

@@ -1,7 +1,7 @@
 using System;
 using IxnoRio.Library.Reporting;
 using IxnoRio.Library.Util;
-using IxnoRio.Common.GeneralSystems.LookupListsAvailable;
+using static IxnoRio.Common.GeneralSystems.LookupListsAvailable;
 using System.Xml.Serialization;
 
 namespace IxnoRio.Common.GeneralSystems.FilterStructures
@@ -96,7 +96,7 @@ namespace IxnoRio.Common.GeneralSystems.FilterStructures
                 FilterGenericList.FilterFieldItemTextButton filterItem = this[PROP_ClientWid] as FilterGenericList.FilterFieldItemTextButton;
                 // Clearing before adding keeps at most one client in the list.
                 filterItem.Value.Values.Clear();
-                filterItem.Value.Values.AddToFilterList(value);
+                filterItem.Value.Values.AddToFilterList(value, null);
             }
         }
 

@@ -2,7 +2,7 @@ using System;
 
 using IxnoRio.Library.Reporting;
 using IxnoRio.Library.Util;
-using IxnoRio.Common.GeneralSystems.LookupListsAvailable;
+using static IxnoRio.Common.GeneralSystems.LookupListsAvailable;
 
 namespace IxnoRio.Common.GeneralSystems.FilterStructures
 {

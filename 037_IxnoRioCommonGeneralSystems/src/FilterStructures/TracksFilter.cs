@@ -1,3 +1,4 @@
+using System;
 using IxnoRio.Library.Util.DataRelated;
 using System.Xml.Serialization;
 

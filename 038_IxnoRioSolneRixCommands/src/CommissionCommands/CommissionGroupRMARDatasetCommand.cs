@@ -1,6 +1,6 @@
 using System;
 using System.Data;
-using IxnoRio.Common.GeneralSystems.CommonEnums;
+using static IxnoRio.Common.GeneralSystems.CommonEnums;
 using IxnoRio.Core;
 
 namespace IxnoRio.SolneRix.Commands.CommissionCommands

@@ -1,6 +1,6 @@
 using System;
 using IxnoRio.Common.GeneralSystems;
-using IxnoRio.Common.GeneralSystems.CommonEnums;
+using static IxnoRio.Common.GeneralSystems.CommonEnums;
 using IxnoRio.Common.GeneralSystems.FilterStructures;
 using IxnoRio.Core;
 using IxnoRio.SolneRix.MockDomainObjects.Classes;

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using IxnoRio.Common.GeneralSystems;
-using IxnoRio.Common.GeneralSystems.CommonEnums;
+using static IxnoRio.Common.GeneralSystems.CommonEnums;
 using IxnoRio.Common.GeneralSystems.FilterStructures;
 using IxnoRio.Core;
 using IxnoRio.SolneRix.MockDomainObjects.Classes;

@@ -5,7 +5,7 @@ using System.Data;
 using IxnoRio.Core;
 using IxnoRio.Core.Manager;
 using IxnoRio.Library.Util.DataDictionary;
-using IxnoRio.Library.Util.DataDictionary.SearchEnums;
+using static IxnoRio.Library.Util.DataDictionary.SearchEnums;
 using IxnoRio.Common.GeneralSystems;
 
 #endregion

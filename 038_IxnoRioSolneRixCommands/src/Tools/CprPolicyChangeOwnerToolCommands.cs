@@ -1,7 +1,7 @@
 using System;
 
 using IxnoRio.SolneRix.MockDomainObjects;
-using IxnoRio.SolneRix.Commands.Interfaces;
+using IxnoRio.SolneRix.Commands.TypedCommands;
 
 using System.Data.OleDb;
 

@@ -1,6 +1,6 @@
 using System;
 using IxnoRio.SolneRix.MockDomainObjects;
-using IxnoRio.SolneRix.Commands.Interfaces;
+using IxnoRio.SolneRix.Commands.TypedCommands;
 using IxnoRio.Core;
 using IxnoRio.SolneRix.MockDomainObjects.Classes;
 using IxnoRio.SolneRix.MockDomainObjects.StandardDataSets;

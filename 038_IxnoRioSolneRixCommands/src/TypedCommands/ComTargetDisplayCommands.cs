@@ -1,7 +1,7 @@
 using System;
 using IxnoRio.Core;
 
-using IxnoRio.SolneRix.Commands.Interfaces;
+using IxnoRio.SolneRix.Commands.TypedCommands;
 using IxnoRio.Common.GeneralSystems.FilterStructures;
 using IxnoRio.SolneRix.MockDomainObjects;
 
@@ -11,7 +11,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 	#region - 1. Com_Target_Earner_Range - Select, update (and delete, for future use).
 
 	[Serializable()]
-	public class ComTargetEarnerRangeSelectCommand : SolneRix.Commands.Interfaces.genCommonSelectCommand<SolneRix.MockDomainObjects.ComTargetEarnerRangeTypedDataTableEnhanced>
+	public class ComTargetEarnerRangeSelectCommand : SolneRix.Commands.TypedCommands.genCommonSelectCommand<SolneRix.MockDomainObjects.ComTargetEarnerRangeTypedDataTableEnhanced>
 	{
 
 		/// <summary>
@@ -30,7 +30,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 	/// can be sent back through the other.
 	/// </summary>
 	[Serializable()]
-	public class ComTargetEarnerRangeUpdateCommand : SolneRix.Commands.Interfaces.genCommonUpdateCommand<SolneRix.MockDomainObjects.ComTargetEarnerRangeTypedDataTableEnhanced>
+	public class ComTargetEarnerRangeUpdateCommand : SolneRix.Commands.TypedCommands.genCommonUpdateCommand<SolneRix.MockDomainObjects.ComTargetEarnerRangeTypedDataTableEnhanced>
 	{
 
 		public ComTargetEarnerRangeUpdateCommand()
@@ -44,7 +44,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 	#region - 2. Com_Target_Period - Select, update (and delete, for future use).
 
 	[Serializable()]
-	public class ComTargetPeriodSelectCommand : SolneRix.Commands.Interfaces.genCommonSelectCommand<SolneRix.MockDomainObjects.ComTargetPeriodTypedDataTableEnhanced>
+	public class ComTargetPeriodSelectCommand : SolneRix.Commands.TypedCommands.genCommonSelectCommand<SolneRix.MockDomainObjects.ComTargetPeriodTypedDataTableEnhanced>
 	{
 
 		/// <summary>
@@ -58,7 +58,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 
 
 	[Serializable()]
-	public class ComTargetPeriodUpdateCommand : SolneRix.Commands.Interfaces.genCommonUpdateCommand<SolneRix.MockDomainObjects.ComTargetPeriodTypedDataTableEnhanced>
+	public class ComTargetPeriodUpdateCommand : SolneRix.Commands.TypedCommands.genCommonUpdateCommand<SolneRix.MockDomainObjects.ComTargetPeriodTypedDataTableEnhanced>
 	{
 
 		public ComTargetPeriodUpdateCommand()
@@ -73,7 +73,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 	#region - 3. Com_Target_Range - Select, update (and delete, for future use).
 
 	[Serializable()]
-	public class ComTargetRangeSelectCommand : SolneRix.Commands.Interfaces.genCommonSelectCommand<SolneRix.MockDomainObjects.ComTargetRangeTypedDataTableEnhanced>
+	public class ComTargetRangeSelectCommand : SolneRix.Commands.TypedCommands.genCommonSelectCommand<SolneRix.MockDomainObjects.ComTargetRangeTypedDataTableEnhanced>
 	{
 
 		/// <summary>
@@ -87,7 +87,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 
 
 	[Serializable()]
-	public class ComTargetRangeUpdateCommand : SolneRix.Commands.Interfaces.genCommonUpdateCommand<SolneRix.MockDomainObjects.ComTargetRangeTypedDataTableEnhanced>
+	public class ComTargetRangeUpdateCommand : SolneRix.Commands.TypedCommands.genCommonUpdateCommand<SolneRix.MockDomainObjects.ComTargetRangeTypedDataTableEnhanced>
 	{
 
 		public ComTargetRangeUpdateCommand()

@@ -1,7 +1,7 @@
 using System;
 using IxnoRio.Core;
 
-using IxnoRio.SolneRix.Commands.Interfaces;
+using IxnoRio.SolneRix.Commands.TypedCommands;
 using IxnoRio.Common.GeneralSystems.FilterStructures;
 using IxnoRio.SolneRix.MockDomainObjects;
 
@@ -11,7 +11,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 	#region - Consultants_Config - Select, update (and delete, for future use).
 
 	[Serializable()]
-	public class ConsultantsConfigSelectCommand : SolneRix.Commands.Interfaces.genCommonSelectCommand<SolneRix.MockDomainObjects.ConsultantsConfigTypedDataTable>
+	public class ConsultantsConfigSelectCommand : SolneRix.Commands.TypedCommands.genCommonSelectCommand<SolneRix.MockDomainObjects.ConsultantsConfigTypedDataTable>
 	{
 
 		/// <summary>
@@ -26,7 +26,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 
 
 	[Serializable()]
-	public class ConsultantsConfigUpdateCommand : SolneRix.Commands.Interfaces.genCommonUpdateCommand<SolneRix.MockDomainObjects.ConsultantsConfigTypedDataTable>
+	public class ConsultantsConfigUpdateCommand : SolneRix.Commands.TypedCommands.genCommonUpdateCommand<SolneRix.MockDomainObjects.ConsultantsConfigTypedDataTable>
 	{
 
 		public ConsultantsConfigUpdateCommand()
@@ -41,7 +41,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 	#region - Currency - Select, update (and delete, for future use).
 
 	[Serializable()]
-	public class CurrencySelectCommand : SolneRix.Commands.Interfaces.genCommonSelectCommand<SolneRix.MockDomainObjects.CurrencyTypedDataTable>
+	public class CurrencySelectCommand : SolneRix.Commands.TypedCommands.genCommonSelectCommand<SolneRix.MockDomainObjects.CurrencyTypedDataTable>
 	{
 
 		public CurrencySelectCommand()
@@ -52,7 +52,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 
 
 	[Serializable()]
-	public class CurrencyUpdateCommand : SolneRix.Commands.Interfaces.genCommonUpdateCommand<SolneRix.MockDomainObjects.CurrencyTypedDataTable>
+	public class CurrencyUpdateCommand : SolneRix.Commands.TypedCommands.genCommonUpdateCommand<SolneRix.MockDomainObjects.CurrencyTypedDataTable>
 	{
 
 		public CurrencyUpdateCommand()
@@ -69,7 +69,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 
 
 	[Serializable()]
-	public class DiaryContactTypesSelectCommand : SolneRix.Commands.Interfaces.genCommonSelectCommand<SolneRix.MockDomainObjects.DiaryContactTypesTypedDataTable>
+	public class DiaryContactTypesSelectCommand : SolneRix.Commands.TypedCommands.genCommonSelectCommand<SolneRix.MockDomainObjects.DiaryContactTypesTypedDataTable>
 	{
 
 		public DiaryContactTypesSelectCommand()
@@ -80,7 +80,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 
 
 	[Serializable()]
-	public class DiaryContactTypesUpdateCommand : SolneRix.Commands.Interfaces.genCommonUpdateCommand<SolneRix.MockDomainObjects.DiaryContactTypesTypedDataTable>
+	public class DiaryContactTypesUpdateCommand : SolneRix.Commands.TypedCommands.genCommonUpdateCommand<SolneRix.MockDomainObjects.DiaryContactTypesTypedDataTable>
 	{
 
 		public DiaryContactTypesUpdateCommand()
@@ -95,7 +95,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 	#region - Diary_Reminder - Select, update (and delete, for future use).
 
 	[Serializable()]
-	public class DiaryReminderSelectCommand : SolneRix.Commands.Interfaces.genCommonSelectCommand<SolneRix.MockDomainObjects.DiaryReminderTypedDataTable>
+	public class DiaryReminderSelectCommand : SolneRix.Commands.TypedCommands.genCommonSelectCommand<SolneRix.MockDomainObjects.DiaryReminderTypedDataTable>
 	{
 		/// <summary>
 		/// Public field, so it is serialized with the command; it narrows the diary reminder
@@ -115,7 +115,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 
 
 	[Serializable()]
-	public class DiaryReminderUpdateCommand : SolneRix.Commands.Interfaces.genCommonUpdateCommand<SolneRix.MockDomainObjects.DiaryReminderTypedDataTable>
+	public class DiaryReminderUpdateCommand : SolneRix.Commands.TypedCommands.genCommonUpdateCommand<SolneRix.MockDomainObjects.DiaryReminderTypedDataTable>
 	{
 
 		public DiaryReminderUpdateCommand()
@@ -130,7 +130,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 	#region - DocumentManager - Select, update (and delete, for future use).
 
 	[Serializable()]
-	public class DocumentManagerSelectCommand : SolneRix.Commands.Interfaces.genCommonSelectCommand<SolneRix.MockDomainObjects.DocumentManagerTypedDataTableEnhanced>
+	public class DocumentManagerSelectCommand : SolneRix.Commands.TypedCommands.genCommonSelectCommand<SolneRix.MockDomainObjects.DocumentManagerTypedDataTableEnhanced>
 	{
 
 		/// <summary>
@@ -150,7 +150,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 
 
 	[Serializable()]
-	public class DocumentManagerUpdateCommand : SolneRix.Commands.Interfaces.genCommonUpdateCommand<SolneRix.MockDomainObjects.DocumentManagerTypedDataTableEnhanced>
+	public class DocumentManagerUpdateCommand : SolneRix.Commands.TypedCommands.genCommonUpdateCommand<SolneRix.MockDomainObjects.DocumentManagerTypedDataTableEnhanced>
 	{
 
 		public DocumentManagerUpdateCommand()
@@ -165,7 +165,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 	#region - Drawdown_Review_History - Select, update (and delete, for future use).
 
 	[Serializable()]
-	public class DrawdownReviewHistorySelectCommand : SolneRix.Commands.Interfaces.genCommonSelectCommand<SolneRix.MockDomainObjects.DrawdownReviewHistoryTypedDataTableEnhanced>
+	public class DrawdownReviewHistorySelectCommand : SolneRix.Commands.TypedCommands.genCommonSelectCommand<SolneRix.MockDomainObjects.DrawdownReviewHistoryTypedDataTable>
 	{
 
 		public DrawdownReviewHistorySelectCommand()
@@ -176,7 +176,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 
 
 	[Serializable()]
-	public class DrawdownReviewHistoryUpdateCommand : SolneRix.Commands.Interfaces.genCommonUpdateCommand<SolneRix.MockDomainObjects.DrawdownReviewHistoryTypedDataTableEnhanced>
+	public class DrawdownReviewHistoryUpdateCommand : SolneRix.Commands.TypedCommands.genCommonUpdateCommand<SolneRix.MockDomainObjects.DrawdownReviewHistoryTypedDataTable>
 	{
 
 		public DrawdownReviewHistoryUpdateCommand()
@@ -191,7 +191,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 	#region - Drawdown_Tranche - Select, update (and delete, for future use).
 
 	[Serializable()]
-	public class DrawdownTrancheSelectCommand : SolneRix.Commands.Interfaces.genCommonSelectCommand<SolneRix.MockDomainObjects.DrawdownTrancheTypedDataTableEnhanced>
+	public class DrawdownTrancheSelectCommand : SolneRix.Commands.TypedCommands.genCommonSelectCommand<SolneRix.MockDomainObjects.DrawdownTrancheTypedDataTableEnhanced>
 	{
 
 		public DrawdownTrancheSelectCommand()
@@ -202,7 +202,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 
 
 	[Serializable()]
-	public class DrawdownTrancheUpdateCommand : SolneRix.Commands.Interfaces.genCommonUpdateCommand<SolneRix.MockDomainObjects.DrawdownTrancheTypedDataTableEnhanced>
+	public class DrawdownTrancheUpdateCommand : SolneRix.Commands.TypedCommands.genCommonUpdateCommand<SolneRix.MockDomainObjects.DrawdownTrancheTypedDataTableEnhanced>
 	{
 
 		public DrawdownTrancheUpdateCommand()
@@ -217,7 +217,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 	#region - Drawdown_Tranche_History - Select, update (and delete, for future use).
 
 	[Serializable()]
-	public class DrawdownTrancheHistorySelectCommand : SolneRix.Commands.Interfaces.genCommonSelectCommand<SolneRix.MockDomainObjects.DrawdownTrancheHistoryTypedDataTableEnhanced>
+	public class DrawdownTrancheHistorySelectCommand : SolneRix.Commands.TypedCommands.genCommonSelectCommand<SolneRix.MockDomainObjects.DrawdownTrancheHistoryTypedDataTableEnhanced>
 	{
 
 		public DrawdownTrancheHistorySelectCommand()
@@ -228,7 +228,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 
 
 	[Serializable()]
-	public class DrawdownTrancheHistoryUpdateCommand : SolneRix.Commands.Interfaces.genCommonUpdateCommand<SolneRix.MockDomainObjects.DrawdownTrancheHistoryTypedDataTableEnhanced>
+	public class DrawdownTrancheHistoryUpdateCommand : SolneRix.Commands.TypedCommands.genCommonUpdateCommand<SolneRix.MockDomainObjects.DrawdownTrancheHistoryTypedDataTableEnhanced>
 	{
 
 		public DrawdownTrancheHistoryUpdateCommand()
@@ -243,7 +243,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 	#region - Earner_Offset_Descriptions - Select, update (and delete, for future use).
 
 	[Serializable()]
-	public class EarnerOffsetDescriptionsSelectCommand : SolneRix.Commands.Interfaces.genCommonSelectCommand<SolneRix.MockDomainObjects.EarnerOffsetDescriptionsTypedDataTable>
+	public class EarnerOffsetDescriptionsSelectCommand : SolneRix.Commands.TypedCommands.genCommonSelectCommand<SolneRix.MockDomainObjects.EarnerOffsetDescriptionsTypedDataTable>
 	{
 
 		public EarnerOffsetDescriptionsSelectCommand()
@@ -254,7 +254,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 
 
 	[Serializable()]
-	public class EarnerOffsetDescriptionsUpdateCommand : SolneRix.Commands.Interfaces.genCommonUpdateCommand<SolneRix.MockDomainObjects.EarnerOffsetDescriptionsTypedDataTable>
+	public class EarnerOffsetDescriptionsUpdateCommand : SolneRix.Commands.TypedCommands.genCommonUpdateCommand<SolneRix.MockDomainObjects.EarnerOffsetDescriptionsTypedDataTable>
 	{
 
 		public EarnerOffsetDescriptionsUpdateCommand()
@@ -271,7 +271,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 
 
 	[Serializable()]
-	public class EarnerOffsetScheduleSelectCommand : SolneRix.Commands.Interfaces.genCommonSelectCommand<SolneRix.MockDomainObjects.EarnerOffsetScheduleTypedDataTable>
+	public class EarnerOffsetScheduleSelectCommand : SolneRix.Commands.TypedCommands.genCommonSelectCommand<SolneRix.MockDomainObjects.EarnerOffsetScheduleTypedDataTable>
 	{
 
 		public EarnerOffsetScheduleSelectCommand()
@@ -282,7 +282,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 
 
 	[Serializable()]
-	public class EarnerOffsetScheduleUpdateCommand : SolneRix.Commands.Interfaces.genCommonUpdateCommand<SolneRix.MockDomainObjects.EarnerOffsetScheduleTypedDataTable>
+	public class EarnerOffsetScheduleUpdateCommand : SolneRix.Commands.TypedCommands.genCommonUpdateCommand<SolneRix.MockDomainObjects.EarnerOffsetScheduleTypedDataTable>
 	{
 
 		public EarnerOffsetScheduleUpdateCommand()
@@ -297,7 +297,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 	#region - Earners - Select, update (and delete, for future use).
 
 	[Serializable()]
-	public class EarnersSelectCommand : SolneRix.Commands.Interfaces.genCommonSelectCommand<SolneRix.MockDomainObjects.EarnersTypedDataTableEnhanced>
+	public class EarnersSelectCommand : SolneRix.Commands.TypedCommands.genCommonSelectCommand<SolneRix.MockDomainObjects.EarnersTypedDataTableEnhanced>
 	{
 
 		public EarnersSelectCommand()
@@ -308,7 +308,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 
 
 	[Serializable()]
-	public class EarnersUpdateCommand : SolneRix.Commands.Interfaces.genCommonUpdateCommand<SolneRix.MockDomainObjects.EarnersTypedDataTableEnhanced>
+	public class EarnersUpdateCommand : SolneRix.Commands.TypedCommands.genCommonUpdateCommand<SolneRix.MockDomainObjects.EarnersTypedDataTableEnhanced>
 	{
 
 		public EarnersUpdateCommand()
@@ -324,7 +324,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 
 
 	[Serializable()]
-	public class ExpectedInheritanceSelectCommand : SolneRix.Commands.Interfaces.genCommonSelectCommand<SolneRix.MockDomainObjects.ExpectedInheritanceTypedDataTable>
+	public class ExpectedInheritanceSelectCommand : SolneRix.Commands.TypedCommands.genCommonSelectCommand<SolneRix.MockDomainObjects.ExpectedInheritanceTypedDataTable>
 	{
 
 		public ExpectedInheritanceSelectCommand()
@@ -334,7 +334,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 	}
 
 	[Serializable()]
-	public class ExpectedInheritanceUpdateCommand : SolneRix.Commands.Interfaces.genCommonUpdateCommand<SolneRix.MockDomainObjects.ExpectedInheritanceTypedDataTable>
+	public class ExpectedInheritanceUpdateCommand : SolneRix.Commands.TypedCommands.genCommonUpdateCommand<SolneRix.MockDomainObjects.ExpectedInheritanceTypedDataTable>
 	{
 
 		public ExpectedInheritanceUpdateCommand()
@@ -349,7 +349,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 	#region - Fee_Cpr - Select, update (and delete, for future use).
 
 	[Serializable()]
-	public class FeeCprSelectCommand : SolneRix.Commands.Interfaces.genCommonSelectCommand<SolneRix.MockDomainObjects.FeeCprTypedDataTableEnhanced>
+	public class FeeCprSelectCommand : SolneRix.Commands.TypedCommands.genCommonSelectCommand<SolneRix.MockDomainObjects.FeeCprTypedDataTableEnhanced>
 	{
 
 		public FeeCprSelectCommand()
@@ -360,7 +360,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 
 
 	[Serializable()]
-	public class FeeCprUpdateCommand : SolneRix.Commands.Interfaces.genCommonUpdateCommand<SolneRix.MockDomainObjects.FeeCprTypedDataTableEnhanced>
+	public class FeeCprUpdateCommand : SolneRix.Commands.TypedCommands.genCommonUpdateCommand<SolneRix.MockDomainObjects.FeeCprTypedDataTableEnhanced>
 	{
 
 		public FeeCprUpdateCommand()
@@ -375,7 +375,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 	#region - FeesFeesConsultantDetails - Select, update (and delete, for future use).
 
 	[Serializable()]
-	public class FeesFeesConsultantDetailsSelectCommand : SolneRix.Commands.Interfaces.genCommonDataSetSelectCommand<MockDomainObjects.TypedDataSets.FeesFeesConsultantDetailsTypedDataSet>
+	public class FeesFeesConsultantDetailsSelectCommand : SolneRix.Commands.TypedCommands.genCommonDataSetSelectCommand<MockDomainObjects.TypedDataSets.FeesFeesConsultantDetailsTypedDataSet>
 	{
 
 		/// <summary>
@@ -394,7 +394,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 	/// one request.
 	/// </summary>
 	[Serializable()]
-	public class FeesFeesConsultantDetailsUpdateCommand : SolneRix.Commands.Interfaces.genCommonDataSetUpdateCommand<MockDomainObjects.TypedDataSets.FeesFeesConsultantDetailsTypedDataSet>
+	public class FeesFeesConsultantDetailsUpdateCommand : SolneRix.Commands.TypedCommands.genCommonDataSetUpdateCommand<MockDomainObjects.TypedDataSets.FeesFeesConsultantDetailsTypedDataSet>
 	{
 
 		public FeesFeesConsultantDetailsUpdateCommand()
@@ -412,7 +412,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 
 
 	[Serializable()]
-	public class FundHistoryTransactionDefaultsSelectCommand : SolneRix.Commands.Interfaces.genCommonSelectCommand<SolneRix.MockDomainObjects.FundHistoryTransactionDefaultsTypedDataTableEnhanced>
+	public class FundHistoryTransactionDefaultsSelectCommand : SolneRix.Commands.TypedCommands.genCommonSelectCommand<SolneRix.MockDomainObjects.FundHistoryTransactionDefaultsTypedDataTable>
 	{
 
 		public FundHistoryTransactionDefaultsSelectCommand()
@@ -423,7 +423,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 
 
 	[Serializable()]
-	public class FundHistoryTransactionDefaultsUpdateCommand : SolneRix.Commands.Interfaces.genCommonUpdateCommand<SolneRix.MockDomainObjects.FundHistoryTransactionDefaultsTypedDataTableEnhanced>
+	public class FundHistoryTransactionDefaultsUpdateCommand : SolneRix.Commands.TypedCommands.genCommonUpdateCommand<SolneRix.MockDomainObjects.FundHistoryTransactionDefaultsTypedDataTable>
 	{
 
 		public FundHistoryTransactionDefaultsUpdateCommand()
@@ -439,7 +439,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 
 
 	[Serializable()]
-	public class FundMaintenanceSelectCommand : SolneRix.Commands.Interfaces.genCommonSelectCommand<SolneRix.MockDomainObjects.FundMaintenanceTypedDataTableEnhanced>
+	public class FundMaintenanceSelectCommand : SolneRix.Commands.TypedCommands.genCommonSelectCommand<SolneRix.MockDomainObjects.FundMaintenanceTypedDataTableEnhanced>
 	{
 
 		/// <summary>
@@ -455,7 +455,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 
 
 	[Serializable()]
-	public class FundMaintenanceUpdateCommand : SolneRix.Commands.Interfaces.genCommonUpdateCommand<SolneRix.MockDomainObjects.FundMaintenanceTypedDataTableEnhanced>
+	public class FundMaintenanceUpdateCommand : SolneRix.Commands.TypedCommands.genCommonUpdateCommand<SolneRix.MockDomainObjects.FundMaintenanceTypedDataTableEnhanced>
 	{
 
 		public FundMaintenanceUpdateCommand()
@@ -469,7 +469,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 	#region - Income_History - Select, update (and delete, for future use).
 
 	[Serializable()]
-	public class IncomeHistorySelectCommand : SolneRix.Commands.Interfaces.genCommonSelectCommand<SolneRix.MockDomainObjects.IncomeHistoryTypedDataTableEnhanced>
+	public class IncomeHistorySelectCommand : SolneRix.Commands.TypedCommands.genCommonSelectCommand<SolneRix.MockDomainObjects.IncomeHistoryTypedDataTableEnhanced>
 	{
 
 		public IncomeHistorySelectCommand()
@@ -480,7 +480,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 
 
 	[Serializable()]
-	public class IncomeHistoryUpdateCommand : SolneRix.Commands.Interfaces.genCommonUpdateCommand<SolneRix.MockDomainObjects.IncomeHistoryTypedDataTableEnhanced>
+	public class IncomeHistoryUpdateCommand : SolneRix.Commands.TypedCommands.genCommonUpdateCommand<SolneRix.MockDomainObjects.IncomeHistoryTypedDataTableEnhanced>
 	{
 
 		public IncomeHistoryUpdateCommand()
@@ -496,7 +496,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 
 
 	[Serializable()]
-	public class InvestmentSectorSelectCommand : SolneRix.Commands.Interfaces.genCommonSelectCommand<SolneRix.MockDomainObjects.InvestmentSectorTypedDataTableEnhanced>
+	public class InvestmentSectorSelectCommand : SolneRix.Commands.TypedCommands.genCommonSelectCommand<SolneRix.MockDomainObjects.InvestmentSectorTypedDataTableEnhanced>
 	{
 
 		public InvestmentSectorSelectCommand()
@@ -507,7 +507,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 
 
 	[Serializable()]
-	public class InvestmentSectorUpdateCommand : SolneRix.Commands.Interfaces.genCommonUpdateCommand<SolneRix.MockDomainObjects.InvestmentSectorTypedDataTableEnhanced>
+	public class InvestmentSectorUpdateCommand : SolneRix.Commands.TypedCommands.genCommonUpdateCommand<SolneRix.MockDomainObjects.InvestmentSectorTypedDataTableEnhanced>
 	{
 
 		public InvestmentSectorUpdateCommand()
@@ -523,7 +523,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 
 
 	[Serializable()]
-	public class LinkURUSelectCommand : SolneRix.Commands.Interfaces.genCommonSelectCommand<SolneRix.MockDomainObjects.LinkURUTypedDataTable>
+	public class LinkURUSelectCommand : SolneRix.Commands.TypedCommands.genCommonSelectCommand<SolneRix.MockDomainObjects.LinkURUTypedDataTable>
 	{
 
 		public LinkURUSelectCommand()
@@ -534,7 +534,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 
 
 	[Serializable()]
-	public class LinkURUUpdateCommand : SolneRix.Commands.Interfaces.genCommonUpdateCommand<SolneRix.MockDomainObjects.LinkURUTypedDataTable>
+	public class LinkURUUpdateCommand : SolneRix.Commands.TypedCommands.genCommonUpdateCommand<SolneRix.MockDomainObjects.LinkURUTypedDataTable>
 	{
 
 		public LinkURUUpdateCommand()
@@ -549,7 +549,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 	#region - LkpSelectionItems - Select, update (and delete, for future use).
 
 	[Serializable()]
-	public class LkpSelectionItemsSelectCommand : SolneRix.Commands.Interfaces.genCommonSelectCommand<SolneRix.MockDomainObjects.LkpSelectionItemsTypedDataTable>
+	public class LkpSelectionItemsSelectCommand : SolneRix.Commands.TypedCommands.genCommonSelectCommand<SolneRix.MockDomainObjects.LkpSelectionItemsTypedDataTable>
 	{
 
 		public LkpSelectionItemsSelectCommand()
@@ -560,7 +560,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 
 
 	[Serializable()]
-	public class LkpSelectionItemsUpdateCommand : SolneRix.Commands.Interfaces.genCommonUpdateCommand<SolneRix.MockDomainObjects.LkpSelectionItemsTypedDataTable>
+	public class LkpSelectionItemsUpdateCommand : SolneRix.Commands.TypedCommands.genCommonUpdateCommand<SolneRix.MockDomainObjects.LkpSelectionItemsTypedDataTable>
 	{
 
 		public LkpSelectionItemsUpdateCommand()
@@ -574,7 +574,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 	#region - Logo - Select, update (and delete, for future use).
 
 	[Serializable()]
-	public class LogoSelectCommand : SolneRix.Commands.Interfaces.genCommonSelectCommand<SolneRix.MockDomainObjects.LogoTypedDataTableEnhanced>
+	public class LogoSelectCommand : SolneRix.Commands.TypedCommands.genCommonSelectCommand<SolneRix.MockDomainObjects.LogoTypedDataTableEnhanced>
 	{
 
 		public LogoSelectCommand()
@@ -585,7 +585,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 
 
 	[Serializable()]
-	public class LogoUpdateCommand : SolneRix.Commands.Interfaces.genCommonUpdateCommand<SolneRix.MockDomainObjects.LogoTypedDataTableEnhanced>
+	public class LogoUpdateCommand : SolneRix.Commands.TypedCommands.genCommonUpdateCommand<SolneRix.MockDomainObjects.LogoTypedDataTableEnhanced>
 	{
 
 		public LogoUpdateCommand()
@@ -600,7 +600,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 	#region - MarketInformation - Select, update (and delete, for future use).
 
 	[Serializable()]
-	public class MarketInformationSelectCommand : SolneRix.Commands.Interfaces.genCommonSelectCommand<SolneRix.MockDomainObjects.MarketInformationTypedDataTable>
+	public class MarketInformationSelectCommand : SolneRix.Commands.TypedCommands.genCommonSelectCommand<SolneRix.MockDomainObjects.MarketInformationTypedDataTable>
 	{
 
 		public MarketInformationSelectCommand()
@@ -611,7 +611,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 
 
 	[Serializable()]
-	public class MarketInformationUpdateCommand : SolneRix.Commands.Interfaces.genCommonUpdateCommand<SolneRix.MockDomainObjects.MarketInformationTypedDataTable>
+	public class MarketInformationUpdateCommand : SolneRix.Commands.TypedCommands.genCommonUpdateCommand<SolneRix.MockDomainObjects.MarketInformationTypedDataTable>
 	{
 
 		public MarketInformationUpdateCommand()
@@ -627,7 +627,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 
 
 	[Serializable()]
-	public class MessageBoardSelectCommand : SolneRix.Commands.Interfaces.genCommonSelectCommand<SolneRix.MockDomainObjects.MessageBoardTypedDataTable>
+	public class MessageBoardSelectCommand : SolneRix.Commands.TypedCommands.genCommonSelectCommand<SolneRix.MockDomainObjects.MessageBoardTypedDataTable>
 	{
 
 		public MessageBoardSelectCommand()
@@ -638,7 +638,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 
 
 	[Serializable()]
-	public class MessageBoardUpdateCommand : SolneRix.Commands.Interfaces.genCommonUpdateCommand<SolneRix.MockDomainObjects.MessageBoardTypedDataTable>
+	public class MessageBoardUpdateCommand : SolneRix.Commands.TypedCommands.genCommonUpdateCommand<SolneRix.MockDomainObjects.MessageBoardTypedDataTable>
 	{
 
 		public MessageBoardUpdateCommand()
@@ -653,7 +653,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 	#region - Network - Select, update (and delete, for future use).
 
 	[Serializable()]
-	public class NetworkSelectCommand : SolneRix.Commands.Interfaces.genCommonSelectCommand<SolneRix.MockDomainObjects.NetworkTypedDataTable>
+	public class NetworkSelectCommand : SolneRix.Commands.TypedCommands.genCommonSelectCommand<SolneRix.MockDomainObjects.NetworkTypedDataTable>
 	{
 
 		public NetworkSelectCommand()
@@ -664,7 +664,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 
 
 	[Serializable()]
-	public class NetworkUpdateCommand : SolneRix.Commands.Interfaces.genCommonUpdateCommand<SolneRix.MockDomainObjects.NetworkTypedDataTable>
+	public class NetworkUpdateCommand : SolneRix.Commands.TypedCommands.genCommonUpdateCommand<SolneRix.MockDomainObjects.NetworkTypedDataTable>
 	{
 
 		public NetworkUpdateCommand()
@@ -679,7 +679,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 	#region - Party_Property_Items - Select, update (and delete, for future use).
 
 	[Serializable()]
-	public class PartyPropertyItemsSelectCommand : SolneRix.Commands.Interfaces.genCommonSelectCommand<SolneRix.MockDomainObjects.PartyPropertyItemsTypedDataTableEnhanced>
+	public class PartyPropertyItemsSelectCommand : SolneRix.Commands.TypedCommands.genCommonSelectCommand<SolneRix.MockDomainObjects.PartyPropertyItemsTypedDataTableEnhanced>
 	{
 
 		public PartyPropertyItemsSelectCommand()
@@ -690,7 +690,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 
 
 	[Serializable()]
-	public class PartyPropertyItemsUpdateCommand : SolneRix.Commands.Interfaces.genCommonUpdateCommand<SolneRix.MockDomainObjects.PartyPropertyItemsTypedDataTableEnhanced>
+	public class PartyPropertyItemsUpdateCommand : SolneRix.Commands.TypedCommands.genCommonUpdateCommand<SolneRix.MockDomainObjects.PartyPropertyItemsTypedDataTableEnhanced>
 	{
 
 		public PartyPropertyItemsUpdateCommand()
@@ -705,7 +705,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 	#region - Party_Property_Options - Select, update (and delete, for future use).
 
 	[Serializable()]
-	public class PartyPropertyOptionsSelectCommand : SolneRix.Commands.Interfaces.genCommonSelectCommand<SolneRix.MockDomainObjects.PartyPropertyOptionsTypedDataTableEnhanced>
+	public class PartyPropertyOptionsSelectCommand : SolneRix.Commands.TypedCommands.genCommonSelectCommand<SolneRix.MockDomainObjects.PartyPropertyOptionsTypedDataTableEnhanced>
 	{
 
 		public PartyPropertyOptionsSelectCommand()
@@ -716,7 +716,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 
 
 	[Serializable()]
-	public class PartyPropertyOptionsUpdateCommand : SolneRix.Commands.Interfaces.genCommonUpdateCommand<SolneRix.MockDomainObjects.PartyPropertyOptionsTypedDataTableEnhanced>
+	public class PartyPropertyOptionsUpdateCommand : SolneRix.Commands.TypedCommands.genCommonUpdateCommand<SolneRix.MockDomainObjects.PartyPropertyOptionsTypedDataTableEnhanced>
 	{
 
 		public PartyPropertyOptionsUpdateCommand()
@@ -731,7 +731,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 	#region - Party_Property_Template - Select, update (and delete, for future use).
 
 	[Serializable()]
-	public class PartyPropertyTemplateSelectCommand : SolneRix.Commands.Interfaces.genCommonDataSetSelectCommand<MockDomainObjects.TypedDataSets.PartyPropertyTemplateTypedDataSet>
+	public class PartyPropertyTemplateSelectCommand : SolneRix.Commands.TypedCommands.genCommonDataSetSelectCommand<MockDomainObjects.TypedDataSets.PartyPropertyTemplateTypedDataSet>
 	{
 		/// <summary>
 		/// Identifier of the template to read, sent as a string.
@@ -753,7 +753,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 
 
 	[Serializable()]
-	public class PartyPropertyTemplateUpdateCommand : SolneRix.Commands.Interfaces.genCommonDataSetUpdateCommand<MockDomainObjects.TypedDataSets.PartyPropertyTemplateTypedDataSet>
+	public class PartyPropertyTemplateUpdateCommand : SolneRix.Commands.TypedCommands.genCommonDataSetUpdateCommand<MockDomainObjects.TypedDataSets.PartyPropertyTemplateTypedDataSet>
 	{
 
 		public PartyPropertyTemplateUpdateCommand()
@@ -768,7 +768,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 	#region - Party_Property_Template_List - Select, update (and delete, for future use).
 
 	[Serializable()]
-	public class PartyPropertyTemplateListSelectCommand : SolneRix.Commands.Interfaces.genCommonSelectCommand<SolneRix.MockDomainObjects.PartyPropertyTemplateListTypedDataTableEnhanced>
+	public class PartyPropertyTemplateListSelectCommand : SolneRix.Commands.TypedCommands.genCommonSelectCommand<SolneRix.MockDomainObjects.PartyPropertyTemplateListTypedDataTableEnhanced>
 	{
 
 		public PartyPropertyTemplateListSelectCommand()
@@ -779,7 +779,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 
 
 	[Serializable()]
-	public class PartyPropertyTemplateListUpdateCommand : SolneRix.Commands.Interfaces.genCommonUpdateCommand<SolneRix.MockDomainObjects.PartyPropertyTemplateListTypedDataTableEnhanced>
+	public class PartyPropertyTemplateListUpdateCommand : SolneRix.Commands.TypedCommands.genCommonUpdateCommand<SolneRix.MockDomainObjects.PartyPropertyTemplateListTypedDataTableEnhanced>
 	{
 
 		public PartyPropertyTemplateListUpdateCommand()
@@ -793,7 +793,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 	#region - Party_Property_Template_List_Items - Select, update (and delete, for future use).
 
 	[Serializable()]
-	public class PartyPropertyTemplateListItemsSelectCommand : SolneRix.Commands.Interfaces.genCommonSelectCommand<SolneRix.MockDomainObjects.PartyPropertyTemplateListItemsTypedDataTableEnhanced>
+	public class PartyPropertyTemplateListItemsSelectCommand : SolneRix.Commands.TypedCommands.genCommonSelectCommand<SolneRix.MockDomainObjects.PartyPropertyTemplateListItemsTypedDataTableEnhanced>
 	{
 
 		public PartyPropertyTemplateListItemsSelectCommand()
@@ -804,7 +804,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 
 
 	[Serializable()]
-	public class PartyPropertyTemplateListItemsUpdateCommand : SolneRix.Commands.Interfaces.genCommonUpdateCommand<SolneRix.MockDomainObjects.PartyPropertyTemplateListItemsTypedDataTableEnhanced>
+	public class PartyPropertyTemplateListItemsUpdateCommand : SolneRix.Commands.TypedCommands.genCommonUpdateCommand<SolneRix.MockDomainObjects.PartyPropertyTemplateListItemsTypedDataTableEnhanced>
 	{
 
 		public PartyPropertyTemplateListItemsUpdateCommand()
@@ -819,7 +819,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 	#region - Practice - Select, update (and delete, for future use).
 
 	[Serializable()]
-	public class PracticeSelectCommand : SolneRix.Commands.Interfaces.genCommonSelectCommand<SolneRix.MockDomainObjects.PracticeTypedDataTable>
+	public class PracticeSelectCommand : SolneRix.Commands.TypedCommands.genCommonSelectCommand<SolneRix.MockDomainObjects.PracticeTypedDataTable>
 	{
 
 		public PracticeSelectCommand()
@@ -830,7 +830,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 
 
 	[Serializable()]
-	public class PracticeUpdateCommand : SolneRix.Commands.Interfaces.genCommonUpdateCommand<SolneRix.MockDomainObjects.PracticeTypedDataTable>
+	public class PracticeUpdateCommand : SolneRix.Commands.TypedCommands.genCommonUpdateCommand<SolneRix.MockDomainObjects.PracticeTypedDataTable>
 	{
 
 		public PracticeUpdateCommand()
@@ -847,7 +847,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 
 
 	[Serializable()]
-	public class ProductMaintenanceSelectCommand : SolneRix.Commands.Interfaces.genCommonSelectCommand<SolneRix.MockDomainObjects.ProductMaintenanceTypedDataTableEnhanced>
+	public class ProductMaintenanceSelectCommand : SolneRix.Commands.TypedCommands.genCommonSelectCommand<SolneRix.MockDomainObjects.ProductMaintenanceTypedDataTableEnhanced>
 	{
 		/// <summary>
 		/// Public field carried with the request; it narrows the product maintenance select.
@@ -862,7 +862,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 
 
 	[Serializable()]
-	public class ProductMaintenanceUpdateCommand : SolneRix.Commands.Interfaces.genCommonUpdateCommand<SolneRix.MockDomainObjects.ProductMaintenanceTypedDataTableEnhanced>
+	public class ProductMaintenanceUpdateCommand : SolneRix.Commands.TypedCommands.genCommonUpdateCommand<SolneRix.MockDomainObjects.ProductMaintenanceTypedDataTableEnhanced>
 	{
 
 		public ProductMaintenanceUpdateCommand()
@@ -878,7 +878,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 
 
 	[Serializable()]
-	public class ProviderSelectCommand : SolneRix.Commands.Interfaces.genCommonSelectCommand<SolneRix.MockDomainObjects.ProviderTypedDataTableEnhanced>
+	public class ProviderSelectCommand : SolneRix.Commands.TypedCommands.genCommonSelectCommand<SolneRix.MockDomainObjects.ProviderTypedDataTableEnhanced>
 	{
 		/// <summary>
 		/// Public field carried with the request; it narrows the provider select.
@@ -893,7 +893,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 
 
 	[Serializable()]
-	public class ProviderUpdateCommand : SolneRix.Commands.Interfaces.genCommonUpdateCommand<SolneRix.MockDomainObjects.ProviderTypedDataTableEnhanced>
+	public class ProviderUpdateCommand : SolneRix.Commands.TypedCommands.genCommonUpdateCommand<SolneRix.MockDomainObjects.ProviderTypedDataTableEnhanced>
 	{
 
 		public ProviderUpdateCommand()
@@ -908,7 +908,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 	#region - Report_List_Template - Select, update (and delete, for future use).
 
 	[Serializable()]
-	public class ReportListTemplateSelectCommand : SolneRix.Commands.Interfaces.genCommonSelectCommand<SolneRix.MockDomainObjects.ReportListTemplateTypedDataTable>
+	public class ReportListTemplateSelectCommand : SolneRix.Commands.TypedCommands.genCommonSelectCommand<SolneRix.MockDomainObjects.ReportListTemplateTypedDataTable>
 	{
 		public ReportListTemplateSelectCommand()
 		{
@@ -918,7 +918,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 
 
 	[Serializable()]
-	public class ReportListTemplateUpdateCommand : SolneRix.Commands.Interfaces.genCommonUpdateCommand<SolneRix.MockDomainObjects.ReportListTemplateTypedDataTable>
+	public class ReportListTemplateUpdateCommand : SolneRix.Commands.TypedCommands.genCommonUpdateCommand<SolneRix.MockDomainObjects.ReportListTemplateTypedDataTable>
 	{
 
 		public ReportListTemplateUpdateCommand()
@@ -933,7 +933,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 	#region - Risk_Profile_Maintenance - Select, update (and delete, for future use).
 
 	[Serializable()]
-	public class RiskProfileMaintenanceSelectCommand : SolneRix.Commands.Interfaces.genCommonSelectCommand<SolneRix.MockDomainObjects.RiskProfileMaintenanceTypedDataTable>
+	public class RiskProfileMaintenanceSelectCommand : SolneRix.Commands.TypedCommands.genCommonSelectCommand<SolneRix.MockDomainObjects.RiskProfileMaintenanceTypedDataTable>
 	{
 
 		public RiskProfileMaintenanceSelectCommand()
@@ -944,7 +944,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 
 
 	[Serializable()]
-	public class RiskProfileMaintenanceUpdateCommand : SolneRix.Commands.Interfaces.genCommonUpdateCommand<SolneRix.MockDomainObjects.RiskProfileMaintenanceTypedDataTable>
+	public class RiskProfileMaintenanceUpdateCommand : SolneRix.Commands.TypedCommands.genCommonUpdateCommand<SolneRix.MockDomainObjects.RiskProfileMaintenanceTypedDataTable>
 	{
 
 		public RiskProfileMaintenanceUpdateCommand()
@@ -958,7 +958,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 	#region - SearchRoutines - Select, update (and delete, for future use).
 
 	[Serializable()]
-	public class SearchRoutinesSelectCommand : SolneRix.Commands.Interfaces.genCommonSelectCommand<SolneRix.MockDomainObjects.SearchRoutinesTypedDataTable>
+	public class SearchRoutinesSelectCommand : SolneRix.Commands.TypedCommands.genCommonSelectCommand<SolneRix.MockDomainObjects.SearchRoutinesTypedDataTable>
 	{
 
 		public SearchRoutinesSelectCommand()
@@ -969,7 +969,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 
 
 	[Serializable()]
-	public class SearchRoutinesUpdateCommand : SolneRix.Commands.Interfaces.genCommonUpdateCommand<SolneRix.MockDomainObjects.SearchRoutinesTypedDataTable>
+	public class SearchRoutinesUpdateCommand : SolneRix.Commands.TypedCommands.genCommonUpdateCommand<SolneRix.MockDomainObjects.SearchRoutinesTypedDataTable>
 	{
 
 		public SearchRoutinesUpdateCommand()
@@ -984,7 +984,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 	#region - Suitability_Letters - Select, update (and delete, for future use).
 
 	[Serializable()]
-	public class SuitabilityLettersSelectCommand : SolneRix.Commands.Interfaces.genCommonSelectCommand<SolneRix.MockDomainObjects.SuitabilityLettersTypedDataTable>
+	public class SuitabilityLettersSelectCommand : SolneRix.Commands.TypedCommands.genCommonSelectCommand<SolneRix.MockDomainObjects.SuitabilityLettersTypedDataTable>
 	{
 
 		public SuitabilityLettersSelectCommand()
@@ -995,7 +995,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 
 
 	[Serializable()]
-	public class SuitabilityLettersUpdateCommand : SolneRix.Commands.Interfaces.genCommonUpdateCommand<SolneRix.MockDomainObjects.SuitabilityLettersTypedDataTable>
+	public class SuitabilityLettersUpdateCommand : SolneRix.Commands.TypedCommands.genCommonUpdateCommand<SolneRix.MockDomainObjects.SuitabilityLettersTypedDataTable>
 	{
 
 		public SuitabilityLettersUpdateCommand()
@@ -1010,7 +1010,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 	#region - Track_Group_Item - Select
 
 	[Serializable()]
-	public class TrackGroupItemSelectCommand : SolneRix.Commands.Interfaces.genCommonDataSetSelectCommand<MockDomainObjects.TypedDataSets.TrackGroupItemTypedDataSet>
+	public class TrackGroupItemSelectCommand : SolneRix.Commands.TypedCommands.genCommonDataSetSelectCommand<MockDomainObjects.TypedDataSets.TrackGroupItemTypedDataSet>
 	{
 		/// <summary>
 		/// Identifier of the track group to read, sent as a string.
@@ -1036,7 +1036,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 	#region - Track_Group_Item - Update
 
 	[Serializable()]
-	public class TrackGroupItemUpdateCommand : SolneRix.Commands.Interfaces.genCommonDataSetUpdateCommand<MockDomainObjects.TypedDataSets.TrackGroupItemTypedDataSet>
+	public class TrackGroupItemUpdateCommand : SolneRix.Commands.TypedCommands.genCommonDataSetUpdateCommand<MockDomainObjects.TypedDataSets.TrackGroupItemTypedDataSet>
 	{
 		/// <summary>
 		/// Update for the same typed DataSet that TrackGroupItemSelectCommand returns.
@@ -1052,7 +1052,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 	#region - Track_Template_Group - Select
 
 	[Serializable()]
-	public class TrackTemplateGroupItemSelectCommand : SolneRix.Commands.Interfaces.genCommonDataSetSelectCommand<MockDomainObjects.TypedDataSets.TrackTemplateGroupItemTypedDataSet>
+	public class TrackTemplateGroupItemSelectCommand : SolneRix.Commands.TypedCommands.genCommonDataSetSelectCommand<MockDomainObjects.TypedDataSets.TrackTemplateGroupItemTypedDataSet>
 	{
 		
 		/// <summary>
@@ -1075,7 +1075,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 	#region - Track_Template_Group - Update
 
 	[Serializable()]
-	public class TrackTemplateGroupItemUpdateCommand : SolneRix.Commands.Interfaces.genCommonDataSetUpdateCommand<MockDomainObjects.TypedDataSets.TrackTemplateGroupItemTypedDataSet>
+	public class TrackTemplateGroupItemUpdateCommand : SolneRix.Commands.TypedCommands.genCommonDataSetUpdateCommand<MockDomainObjects.TypedDataSets.TrackTemplateGroupItemTypedDataSet>
 	{
 
 		public TrackTemplateGroupItemUpdateCommand()
@@ -1092,7 +1092,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 
 
 	[Serializable()]
-	public class UserDefinedChargingStructuresSelectCommand : SolneRix.Commands.Interfaces.genCommonSelectCommand<SolneRix.MockDomainObjects.UserDefinedChargingStructuresTypedDataTable>
+	public class UserDefinedChargingStructuresSelectCommand : SolneRix.Commands.TypedCommands.genCommonSelectCommand<SolneRix.MockDomainObjects.UserDefinedChargingStructuresTypedDataTable>
 	{
 
 		public UserDefinedChargingStructuresSelectCommand()
@@ -1102,7 +1102,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 	}
 
 	[Serializable()]
-	public class UserDefinedChargingStructuresUpdateCommand : SolneRix.Commands.Interfaces.genCommonUpdateCommand<SolneRix.MockDomainObjects.UserDefinedChargingStructuresTypedDataTable>
+	public class UserDefinedChargingStructuresUpdateCommand : SolneRix.Commands.TypedCommands.genCommonUpdateCommand<SolneRix.MockDomainObjects.UserDefinedChargingStructuresTypedDataTable>
 	{
 
 		public UserDefinedChargingStructuresUpdateCommand()
@@ -1117,7 +1117,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 	#region - Wills - Select, update (and delete, for future use).
 
 	[Serializable()]
-	public class WillsSelectCommand : SolneRix.Commands.Interfaces.genCommonSelectCommand<SolneRix.MockDomainObjects.WillsTypedDataTableEnhanced>
+	public class WillsSelectCommand : SolneRix.Commands.TypedCommands.genCommonSelectCommand<SolneRix.MockDomainObjects.WillsTypedDataTableEnhanced>
 	{
 		public WillsSelectCommand()
 		{
@@ -1127,7 +1127,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 
 
 	[Serializable()]
-	public class WillsUpdateCommand : SolneRix.Commands.Interfaces.genCommonUpdateCommand<SolneRix.MockDomainObjects.WillsTypedDataTableEnhanced>
+	public class WillsUpdateCommand : SolneRix.Commands.TypedCommands.genCommonUpdateCommand<SolneRix.MockDomainObjects.WillsTypedDataTableEnhanced>
 	{
 
 		public WillsUpdateCommand()
@@ -1142,7 +1142,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 	#region - Wills Details - Select, update (and delete, for future use).
 
 	[Serializable()]
-	public class WillsDetailsSelectCommand : SolneRix.Commands.Interfaces.genCommonSelectCommand<SolneRix.MockDomainObjects.WillsDetailsTypedDataTable>
+	public class WillsDetailsSelectCommand : SolneRix.Commands.TypedCommands.genCommonSelectCommand<SolneRix.MockDomainObjects.WillsDetailsTypedDataTable>
 	{
 		public WillsDetailsSelectCommand()
 		{
@@ -1152,7 +1152,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 
 
 	[Serializable()]
-	public class WillsDetailsUpdateCommand : SolneRix.Commands.Interfaces.genCommonUpdateCommand<SolneRix.MockDomainObjects.WillsDetailsTypedDataTable>
+	public class WillsDetailsUpdateCommand : SolneRix.Commands.TypedCommands.genCommonUpdateCommand<SolneRix.MockDomainObjects.WillsDetailsTypedDataTable>
 	{
 
 		public WillsDetailsUpdateCommand()
@@ -1167,7 +1167,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 	#region - Wrap - Select, update (and delete, for future use).
 
 	[Serializable()]
-	public class WrapSelectCommand : SolneRix.Commands.Interfaces.genCommonSelectCommand<SolneRix.MockDomainObjects.WrapTypedDataTableEnhanced>
+	public class WrapSelectCommand : SolneRix.Commands.TypedCommands.genCommonSelectCommand<SolneRix.MockDomainObjects.WrapTypedDataTableEnhanced>
 	{
 		/// <summary>
 		/// Flag carried to the server to ask for the simpler form of the wrap select.
@@ -1182,7 +1182,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 
 
 	[Serializable()]
-	public class WrapUpdateCommand : SolneRix.Commands.Interfaces.genCommonUpdateCommand<SolneRix.MockDomainObjects.WrapTypedDataTableEnhanced>
+	public class WrapUpdateCommand : SolneRix.Commands.TypedCommands.genCommonUpdateCommand<SolneRix.MockDomainObjects.WrapTypedDataTableEnhanced>
 	{
 
 		public WrapUpdateCommand()
@@ -1243,7 +1243,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 
 
 	[Serializable()]
-	public class WrapItemSelectCommand : SolneRix.Commands.Interfaces.genCommonSelectCommand<SolneRix.MockDomainObjects.WrapItemTypedDataTableEnhanced>
+	public class WrapItemSelectCommand : SolneRix.Commands.TypedCommands.genCommonSelectCommand<SolneRix.MockDomainObjects.WrapItemTypedDataTableEnhanced>
 	{
 		/// <summary>
 		/// Flag carried to the server to ask for the simpler form of the wrap item select.
@@ -1258,7 +1258,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 
 
 	[Serializable()]
-	public class WrapItemUpdateCommand : SolneRix.Commands.Interfaces.genCommonUpdateCommand<SolneRix.MockDomainObjects.WrapItemTypedDataTableEnhanced>
+	public class WrapItemUpdateCommand : SolneRix.Commands.TypedCommands.genCommonUpdateCommand<SolneRix.MockDomainObjects.WrapItemTypedDataTableEnhanced>
 	{
 
 		public WrapItemUpdateCommand()

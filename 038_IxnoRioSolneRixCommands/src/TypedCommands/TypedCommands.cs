@@ -170,7 +170,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 	#region SavingsAccountSelectCommand
 
 	[System.Serializable]
-	public class SavingsAccountSelectCommand : genCommonSelectCommand<IxnoRio.SolneRix.MockDomainObjects.SavingsAccountTypedDataTableEnhanced>
+	public class SavingsAccountSelectCommand : genCommonSelectCommand<IxnoRio.SolneRix.MockDomainObjects.SavingsAccountTypedDataTable>
 	{
 		#region Custom Methods
 
@@ -183,7 +183,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 	#region SavingsAccountUpdateCommand
 
 	[System.Serializable]
-	public class SavingsAccountUpdateCommand : genCommonUpdateCommand<IxnoRio.SolneRix.MockDomainObjects.SavingsAccountTypedDataTableEnhanced>
+	public class SavingsAccountUpdateCommand : genCommonUpdateCommand<IxnoRio.SolneRix.MockDomainObjects.SavingsAccountTypedDataTable>
 	{
 		#region Custom Methods
 
@@ -286,7 +286,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 	#region UnitTrustSelectCommand
 
 	[System.Serializable]
-	public class UnitTrustSelectCommand : genCommonSelectCommand<IxnoRio.SolneRix.MockDomainObjects.UnitTrustTypedDataTableEnhanced>
+	public class UnitTrustSelectCommand : genCommonSelectCommand<IxnoRio.SolneRix.MockDomainObjects.UnitTrustTypedDataTable>
 	{
 		#region Custom Methods
 
@@ -299,7 +299,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 	#region UnitTrustUpdateCommand
 
 	[System.Serializable]
-	public class UnitTrustUpdateCommand : genCommonUpdateCommand<IxnoRio.SolneRix.MockDomainObjects.UnitTrustTypedDataTableEnhanced>
+	public class UnitTrustUpdateCommand : genCommonUpdateCommand<IxnoRio.SolneRix.MockDomainObjects.UnitTrustTypedDataTable>
 	{
 		#region Custom Methods
 
@@ -1030,7 +1030,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 	#region BusinessMortgageSelectCommand
 
 	[System.Serializable]
-	public class BusinessMortgageSelectCommand : genCommonSelectCommand<IxnoRio.SolneRix.MockDomainObjects.BusinessMortgageTypedDataTableEnhanced>
+	public class BusinessMortgageSelectCommand : genCommonSelectCommand<IxnoRio.SolneRix.MockDomainObjects.BusinessMortgageTypedDataTable>
 	{
         #region Custom Members
          #endregion
@@ -1046,7 +1046,7 @@ namespace IxnoRio.SolneRix.Commands.TypedCommands
 	#region BusinessMortgageUpdateCommand
 
 	[System.Serializable]
-	public class BusinessMortgageUpdateCommand : genCommonUpdateCommand<IxnoRio.SolneRix.MockDomainObjects.BusinessMortgageTypedDataTableEnhanced>
+	public class BusinessMortgageUpdateCommand : genCommonUpdateCommand<IxnoRio.SolneRix.MockDomainObjects.BusinessMortgageTypedDataTable>
 	{
         #region Custom Members
          #endregion

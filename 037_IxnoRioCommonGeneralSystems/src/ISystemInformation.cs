@@ -1,0 +1,9 @@
+namespace IxnoRio.Common.GeneralSystems
+{
+    /// <summary>
+    /// The system information of a session (implemented by SystemInformation).
+    /// </summary>
+    public interface ISystemInformation
+    {
+    }
+}
