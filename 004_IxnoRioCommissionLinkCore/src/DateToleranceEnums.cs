@@ -7,23 +7,23 @@ using A = IxnoRio.Common.GeneralSystems.FilterStructures.CommissionLinkExpectedD
 namespace IxnoRio.CommissionLink.Core
 {
 	/// <summary>
-	/// Gives the date part of each Tolerance setting. Names ending DateExact map to DateExact, and
-	/// names ending DateDays map to DateDays.
+	/// Gives the date part of each Tolerance setting. Names ending DateExact map to Exact, and
+	/// names ending DateDays map to Days.
 	/// </summary>
 	public class DateToleranceEnums : Dictionary<Tolerance, A>
 	{
 		public DateToleranceEnums ()
 		{
-			Add (Tolerance.AmountExactDateExact    , A.DateExact);
-			Add (Tolerance.AmountPercentDateExact  , A.DateExact);
-			Add (Tolerance.AmountValueDateExact, A.DateExact);
-			Add (Tolerance.AmountValueAndPercentDateExact, A.DateExact);
+			Add (Tolerance.AmountExactDateExact    , A.Exact);
+			Add (Tolerance.AmountPercentDateExact  , A.Exact);
+			Add (Tolerance.AmountValueDateExact, A.Exact);
+			Add (Tolerance.AmountValueAndPercentDateExact, A.Exact);
 
 			
-			Add (Tolerance.AmountExactDateDays     , A.DateDays);
-			Add (Tolerance.AmountPercentDateDays   , A.DateDays);
-			Add (Tolerance.AmountValueDateDays     , A.DateDays);
-			Add (Tolerance.AmountValueAndPercentDateDays, A.DateDays);
+			Add (Tolerance.AmountExactDateDays     , A.Days);
+			Add (Tolerance.AmountPercentDateDays   , A.Days);
+			Add (Tolerance.AmountValueDateDays     , A.Days);
+			Add (Tolerance.AmountValueAndPercentDateDays, A.Days);
 		}
 	}
 }

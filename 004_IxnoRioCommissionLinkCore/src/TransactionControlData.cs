@@ -134,6 +134,8 @@ namespace IxnoRio.CommissionLink.Core
         Ignore,
         AutoReconcile,
         AutoReconcileFailed,
-        ManualReconcile
+        ManualReconcile,
+        MatchedWithinTolerance,
+        MatchedByReference
     }
 }

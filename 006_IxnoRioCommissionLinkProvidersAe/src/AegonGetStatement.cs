@@ -74,11 +74,11 @@ namespace IxnoRio.CommissionLink.Providers.Aegon {
           SourceUniqueFileIdentifier = _uniqueOriginalReference,
           SourceXmlText = this.SourceXmlText,
           SourceXsltText = GetSourceFileXsltText(SourceXsltFilename),
-          StatementStatus = Core.StatementStatus.Open,
+          StatementStatus = Core.StatementStatus.InProgress,
           StatementXsltText = this.GetStatementXsltText(StatementXsltFilename),
-          StatementItemIgnoreReason = Core.IgnoreReason.Unknown,
+          StatementItemIgnoreReason = Core.IgnoreReason.NA,
           StatementItemIsComplete = false,
-          StatementItemStatus = Core.PaymentStatus.Unknown,
+          StatementItemStatus = Core.PaymentStatus.Pending,
           StatementItemXsltText = this.GetStatementItemXsltText(StatementItemXsltFilename),
           Statements = ProviderStatements
         });

@@ -101,7 +101,7 @@ namespace IxnoRio.CommissionLink.Providers.AegonWrap
 
             DDD_ProcessStatements();
 
-            // Every statement item is stored as received and not complete. The raw text, the three
+            // Every statement item is stored as pending and not complete. The raw text, the three
             // XML forms and their stylesheets are all passed together.
             DDDD dddd = new DDDD(
                 new DDDD.Info()
@@ -113,11 +113,11 @@ namespace IxnoRio.CommissionLink.Providers.AegonWrap
                     SourceUniqueFileIdentifier = _DDD_Source.UniqueOriginalFilename,
                     SourceXmlText = SourceXmlText,
                     SourceXsltText = GetSourceFileXsltText(),
-                    StatementStatus = StatementStatus.Valid,
+                    StatementStatus = StatementStatus.InProgress,
                     StatementXsltText = GetStatementXsltText(),
-                    StatementItemIgnoreReason = IgnoreReason.Unspecified,
+                    StatementItemIgnoreReason = IgnoreReason.NA,
                     StatementItemIsComplete = false,
-                    StatementItemStatus = PaymentStatus.Received,
+                    StatementItemStatus = PaymentStatus.Pending,
                     StatementItemXsltText = GetStatementItemXsltText(),  
                     Statements = _DDD_statements
                 }

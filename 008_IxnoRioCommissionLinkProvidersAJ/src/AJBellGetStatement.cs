@@ -65,21 +65,21 @@ namespace IxnoRio.CommissionLink.Providers.AJBell
             AcquireSource();
             AcquireStatement();
 
-            // New items start pending, not ignored, incomplete and with unknown payment status.
+            // New items start pending, not ignored and incomplete; the statement is in progress.
             var logic = new DDDD(new DDDD.Info
             {
-                Provider = Provider.AJB,
+                Provider = Provider.AJBell,
                 SourceFileId = SourceFileId,
                 SourceFileName = Path.GetFileName(SourceFileFullPath),
                 SourceFileText = SourceText,
                 SourceUniqueFileIdentifier = _uniqueOriginalReference,
                 SourceXmlText = SourceXmlText,
                 SourceXsltText = GetSourceFileXsltText(SourceXsltFilename),
-                StatementStatus = StatementStatus.Pending,
+                StatementStatus = StatementStatus.InProgress,
                 StatementXsltText = GetStatementXsltText(StatementXsltFilename),
-                StatementItemIgnoreReason = IgnoreReason.NotIgnored,
+                StatementItemIgnoreReason = IgnoreReason.NA,
                 StatementItemIsComplete = false,
-                StatementItemStatus = PaymentStatus.Unknown,
+                StatementItemStatus = PaymentStatus.Pending,
                 StatementItemXsltText = GetStatementItemXsltText(StatementItemXsltFilename),
                 Statements = ProviderStatements
             });

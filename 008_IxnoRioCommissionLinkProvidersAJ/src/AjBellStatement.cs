@@ -13,11 +13,11 @@ namespace IxnoRio.CommissionLink.Providers.AJBell
         public string ProviderName;
 
         /// <summary>
-        /// Every AJ Bell statement is tagged with the AJB provider at construction.
+        /// Every AJ Bell statement is tagged with the AJBell provider at construction.
         /// </summary>
         public AjBellStatement()
         {
-            SetProvider(Provider.AJB);
+            SetProvider(Provider.AJBell);
         }
 
         public override string GetId()

@@ -8,12 +8,12 @@ namespace IxnoRio.CommissionLink.Providers.AJBell
     public class AjbConfiguration : ConfigurationCore
     {
         /// <summary>
-        /// Ties this configuration to the AJB provider so the shared configuration base can pick it
+        /// Ties this configuration to the AJBell provider so the shared configuration base can pick it
         /// out.
         /// </summary>
         protected override Provider GetProvider()
         {
-            return Provider.AJB;
+            return Provider.AJBell;
         }
     }
 }

@@ -89,11 +89,11 @@ namespace IxnoRio.CommissionLink.Providers.CanadaLife
                 SourceXmlText = _dddSourceXmlText,
                 SourceXsltText = GetSourceFileXsltText(),
                 SourceUniqueFileIdentifier = _dddSource.UniqueOriginalFilename,
-                StatementStatus = StatementStatus.Loaded,
+                StatementStatus = StatementStatus.InProgress,
                 StatementXsltText = GetStatementXsltText(),
-                StatementItemIgnoreReason = IgnoreReason.NotInError,
+                StatementItemIgnoreReason = IgnoreReason.NA,
                 StatementItemIsComplete = false,
-                StatementItemStatus = PaymentStatus.NotSet,
+                StatementItemStatus = PaymentStatus.Pending,
                 StatementItemXsltText = GetStatementItemXsltText(),
                 Statements = _dddStatements
 

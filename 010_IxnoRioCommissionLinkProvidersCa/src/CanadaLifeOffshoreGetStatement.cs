@@ -75,7 +75,7 @@ namespace IxnoRio.CommissionLink.Providers.CanadaLifeOffshore
 
 			AcquireStatement();
 
-			// New items are stored as loaded, incomplete and with unknown payment status, with no
+			// New items are stored as in progress, incomplete and with payment status Pending, with no
 			// ignore reason.
 			DDDD dddd = new DDDD(
 				new DDDD.Info()
@@ -87,11 +87,11 @@ namespace IxnoRio.CommissionLink.Providers.CanadaLifeOffshore
 					SourceUniqueFileIdentifier = _uniqueOriginalReference,
 					SourceXmlText = this.SourceXmlText,
 					SourceXsltText = GetSourceFileXsltText(SourceXsltFilename),
-					StatementStatus = StatementStatus.Loaded,
+					StatementStatus = StatementStatus.InProgress,
 					StatementXsltText = GetStatementXsltText(StatementXsltFilename),
-					StatementItemIgnoreReason = IgnoreReason.None,
+					StatementItemIgnoreReason = IgnoreReason.NA,
 					StatementItemIsComplete = false,
-					StatementItemStatus = PaymentStatus.Unknown,
+					StatementItemStatus = PaymentStatus.Pending,
 					StatementItemXsltText = GetStatementItemXsltText(StatementItemXsltFilename),
 					Statements = ProviderStatements
 				});

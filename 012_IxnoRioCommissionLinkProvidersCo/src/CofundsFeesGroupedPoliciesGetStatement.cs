@@ -86,7 +86,7 @@ namespace IxnoRio.CommissionLink.Providers.CofundsFeesGroupedPolicies
             AcquireSource();
             AcquireStatement();
 
-            // New statement items are recorded as pending, not ignored, incomplete and loaded.
+            // New statement items are recorded as pending, not ignored and incomplete.
             var infoDddd = new DDDD.Info
             {
                 Provider = Provider.CofundsFeesGroupedPolicies,
@@ -96,11 +96,11 @@ namespace IxnoRio.CommissionLink.Providers.CofundsFeesGroupedPolicies
                 SourceUniqueFileIdentifier = _uniqueOriginalReference,
                 SourceXmlText = SourceXmlText,
                 SourceXsltText = GetSourceFileXsltText(SourceXsltFilename),
-                StatementStatus = StatementStatus.Pending,
+                StatementStatus = StatementStatus.InProgress,
                 StatementXsltText = GetStatementXsltText(StatementXsltFilename),
-                StatementItemIgnoreReason = IgnoreReason.NotIgnored,
+                StatementItemIgnoreReason = IgnoreReason.NA,
                 StatementItemIsComplete = false,
-                StatementItemStatus = PaymentStatus.Loaded,
+                StatementItemStatus = PaymentStatus.Pending,
                 StatementItemXsltText = GetStatementItemXsltText(StatementItemXsltFilename),
                 Statements = ProviderStatements
             };

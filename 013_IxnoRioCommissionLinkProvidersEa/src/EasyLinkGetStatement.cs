@@ -104,11 +104,11 @@ namespace IxnoRio.CommissionLink.Providers.EasyLink
                 SourceUniqueFileIdentifier = _DDD_Source.UniqueOriginalFilename,
                 SourceXmlText = _DDD_sourceXmlText,
                 SourceXsltText = GetSourceFileXsltText(),
-                StatementStatus = StatementStatus.SourceFileLoaded,
+                StatementStatus = StatementStatus.InProgress,
                 StatementXsltText = GetStatementXsltText(),
-                StatementItemIgnoreReason = IgnoreReason.None,
+                StatementItemIgnoreReason = IgnoreReason.NA,
                 StatementItemIsComplete = false,
-                StatementItemStatus = PaymentStatus.IncompleteItem,
+                StatementItemStatus = PaymentStatus.Pending,
                 StatementItemXsltText = GetStatementItemXsltText(),
                 Statements = _DDD_statements
             });

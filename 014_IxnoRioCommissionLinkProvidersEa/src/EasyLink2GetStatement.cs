@@ -121,7 +121,7 @@ namespace IxnoRio.CommissionLink.Providers.EasyLink2
             DDD_ProcessSourceFile();
             DDD_ProcessStatements();
 
-            // New statements and items are stored as unchecked, not ignored and not complete.
+            // New statements and items are stored as in progress/pending, not ignored and not complete.
             DDDD dddd = new DDDD(
                 new DDDD.Info()
                 {
@@ -132,11 +132,11 @@ namespace IxnoRio.CommissionLink.Providers.EasyLink2
                     SourceUniqueFileIdentifier = _DDD_Source.UniqueOriginalFilename,
                     SourceXmlText = _DDD_sourceXmlText,
                     SourceXsltText = this.GetSourceFileXsltText(),
-                    StatementStatus = StatementStatus.Unchecked,
+                    StatementStatus = StatementStatus.InProgress,
                     StatementXsltText = this.GetStatementXsltText(),
-                    StatementItemIgnoreReason = IgnoreReason.NotIgnored,
+                    StatementItemIgnoreReason = IgnoreReason.NA,
                     StatementItemIsComplete = false,
-                    StatementItemStatus = PaymentStatus.Unchecked,
+                    StatementItemStatus = PaymentStatus.Pending,
                     StatementItemXsltText = this.GetStatementItemXsltText(),
                     Statements = this._DDD_statements
                 }

@@ -108,18 +108,18 @@ namespace IxnoRio.CommissionLink.Providers.EasyLink3
             var ddd = new DDDD(
                 new DDDD.Info()
                 {
-                    Provider = Provider.MyEasyLink3,
+                    Provider = Provider.EasyLink3,
                     SourceFileId = GetSourceFileId(),
                     SourceFileName = Path.GetFileName(_sourceFullPath),
                     SourceFileText = _DDD_sourceText, 
                     SourceUniqueFileIdentifier = _DDD_Source.UniqueOriginalFilename,
                     SourceXmlText = _DDD_sourceXmlText,
                     SourceXsltText = GetSourceFileXsltText(),
-                    StatementStatus = StatementStatus.Imported,
+                    StatementStatus = StatementStatus.InProgress,
                     StatementXsltText = GetStatementXsltText(),
-                    StatementItemIgnoreReason = IgnoreReason.NotIgnored,
+                    StatementItemIgnoreReason = IgnoreReason.NA,
                     StatementItemIsComplete = false,
-                    StatementItemStatus = PaymentStatus.LoadedStatment,
+                    StatementItemStatus = PaymentStatus.Pending,
                     StatementItemXsltText = GetStatementItemXsltText(),
                     Statements = _DDD_statements
                 });

@@ -12,7 +12,7 @@ namespace IxnoRio.CommissionLink.Providers.EasyLink3
     {
         protected override Provider GetProvider()
         {
-            return Provider.MyEasyLink3;
+            return Provider.EasyLink3;
         }
     }
 }

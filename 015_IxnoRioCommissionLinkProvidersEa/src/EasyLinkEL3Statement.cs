@@ -34,7 +34,7 @@ namespace IxnoRio.CommissionLink.Providers.EasyLink3
 
         public EasyLinkEL3Statement()
         {
-            SetProvider(Provider.MyEasyLink3);
+            SetProvider(Provider.EasyLink3);
         }
 
         public override string GetId()

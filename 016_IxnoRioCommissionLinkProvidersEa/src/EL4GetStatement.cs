@@ -103,18 +103,18 @@ namespace IxnoRio.CommissionLink.Providers.EasyLink4
 
             var databaseRecordBuilder = new DDDD(new DDDD.Info()
             {
-                Provider=Provider.EL4,
+                Provider=Provider.EasyLink4,
                 SourceFileId=GetSourceFileId(),
                 SourceFileName=Path.GetFileName(_sourceFullPath),
                 SourceFileText=_DDD_sourceText,
                 SourceUniqueFileIdentifier=_DDD_Source.UniqueOriginalFilename,
                 SourceXmlText=_DDD_sourceXmlText,
                 SourceXsltText=this.GetSourceFileXsltText(),
-                StatementStatus=StatementStatus.Unpaid,
+                StatementStatus=StatementStatus.InProgress,
                 StatementXsltText =this.GetStatementXsltText(),
-                StatementItemIgnoreReason=IgnoreReason.NotIgnored,
+                StatementItemIgnoreReason=IgnoreReason.NA,
                 StatementItemIsComplete=false,
-                StatementItemStatus=PaymentStatus.Unpaid,
+                StatementItemStatus=PaymentStatus.Pending,
                 StatementItemXsltText=this.GetStatementItemXsltText(),
                 Statements=_DDD_statements
             });

@@ -11,11 +11,11 @@ namespace IxnoRio.CommissionLink.Providers.EasyLink4
     public class EL4_Configuration: ConfigurationCore
     {
         /// <summary>
-        /// Ties this configuration to the EL4 provider.
+        /// Ties this configuration to the EasyLink4 provider.
         /// </summary>
         protected override Provider GetProvider()
         {
-            return Provider.EL4;
+            return Provider.EasyLink4;
         }
     }
 }

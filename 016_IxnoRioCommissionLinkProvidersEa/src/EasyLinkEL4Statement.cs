@@ -36,7 +36,7 @@ namespace IxnoRio.CommissionLink.Providers.EasyLink4
         }
         public EasyLinkEL4Statement()
         {
-            this.SetProvider(Provider.EL4);
+            this.SetProvider(Provider.EasyLink4);
         }
         public override string GetId()
         {

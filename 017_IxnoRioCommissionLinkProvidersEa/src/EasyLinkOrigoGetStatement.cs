@@ -99,11 +99,11 @@ namespace IxnoRio.CommissionLink.Providers.EasyLinkOrigo
                 SourceUniqueFileIdentifier = _DDD_Source.UniqueOriginalFilename,
                 SourceXmlText = _DDD_sourceXmlText,
                 SourceXsltText = GetSourceFileXsltText(),
-                StatementStatus = StatementStatus.New,
+                StatementStatus = StatementStatus.InProgress,
                 StatementXsltText = GetStatementXsltText(),
-                StatementItemIgnoreReason = IgnoreReason.NotIgnored,
+                StatementItemIgnoreReason = IgnoreReason.NA,
                 StatementItemIsComplete = false,
-                StatementItemStatus = PaymentStatus.New,
+                StatementItemStatus = PaymentStatus.Pending,
                 StatementItemXsltText = GetStatementItemXsltText(),
                 Statements = _DDD_statements
             });

@@ -1,6 +1,5 @@
 using IxnoRio.CommissionLink.Library;
 using IxnoRio.Library.Csv;
-using IxnoRio.Library.RegularExpressions;
 using System;
 using System.IO;
 using System.Linq;

@@ -97,11 +97,11 @@ namespace IxnoRio.CommissionLink.Providers.FriendsProvident
                 SourceUniqueFileIdentifier = _DDD_statements[0].Reference,
                 SourceXmlText = _DDD_sourceXmlText,
                 SourceXsltText = GetSourceFileXsltText(),
-                StatementStatus = StatementStatus.ActionRequired,
+                StatementStatus = StatementStatus.InProgress,
                 StatementXsltText = GetStatementXsltText(),
-                StatementItemIgnoreReason = IgnoreReason.None,
+                StatementItemIgnoreReason = IgnoreReason.NA,
                 StatementItemIsComplete = false,
-                StatementItemStatus = PaymentStatus.Unknown,
+                StatementItemStatus = PaymentStatus.Pending,
                 StatementItemXsltText = GetStatementItemXsltText(),
                 Statements = _DDD_statements
             });

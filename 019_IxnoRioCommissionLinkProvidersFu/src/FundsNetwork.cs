@@ -362,11 +362,11 @@ namespace IxnoRio.CommissionLink.Providers.FundsNetwork
 					SourceUniqueFileIdentifier = this._DDD_Source.UniqueFileIdentifier,
 					SourceXmlText = this._DDD_sourceXmlText,
 					SourceXsltText = this.GetSourceFileXsltText(),
-					StatementStatus = StatementStatus.Pending,
+					StatementStatus = StatementStatus.InProgress,
 					StatementXsltText = this.GetStatementXsltText(),
-					StatementItemIgnoreReason = IgnoreReason.NotApplicable,
+					StatementItemIgnoreReason = IgnoreReason.NA,
 					StatementItemIsComplete = false,
-					StatementItemStatus = PaymentStatus.StatementItemNotCreated,
+					StatementItemStatus = PaymentStatus.Pending,
 					StatementItemXsltText = this.GetStatementItemXsltText(),
 					Statements = this._DDD_statements
 				});

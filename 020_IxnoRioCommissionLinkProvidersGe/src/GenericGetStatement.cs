@@ -111,18 +111,18 @@ namespace IxnoRio.CommissionLink.Providers.Generic
                     SourceUniqueFileIdentifier = _DDD_Source.Reference,
                     SourceXmlText = _DDD_sourceXmlText,
                     SourceXsltText = GetSourceFileXsltText(),
-                    StatementStatus = StatementStatus.Complete,
+                    StatementStatus = StatementStatus.InProgress,
                     StatementXsltText = GetStatementXsltText(),
-                    StatementItemIgnoreReason = IgnoreReason.None,
+                    StatementItemIgnoreReason = IgnoreReason.NA,
                     StatementItemIsComplete = false,
-                    StatementItemStatus = PaymentStatus.New,
+                    StatementItemStatus = PaymentStatus.Pending,
                     StatementItemXsltText = GetStatementItemXsltText(),
                     Statements = _DDD_statements
 
                 }
             );
-            // Items are saved as new and not complete, with no ignore reason, while the statement
-            // is saved as complete.
+            // Items are saved as pending and not complete, with no ignore reason, while the statement
+            // is saved as in progress.
             _CCC_databaseRecord = ddd.Execute();
 
         }

@@ -81,12 +81,12 @@ namespace IxnoRio.CommissionLink.Providers.Generic2
 				SourceXmlText = this.DDD_sourceXmlText,
 				SourceXsltText = this.GetSourceFileXsltText(),
 
-				StatementStatus = StatementStatus.Pending,
+				StatementStatus = StatementStatus.InProgress,
 				StatementXsltText = this.GetStatementXsltText(),
 
-				StatementItemIgnoreReason = IgnoreReason.NotIgnored,
+				StatementItemIgnoreReason = IgnoreReason.NA,
 				StatementItemIsComplete = false,
-				StatementItemStatus = PaymentStatus.PaymentFeesAreReady,
+				StatementItemStatus = PaymentStatus.Pending,
 				StatementItemXsltText = this.GetStatementItemXsltText(),
 
 				Statements = this.DDD_statements

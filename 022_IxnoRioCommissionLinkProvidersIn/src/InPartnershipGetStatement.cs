@@ -86,12 +86,12 @@ namespace IxnoRio.CommissionLink.Providers.InPartnership
             ddddInfo.SourceUniqueFileIdentifier = _DDD_Source.Reference;
             ddddInfo.SourceXmlText = _DDD_sourceXmlText;
             ddddInfo.SourceXsltText = GetSourceFileXsltText();
-            ddddInfo.StatementStatus = StatementStatus.Complete;
+            ddddInfo.StatementStatus = StatementStatus.InProgress;
             ddddInfo.StatementXsltText = GetStatementXsltText();
-            ddddInfo.StatementItemIgnoreReason = IgnoreReason.NotIgnored;
-            // Items are stored as not ignored, incomplete and with no payment status set.
+            ddddInfo.StatementItemIgnoreReason = IgnoreReason.NA;
+            // Items are stored as not ignored, incomplete and with payment status Pending.
             ddddInfo.StatementItemIsComplete = false;
-            ddddInfo.StatementItemStatus = PaymentStatus.NotSet;
+            ddddInfo.StatementItemStatus = PaymentStatus.Pending;
             ddddInfo.StatementItemXsltText = GetStatementItemXsltText();
             ddddInfo.Statements = _DDD_statements;
 

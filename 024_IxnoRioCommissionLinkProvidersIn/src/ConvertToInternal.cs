@@ -306,7 +306,7 @@ namespace IxnoRio.CommissionLink.Providers.InvestmentFundsDirectLimited
             // DB submission
             DDDD obj = new DDDD(new DDDD.Info
             {
-                Provider = Provider.IFDL,
+                Provider = Provider.InvestmentFundsDirectLimited,
                 SourceFileId = GetSourceFileId(),
 
                 SourceFileName = Path.GetFileName(_sourceFullPath),
@@ -317,12 +317,12 @@ namespace IxnoRio.CommissionLink.Providers.InvestmentFundsDirectLimited
 
                 SourceXmlText = _DDD_sourceXmlText,
                 SourceXsltText = GetSourceFileXsltText(),
-                StatementStatus = StatementStatus.Unconfirmed,
+                StatementStatus = StatementStatus.InProgress,
 
                 StatementXsltText = GetStatementXsltText(),
-                StatementItemIgnoreReason = IgnoreReason.None,
+                StatementItemIgnoreReason = IgnoreReason.NA,
                 StatementItemIsComplete = false,
-                StatementItemStatus = PaymentStatus.Active,
+                StatementItemStatus = PaymentStatus.Pending,
 
                 StatementItemXsltText = GetStatementItemXsltText(),
                 Statements = _DDD_statements

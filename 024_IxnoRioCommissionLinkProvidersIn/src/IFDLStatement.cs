@@ -14,7 +14,7 @@ namespace IxnoRio.CommissionLink.Providers.InvestmentFundsDirectLimited
     {
         public IFDLStatement()
         {
-            SetProvider(Provider.IFDL);
+            SetProvider(Provider.InvestmentFundsDirectLimited);
         }
 
         public override string GetId()

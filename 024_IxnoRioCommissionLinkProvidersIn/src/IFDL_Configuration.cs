@@ -11,11 +11,11 @@ namespace IxnoRio.CommissionLink.Providers.InvestmentFundsDirectLimited
     public class IFDL_Configuration : ConfigurationCore
     {
         /// <summary>
-        /// Ties this configuration to the IFDL provider.
+        /// Ties this configuration to the InvestmentFundsDirectLimited provider.
         /// </summary>
         protected override Provider GetProvider()
         {
-            return Provider.IFDL;
+            return Provider.InvestmentFundsDirectLimited;
         }
     }
 }

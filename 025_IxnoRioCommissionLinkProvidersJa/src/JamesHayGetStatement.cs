@@ -76,7 +76,7 @@ namespace IxnoRio.CommissionLink.Providers.JamesHay
 			// 3.  Prepare the 'Database Mapping Part' :: Start the Database Mapping process
 			DDDD dddd;
 
-			// Every item starts as not loaded and incomplete; the stylesheets are read from disk
+			// Every item starts as pending and incomplete; the stylesheets are read from disk
 			// at this point.
 			DDDD.Info info = new DDDD.Info
 			{
@@ -87,11 +87,11 @@ namespace IxnoRio.CommissionLink.Providers.JamesHay
 				SourceUniqueFileIdentifier = _DDD_Source.UniqueOriginalReference,
 				SourceXmlText = this.SourceXmlText,
 				SourceXsltText = GetSourceFileXsltText(),
-				StatementStatus = StatementStatus.Downloaded,
+				StatementStatus = StatementStatus.InProgress,
 				StatementXsltText = GetStatementXsltText(),
-				StatementItemIgnoreReason = IgnoreReason.None,
+				StatementItemIgnoreReason = IgnoreReason.NA,
 				StatementItemIsComplete = false,
-				StatementItemStatus = PaymentStatus.NotLoaded,
+				StatementItemStatus = PaymentStatus.Pending,
 				StatementItemXsltText = GetStatementItemXsltText(),
 				Statements = _DDD_statements
 

@@ -82,7 +82,7 @@ namespace IxnoRio.CommissionLink.Providers.NoviaFinancial
             DDD_ProcessSourceFile();
             DDD_ProcessStatements();
 
-            // New statements and items enter as New, not ignored and not complete; the raw file
+            // New statements and items enter as in progress/pending, not ignored and not complete; the raw file
             // text goes along for duplicate file detection.
             DDDD ddddDDDD = new DDDD(new DDDD.Info
             {
@@ -93,11 +93,11 @@ namespace IxnoRio.CommissionLink.Providers.NoviaFinancial
                 SourceUniqueFileIdentifier = _DDD_Source.UniqueOriginalFilename,  // Identifier of File As From the Commission Provider
                 SourceXmlText = _DDD_sourceXmlText,
                 SourceXsltText = GetSourceFileXsltText(),
-                StatementStatus = StatementStatus.New,
+                StatementStatus = StatementStatus.InProgress,
                 StatementXsltText = GetStatementXsltText(),
-                StatementItemIgnoreReason = IgnoreReason.None,
+                StatementItemIgnoreReason = IgnoreReason.NA,
                 StatementItemIsComplete = false,
-                StatementItemStatus = PaymentStatus.New,
+                StatementItemStatus = PaymentStatus.Pending,
                 StatementItemXsltText = GetStatementItemXsltText(),
                 Statements = _DDD_statements,
             });

@@ -76,11 +76,11 @@ namespace IxnoRio.CommissionLink.Providers.Parmenion
                 SourceUniqueFileIdentifier = _DDD_Source.UniqueOriginalReference,
                 SourceXmlText = SourceXmlText,
                 SourceXsltText = GetSourceFileXsltText(),
-                StatementStatus = StatementStatus.NotTestRun,
+                StatementStatus = StatementStatus.InProgress,
                 StatementXsltText = GetStatementXsltText(),
-                StatementItemIgnoreReason = IgnoreReason.None,
+                StatementItemIgnoreReason = IgnoreReason.NA,
                 StatementItemIsComplete = false,
-                StatementItemStatus = PaymentStatus.NotTestRun,
+                StatementItemStatus = PaymentStatus.Pending,
                 StatementItemXsltText = GetStatementItemXsltText(),
                 Statements = _DDD_statements
             });

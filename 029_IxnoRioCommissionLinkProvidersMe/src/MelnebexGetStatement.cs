@@ -64,7 +64,7 @@ namespace IxnoRio.CommissionLink.Providers.Melnebex
       DDD_ProcessStatements();
 
       // Everything is sent to the database step in one go: raw text, XML, the three templates and
-      // the statements, with items starting unprocessed and not complete.
+      // the statements, with items starting pending and not complete.
       var databaseManager =
           new DDDD(
               new DDDD.Info
@@ -76,11 +76,11 @@ namespace IxnoRio.CommissionLink.Providers.Melnebex
                 SourceUniqueFileIdentifier = _dddSource.UniqueOriginalFilename,
                 SourceXmlText = _dddSourceXmlText,
                 SourceXsltText = GetSourceFileXsltText(),
-                StatementStatus = StatementStatus.Undefined,
+                StatementStatus = StatementStatus.InProgress,
                 StatementXsltText = GetStatementXsltText(),
-                StatementItemIgnoreReason = IgnoreReason.None,
+                StatementItemIgnoreReason = IgnoreReason.NA,
                 StatementItemIsComplete = false,
-                StatementItemStatus = PaymentStatus.Unprocessed,
+                StatementItemStatus = PaymentStatus.Pending,
                 StatementItemXsltText = GetStatementItemXsltText(),
                 Statements = _dddStatements
               });

@@ -15,7 +15,7 @@ namespace IxnoRio.CommissionLink.Providers.Sesame
     {
         protected override Provider GetProvider()
         {
-            return Provider.Providers_Sesame;
+            return Provider.Sesame;
         }
     }
 

@@ -71,7 +71,7 @@ namespace IxnoRio.CommissionLink.Providers.Sesame
             DDDD dddd = new DDDD(new DDDD.Info()
             {
 
-            Provider = Provider.Providers_Sesame,
+            Provider = Provider.Sesame,
 
             SourceFileId = GetSourceFileId(),
 
@@ -83,10 +83,10 @@ namespace IxnoRio.CommissionLink.Providers.Sesame
             SourceXmlText = _DDD_sourceXmlText,
             SourceXsltText = GetSourceFileXsltText(),
 
-            StatementStatus = StatementStatus.Found,
+            StatementStatus = StatementStatus.InProgress,
             StatementXsltText = GetStatementXsltText(),
 
-            StatementItemIgnoreReason = IgnoreReason.None,
+            StatementItemIgnoreReason = IgnoreReason.NA,
 
             StatementItemIsComplete = false,
             StatementItemStatus = PaymentStatus.Pending,

@@ -22,7 +22,7 @@ namespace IxnoRio.CommissionLink.Providers.Sesame
 
         public SesameStatement()
         {
-            base.SetProvider(Provider.Providers_Sesame);
+            base.SetProvider(Provider.Sesame);
         }
 
         public override string GetId()

@@ -73,18 +73,18 @@ namespace IxnoRio.CommissionLink.Providers.SevenInvestmentManagement
 			DDDD dddd = new DDDD(
 					new DDDD.Info
 							{
-								Provider = Provider.PLT_SIM,
+								Provider = Provider.SevenInvestmentManagement,
 								SourceFileId = GetSourceFileId(),
 								SourceFileName = Path.GetFileName(_sourceFullPath),
 								SourceFileText = _dddSourceText,
 								SourceUniqueFileIdentifier = _dddSource.UniqueOriginalReference,
 								SourceXmlText = SourceXmlText,
 								SourceXsltText = GetSourceFileXsltText(),
-								StatementStatus = StatementStatus.ReadyForReconciliation,
+								StatementStatus = StatementStatus.InProgress,
 								StatementXsltText = GetStatementXsltText(),
-								StatementItemIgnoreReason = IgnoreReason.NoException,
+								StatementItemIgnoreReason = IgnoreReason.NA,
 								StatementItemIsComplete = false,
-								StatementItemStatus = PaymentStatus.Unreconciled,
+								StatementItemStatus = PaymentStatus.Pending,
 								StatementItemXsltText = GetStatementItemXsltText(),
 								Statements = _dddStatements
 							}

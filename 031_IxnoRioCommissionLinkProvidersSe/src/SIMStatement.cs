@@ -14,7 +14,7 @@ namespace IxnoRio.CommissionLink.Providers.SevenInvestmentManagement
 
 		public SIMStatement()
 		{
-			SetProvider(Provider.PLT_SIM);
+			SetProvider(Provider.SevenInvestmentManagement);
 		}
 
 		/// <summary>

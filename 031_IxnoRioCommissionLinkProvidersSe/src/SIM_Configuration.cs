@@ -7,12 +7,12 @@ namespace IxnoRio.CommissionLink.Providers.SevenInvestmentManagement
 	public class SIM_Configuration : ConfigurationCore
 	{
 		/// <summary>
-		/// Ties this configuration to the PLT_SIM provider so the shared core knows which provider
+		/// Ties this configuration to the SevenInvestmentManagement provider so the shared core knows which provider
 		/// it describes.
 		/// </summary>
 		protected override Provider GetProvider()
 		{
-			return Provider.PLT_SIM;
+			return Provider.SevenInvestmentManagement;
 		}
 	}
 }

@@ -75,7 +75,7 @@ namespace IxnoRio.CommissionLink.Providers.Skandia
 			this.DDD_ProcessSourceFile();
 			this.DDD_ProcessStatements();
 
-			// Items start as NotComplete with no ignore reason; the statement is marked Loaded.
+			// Items start as Pending with no ignore reason; the statement is marked InProgress.
 			this._CCC_databaseRecord = new DDDD
 			( 
 				new DDDD.Info
@@ -87,11 +87,11 @@ namespace IxnoRio.CommissionLink.Providers.Skandia
 					SourceUniqueFileIdentifier = _DDD_Source.Reference,
 					SourceXmlText = _DDD_sourceXmlText,
 					SourceXsltText = GetSourceFileXsltText(),
-					StatementStatus = StatementStatus.Loaded,
+					StatementStatus = StatementStatus.InProgress,
 					StatementXsltText = GetStatementXsltText(),
-					StatementItemIgnoreReason = IgnoreReason.WithoutANY,
+					StatementItemIgnoreReason = IgnoreReason.NA,
 					StatementItemIsComplete = false,
-					StatementItemStatus = PaymentStatus.NotComplete,
+					StatementItemStatus = PaymentStatus.Pending,
 					StatementItemXsltText = GetStatementItemXsltText(),
 					Statements = _DDD_statements
 				}

@@ -69,8 +69,8 @@ namespace IxnoRio.CommissionLink.Providers.StandardLife
 		}
 		/// <summary>
 		/// Parses the file and builds the statements before the storage step, which needs the
-		/// source text, XML and statements. The statement is stored with status Ignore and its
-		/// items as New, incomplete, with a Generic ignore reason.
+		/// source text, XML and statements. The statement is stored with status InProgress and its
+		/// items as Pending, incomplete, with ignore reason NA.
 		/// </summary>
 		public void Execute()
 		{
@@ -86,11 +86,11 @@ namespace IxnoRio.CommissionLink.Providers.StandardLife
 				SourceUniqueFileIdentifier = _DDD_Source.UniqueIdentificationNumber,
 				SourceXmlText = _DDD_sourceXmlText,
 				SourceXsltText = GetSourceFileXsltText(),
-				StatementStatus = StatementStatus.Ignore,
+				StatementStatus = StatementStatus.InProgress,
 				StatementXsltText = GetStatementXsltText(),
-				StatementItemIgnoreReason = IgnoreReason.Generic,
+				StatementItemIgnoreReason = IgnoreReason.NA,
 				StatementItemIsComplete = false,
-				StatementItemStatus = PaymentStatus.New,
+				StatementItemStatus = PaymentStatus.Pending,
 				StatementItemXsltText = GetStatementItemXsltText(),
 				Statements = _DDD_statements
 			});

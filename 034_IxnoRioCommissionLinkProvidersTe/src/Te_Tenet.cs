@@ -539,16 +539,16 @@ namespace IxnoRio.CommissionLink.Providers.Tenet
                  SourceXsltText = this.GetSourceFileXsltText(),
 
                  // Statement Info
-                 StatementStatus = StatementStatus.Active,
+                 StatementStatus = StatementStatus.InProgress,
 
                  StatementXsltText = this.GetStatementXsltText(),
 
                  // StatementItem
-                 StatementItemIgnoreReason = IgnoreReason.NotIgnored,
+                 StatementItemIgnoreReason = IgnoreReason.NA,
 
                  StatementItemIsComplete = false,
 
-                 StatementItemStatus = PaymentStatus.Unpaid,
+                 StatementItemStatus = PaymentStatus.Pending,
 
                  StatementItemXsltText = this.GetStatementItemXsltText(),
 

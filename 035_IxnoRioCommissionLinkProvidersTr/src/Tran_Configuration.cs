@@ -7,11 +7,11 @@ namespace IxnoRio.CommissionLink.Providers.Transact
     public class Tran_Configuration : ConfigurationCore
     {
         /// <summary>
-        /// Ties this configuration to the Tran provider.
+        /// Ties this configuration to the Transact provider.
         /// </summary>
         protected override Provider GetProvider()
         {
-            return Provider.Tran;
+            return Provider.Transact;
         }
     }
 }

@@ -67,23 +67,23 @@ namespace IxnoRio.CommissionLink.Providers.Transact
 			this.DDD_ProcessSourceFile();
 			this.DDD_ProcessStatements();
 			
-			// Items start out incomplete and unacceptable with no ignore reason. The raw text, the
+			// Items start out incomplete and pending with no ignore reason. The raw text, the
 			// serialised source XML and all three stylesheets are stored together with the
 			// statements.
 			DDDD ddd = new DDDD(
 				new DDDD.Info {
-					Provider = Provider.Tran,
+					Provider = Provider.Transact,
 					SourceFileId = base.GetSourceFileId(),
 					SourceFileName = Path.GetFileName(_sourceFullPath),
 					SourceFileText = _DDD_sourceText,
 					SourceUniqueFileIdentifier = _DDD_Source.UniqueFileIdentifier,
 					SourceXmlText = _DDD_sourceXmlText,
 					SourceXsltText = this.GetSourceFileXsltText(),
-					StatementStatus = StatementStatus.Convert,
+					StatementStatus = StatementStatus.InProgress,
 					StatementXsltText = this.GetStatementXsltText(),
-					StatementItemIgnoreReason = IgnoreReason.None,
+					StatementItemIgnoreReason = IgnoreReason.NA,
 					StatementItemIsComplete = false,
-					StatementItemStatus = PaymentStatus.Unacceptable,
+					StatementItemStatus = PaymentStatus.Pending,
 					StatementItemXsltText = this.GetStatementItemXsltText(),
 					Statements = _DDD_statements
 				});

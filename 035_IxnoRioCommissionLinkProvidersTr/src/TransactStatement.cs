@@ -23,7 +23,7 @@ namespace IxnoRio.CommissionLink.Providers.Transact
 
         public TransactStatement()
 		{
-			this.SetProvider(Provider.Tran);
+			this.SetProvider(Provider.Transact);
 		}
 
 		#region Overrides

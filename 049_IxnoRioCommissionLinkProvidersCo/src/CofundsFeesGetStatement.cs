@@ -91,11 +91,11 @@ namespace IxnoRio.CommissionLink.Providers.CofundsFees
                     SourceUniqueFileIdentifier = _DDD_Source.UniqueOriginalFilename,
                     SourceXmlText = _DDD_sourceXmlText,
                     SourceXsltText = GetSourceFileXsltText(),
-                    StatementStatus = StatementStatus.Pending,
+                    StatementStatus = StatementStatus.InProgress,
                     StatementXsltText = GetStatementXsltText(),
-                    StatementItemIgnoreReason = IgnoreReason.None,
+                    StatementItemIgnoreReason = IgnoreReason.NA,
                     StatementItemIsComplete = false,
-                    StatementItemStatus = PaymentStatus.Unknown,
+                    StatementItemStatus = PaymentStatus.Pending,
                     StatementItemXsltText = GetStatementItemXsltText(),
                     Statements = _DDD_statements
                 });

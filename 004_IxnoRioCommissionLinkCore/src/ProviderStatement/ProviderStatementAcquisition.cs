@@ -67,7 +67,7 @@ namespace IxnoRio.CommissionLink.Core.ProviderStatement
         protected String SourceXmlText { get; set; }
         protected String StatementXmlText { get; set; }
 
-        protected SourceCore ProviderSource { get; set; }
+        protected Source.SourceCore ProviderSource { get; set; }
         protected StatementCore[] ProviderStatements { get; set; }
     }
 }
