@@ -14,8 +14,8 @@ using IxnoRio.Library;
 using IxnoRio.Library.Query;
 using IxnoRio.CommissionLink.Core;
 using IxnoRio.Common.GeneralSystems.FilterStructures;
-using IxnoRio.Common.GeneralSystems.CalculatedValuesAvailable;
-using IxnoRio.Common.GeneralSystems.LookupListsAvailable;
+using static IxnoRio.Common.GeneralSystems.CalculatedValuesAvailable;
+using static IxnoRio.Common.GeneralSystems.LookupListsAvailable;
 using IxnoRio.Library.Util.WebServiceHelpers;
 
 
@@ -49,7 +49,7 @@ namespace IxnoRio.CommissionLink.Commands
             ComExpectedScheduleSelectCommand commandSelectSchedule = new ComExpectedScheduleSelectCommand();
             string propertyWid = "Wid";
             QueryObject queryObject = new QueryObject();
-            queryObject.AddCriteria(new Criteria(Criteria.CriteriaOperator.Equal, propertyWid, commissionScheduleWid));
+            queryObject.AddCriteria(new Criteria(Criteria.CriteriaOperator.Equals, propertyWid, commissionScheduleWid));
             commandSelectSchedule.Query = queryObject;
             SetProxy().ProcessCommand(commandSelectSchedule);
             ComExpectedScheduleTypedDataTable comExpectedScheduleTable = commandSelectSchedule.Result;

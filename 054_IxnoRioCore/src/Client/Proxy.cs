@@ -41,6 +41,7 @@ namespace IxnoRio.Core.Client
             HttpWebRequest request = (HttpWebRequest)WebRequest.Create(UrlService);
             request.Method = "POST";
             request.ContentType = "application/octet-stream";
+            request.ServicePoint.Expect100Continue = false;
             byte[] body = CommandSerializer.Serialize(command);
             request.ContentLength = body.Length;
             using (Stream requestStream = request.GetRequestStream())
@@ -53,8 +54,12 @@ namespace IxnoRio.Core.Client
             {
                 using (WebResponse response = request.GetResponse())
                 using (Stream responseStream = response.GetResponseStream())
+                using (var buffered = new MemoryStream())
                 {
-                    reply = CommandSerializer.Deserialize(responseStream);
+                    // Read the whole body first: deserializing straight from the network stream is slow under Mono.
+                    responseStream.CopyTo(buffered);
+                    buffered.Position = 0;
+                    reply = CommandSerializer.Deserialize(buffered);
                 }
             }
             catch (WebException webException) when (webException.Response != null)
