@@ -166,7 +166,7 @@ namespace IxnoRio.CommissionLink
                 as IP_Configuration ?? new IP_Configuration();
             var investecCfg = ComStatementCommands.SelectConfiguration(Core.Provider.Investec)
                 as INV_Configuration ?? new INV_Configuration();
-            var ifdlCfg = ComStatementCommands.SelectConfiguration(Core.Provider.Ifdl)
+            var ifdlCfg = ComStatementCommands.SelectConfiguration(Core.Provider.InvestmentFundsDirectLimited)
                 as IFDL_Configuration ?? new IFDL_Configuration();
             var jamesHayCfg = ComStatementCommands.SelectConfiguration(Core.Provider.JamesHay)
                 as JH_Configuration ?? new JH_Configuration();

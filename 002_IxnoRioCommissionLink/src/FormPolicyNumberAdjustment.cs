@@ -96,9 +96,9 @@ namespace IxnoRio.CommissionLink
 		private void GetFullFilePath()
 		{
 			var roamingFolderPath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
-			_fullFilePathPattern = roamingFolderPath + @"\PolicyNumberAdjustmentPatternExpression.txt";
-			_fullFilePathReplacement = roamingFolderPath + @"\PolicyNumberAdjustmentReplacementExpression.txt";
-			_fullFilePathLastValues = roamingFolderPath + @"\PolicyNumberAdjustmentLastValueExpression.txt";
+			_fullFilePathPattern = Path.Combine(roamingFolderPath, "PolicyNumberAdjustmentPatternExpression.txt");
+			_fullFilePathReplacement = Path.Combine(roamingFolderPath, "PolicyNumberAdjustmentReplacementExpression.txt");
+			_fullFilePathLastValues = Path.Combine(roamingFolderPath, "PolicyNumberAdjustmentLastValueExpression.txt");
 		}
 
 		private void CreateTextFiles()

@@ -7,7 +7,7 @@ namespace IxnoRio.CommissionLink
     using System.Windows.Forms;
     using IxnoRio.CommissionLink.Commands;
     using IxnoRio.CommissionLink.Core;
-    using IxnoRio.Common.GeneralSystems.FilterStructures.CommissionAutoReceipt;
+    using static IxnoRio.Common.GeneralSystems.FilterStructures.CommissionAutoReceipt;
 
     public partial class FormRenewal : Form
     {
@@ -216,7 +216,7 @@ namespace IxnoRio.CommissionLink
         public void GetExpectedSchedules(string policyNumber, string providerWid)
         {            
             var ffPolicies = Command.SelectPolicies(policyNumber, Login.BranchWid, providerWid, UseWildCard,
-                                                    ReferenceSearchMode.PolicyNumberOnly);
+                                                    ReferenceSearchMode.PolicyReferenceOnly);
 
             if (ffPolicies == null)
             {
@@ -371,7 +371,7 @@ namespace IxnoRio.CommissionLink
                 {
                     var ffPolicies = Command.SelectPolicies(_renewalCommissionValues.RenewalPolicyNumber,
                                                             Login.BranchWid, FilterProvider, UseWildCard,
-                                                            ReferenceSearchMode.PolicyNumberOnly);
+                                                            ReferenceSearchMode.PolicyReferenceOnly);
 
                     if (ffPolicies.List.Count < 1)
                     {

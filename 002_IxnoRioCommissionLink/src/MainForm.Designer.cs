@@ -565,7 +565,7 @@ namespace IxnoRio.CommissionLink
             // 
             // displayPaymentListItemBindingSource
             // 
-            this.displayPaymentListItemBindingSource.DataSource = typeof(DisplayPaymentListItem);
+            this.displayPaymentListItemBindingSource.DataSource = typeof(IxnoRio.CommissionLink.Display.DisplayPaymentListItem);
             // 
             // gridViewPayments
             // 

@@ -240,7 +240,7 @@ namespace IxnoRio.CommissionLink
 
         private void SetDefaultSearchOptionValue()
         {
-            var value = repositoryItemImageComboBoxRefSearchOp.Items.GetItem(CommissionAutoReceipt.ReferenceSearchMode.ContainedAnywhere).Value;
+            var value = repositoryItemImageComboBoxRefSearchOp.Items.GetItem(CommissionAutoReceipt.ReferenceSearchMode.Both).Value;
             barEditItemRefSearchOp.EditValue = value;
         }
 
@@ -276,7 +276,7 @@ namespace IxnoRio.CommissionLink
                 SetUseNetworkAdjustment(config.UseNetworkAdjustment);
                 if (
                     config.Provider.Equals(Provider.CofundsFees)
-                    || config.Provider.Equals(Provider.CofundsFeesGroupedPolicyNumber)
+                    || config.Provider.Equals(Provider.CofundsFeesGroupedPolicies)
                     )
                 {
                     // Cofunds fees statements are refilled only when the setting and the last fill
@@ -319,8 +319,8 @@ namespace IxnoRio.CommissionLink
                 try
                 {
                     var totalItems = _currentDisplayStatementListItem.DisplayPaymentList.Count;
-                    var completeItemCount = _currentDisplayStatementListItem.DisplayPaymentList.GetPaymentStatusTypeCount(PaymentStatus.Complete);
-                    // Everything not Complete counts as not completed, whatever its other status.
+                    var completeItemCount = _currentDisplayStatementListItem.DisplayPaymentList.GetPaymentStatusTypeCount(PaymentStatus.ReceiptPosted);
+                    // Everything not ReceiptPosted counts as not completed, whatever its other status.
                     var notCompleteItems = totalItems - completeItemCount;
                     counterSummaryText = "Statement Items found:" + totalItems.ToString();
                     counterSummaryText = counterSummaryText + @" Completed items: " + completeItemCount.ToString();
@@ -351,7 +351,7 @@ namespace IxnoRio.CommissionLink
             SetFormBusyState(true);
             // Status is set in memory then written through the underlying Statement; the busy
             // state is not cleared if the update throws.
-            _currentDisplayStatementListItem.Status = StatementStatus.Complete;
+            _currentDisplayStatementListItem.Status = StatementStatus.Completed;
             ComStatementCommands.CCC_UpdateStatement(_currentDisplayStatementListItem.Statement);
             imageComboBoxEditStatementStatus.EditValue = _currentDisplayStatementListItem.Status;
             SetFormBusyState(false);
@@ -361,13 +361,13 @@ namespace IxnoRio.CommissionLink
         {
             if (_currentDisplayStatementListItem == null) return;
             if (_isBusy) return;
-            // Undo asks twice before reverting the statement to Loaded.
+            // Undo asks twice before reverting the statement to InProgress.
             var requestConfirmation = new RequestConfirmationHelper("Commission Link",
                 @"Are you sure you want to Undo Complete?",
                 @"Are you actually sure you want to Undo Complete?");
             if (!requestConfirmation.ConfirmRequest()) return;
             SetFormBusyState(true);
-            _currentDisplayStatementListItem.Status = StatementStatus.Loaded;
+            _currentDisplayStatementListItem.Status = StatementStatus.InProgress;
             ComStatementCommands.CCC_UpdateStatement(_currentDisplayStatementListItem.Statement);
             imageComboBoxEditStatementStatus.EditValue = _currentDisplayStatementListItem.Status;
             SetFormBusyState(false);
@@ -420,7 +420,7 @@ namespace IxnoRio.CommissionLink
             _currentDisplayStatementListItem.AutoPostSelected();
             gridControlPayments.RefreshDataSource();
             MessageBox.Show(PostMessage(), @"Post Selected done.", MessageBoxButtons.OK, MessageBoxIcon.Information);
-            ExpandRows(GridExpandCondition.Contributions);
+            ExpandRows(GridExpandCondition.ExpandOnlyNonAutoPost);
         }
 
 
@@ -518,7 +518,7 @@ namespace IxnoRio.CommissionLink
             if (_currentDisplayStatementListItem == null) return;
             // Only selected, not yet complete items are summed; for example 120.50 and 79.50
             // selected give 200.00, and a zero total opens nothing.
-            decimal totalCommissionAmount = _currentDisplayStatementListItem.DisplayPaymentList.Where(item => item.IsSelected && !item.PaymentStatus.Equals(PaymentStatus.Complete)).Sum(item => item.CommissionAmount);
+            decimal totalCommissionAmount = _currentDisplayStatementListItem.DisplayPaymentList.Where(item => item.IsSelected && !item.PaymentStatus.Equals(PaymentStatus.ReceiptPosted)).Sum(item => item.CommissionAmount);
 
             if (totalCommissionAmount.Equals(decimal.Zero)) return;
 
@@ -562,8 +562,8 @@ namespace IxnoRio.CommissionLink
             foreach (DisplayPaymentListItem item in _currentDisplayStatementListItem.DisplayPaymentList)
             {
                 if (!item.IsSelected) continue;
-                if (!item.IgnoreReason.Equals(IgnoreReason.NoIgnore)) continue;
-                if (item.PaymentStatus.Equals(PaymentStatus.Complete)) continue;
+                if (!item.IgnoreReason.Equals(IgnoreReason.NA)) continue;
+                if (item.PaymentStatus.Equals(PaymentStatus.ReceiptPosted)) continue;
                 rowsSelected += 1;
                 if (rowsSelected.Equals(1)) policyNumberToUse = item.PolicyNumber;
                 if (!policyNumberToUse.Equals(item.PolicyNumber))
@@ -629,7 +629,7 @@ namespace IxnoRio.CommissionLink
             // Ignored items are skipped, but completed ones are still offered for adjustment.
             var listOfPolicies = _currentDisplayStatementListItem.DisplayPaymentList.
                 Where(item => item.IsSelected).
-                Where(item => item.IgnoreReason.Equals(IgnoreReason.NoIgnore)).
+                Where(item => item.IgnoreReason.Equals(IgnoreReason.NA)).
                 Select(item => item.PolicyNumber).ToList();
             var policies = listOfPolicies.ToArray();
             if (listOfPolicies.Count < 1) return;

@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors.Controls;
-using IxnoRio.Library.Util.Controls.Extensions;
 
 using IxnoRio.CommissionLink.Core;
 
@@ -13,20 +12,12 @@ namespace IxnoRio.CommissionLink
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.Base;
     using DevExpress.XtraGrid.Views.Grid;
-    using Library.Manager.Reports;
-    using Library.UtilEntities;
     using Display;
     using DevExpress.XtraEditors.Repository;
     using DevExpress.XtraGrid;
     using System.Windows.Forms.VisualStyles;
     using Helpers;
-    using Library.Manager;
-    using Library.Manager.GridCustomisation;
-    using Library.UtilEntities.RecordSearch;
     using Common.GeneralSystems.FilterStructures;
-    using Library.cMisc;
-    using Library.Manager.FormManager;
-    using Library.UtilVisual.Controls;
 
     public partial class MainForm : Form
     {
@@ -57,7 +48,6 @@ namespace IxnoRio.CommissionLink
         int _rowGroupHandle;
         GridView _groupView;
         ushort _dateOption;
-        GridColumnsDisplayManager _gridColumnsDisplayManager;
         DateTime? _minimumReceiptDate;
         #region Designer Code
 
@@ -324,7 +314,7 @@ namespace IxnoRio.CommissionLink
             {
                 // The caption comes from the shared security data after the login, so it shows the
                 // user name the login has just set.
-                var contactName = Library.Util.Security.SecurityData.UserName;
+                var contactName = global::IxnoRio.Library.Util.Security.SecurityData.UserName;
                 ActivateControl(contactName);
                 return true;
             }
@@ -459,7 +449,7 @@ namespace IxnoRio.CommissionLink
 
         /// <summary>
         /// Posts the statement's matched payments as receipts, then collapses the rows that ended
-        /// up at PaymentStatus.Add. It does nothing when no statement is loaded or another action
+        /// up at PaymentStatus.ReceiptPosted. It does nothing when no statement is loaded or another action
         /// is running.
         /// </summary>
         private void PaymentAddMatched()
@@ -493,7 +483,7 @@ namespace IxnoRio.CommissionLink
 
             MessageBox.Show("Add Posted done.");
             // The collapse runs after the post, because that is when a payment's status becomes
-            // Add. Run earlier, it would find no rows to fold.
+            // ReceiptPosted. Run earlier, it would find no rows to fold.
             CollapseRows();
         }
 
@@ -533,11 +523,11 @@ namespace IxnoRio.CommissionLink
         }
         /// <summary>
         /// Expands the detail rows of selected payments so their matching details can be checked
-        /// after a match. Rows already at PaymentStatus.Add are left alone, and with
-        /// GridExpandCondition.NotRequired so are rows at PaymentStatus.NotRequired. The default of
-        /// None expands every other selected row.
+        /// after a match. Rows already at PaymentStatus.ReceiptPosted are left alone, and with
+        /// GridExpandCondition.ExpandOnlyNonAutoPost so are rows at PaymentStatus.AutoPost. The
+        /// default of ExpandAllSelectedLevels expands every other selected row.
         /// </summary>
-        private void ExpandRows(GridExpandCondition gridExpandCondition = GridExpandCondition.None)
+        private void ExpandRows(GridExpandCondition gridExpandCondition = GridExpandCondition.ExpandAllSelectedLevels)
         {
             // BeginUpdate and EndUpdate hold back repainting while many rows change, so the grid
             // redraws once at the end. Every path through the loop reaches EndUpdate. Nothing
@@ -556,15 +546,15 @@ namespace IxnoRio.CommissionLink
                     // A payment already added as a receipt needs no more review, so it stays
                     // collapsed. This mirrors CollapseRows, which folds exactly these rows after a
                     // post.
-                    if ( displayPaymentListItem.PaymentStatus == PaymentStatus.Add )
+                    if ( displayPaymentListItem.PaymentStatus == PaymentStatus.ReceiptPosted )
                     {
                         continue;
                     }
-                    // The NotRequired check applies only when the caller asks for it. With
-                    // GridExpandCondition.None, NotRequired payments are still expanded.
-                    if (gridExpandCondition == GridExpandCondition.NotRequired)
+                    // The AutoPost check applies only when the caller asks for it. With
+                    // GridExpandCondition.ExpandAllSelectedLevels, AutoPost payments are still expanded.
+                    if (gridExpandCondition == GridExpandCondition.ExpandOnlyNonAutoPost)
                     {
-                        if (displayPaymentListItem.PaymentStatus.Equals(PaymentStatus.NotRequired))
+                        if (displayPaymentListItem.PaymentStatus.Equals(PaymentStatus.AutoPost))
                         {
                             continue;
                         }
@@ -576,7 +566,7 @@ namespace IxnoRio.CommissionLink
         }
 
         /// <summary>
-        /// Folds only the selected payments that reached PaymentStatus.Add, which are the ones just
+        /// Folds only the selected payments that reached PaymentStatus.ReceiptPosted, which are the ones just
         /// posted. Selected payments that did not post stay expanded so their details remain
         /// visible.
         /// </summary>
@@ -587,7 +577,7 @@ namespace IxnoRio.CommissionLink
             for (var rowHandle = 0; rowHandle < gridViewPayments.DataRowCount; rowHandle++)
             {
                 var displayPaymentListItem = gridViewPayments.GetRow(rowHandle) as DisplayPaymentListItem;
-                if (displayPaymentListItem != null && displayPaymentListItem.PaymentStatus == PaymentStatus.Add && displayPaymentListItem.IsSelected)
+                if (displayPaymentListItem != null && displayPaymentListItem.PaymentStatus == PaymentStatus.ReceiptPosted && displayPaymentListItem.IsSelected)
                 {
                     CollapseRow(rowHandle, gridViewPayments);
                 }

@@ -3,13 +3,8 @@ using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
 
-using IxnoRio.Common.Main;
-using IxnoRio.Common.Utility;
 using IxnoRio.CommissionLink.Display;
-using IxnoRio.CommissionLink.Resource;
-using LnkLibCommissionLink = IxnoRio.CommissionLink.Library.LibCommissionLink;
 using DevExpress.Utils;
-using DevExpress.XtraEditors.ViewInfo;
 
 namespace IxnoRio.CommissionLink
 {
@@ -123,7 +118,7 @@ namespace IxnoRio.CommissionLink
 		{
 			string appdata = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
 			// One file per Windows user profile under the roaming application data folder.
-			_fullFilePath = appdata + @"\ProviderRenewalNumberV1.txt";
+			_fullFilePath = Path.Combine(appdata, "ProviderRenewalNumberV1.txt");
 		}
 
 		// read the text file for a list of Providers, Renewal Numbers and Provider Wids

@@ -135,7 +135,7 @@ namespace IxnoRio.CommissionLink
             }
             else
             {
-                _displayStatementList.LoadStatementsFromDatabase();
+                _displayStatementList.LoadStatementsFromDatabase((DateTime?)null);
             }
             // This is the count of loaded items before the grid's column filter applies. For
             // example, 3 completed statements loaded while the InProgress filter is on returns 3,
@@ -231,7 +231,7 @@ namespace IxnoRio.CommissionLink
         private void barButtonItemCofundsFees_ItemClick(object sender, ItemClickEventArgs e)
         { GetSourceFile(Provider.CofundsFees); }
         private void barButtonItemCofundsFeesGP_ItemClick(object sender, ItemClickEventArgs e)
-        { GetSourceFile(Provider.CofundsFeesGp); }
+        { GetSourceFile(Provider.CofundsFeesGroupedPolicies); }
         
         private void barButtonItemEasyLink_ItemClick(object sender, ItemClickEventArgs e)
         { GetSourceFile(Provider.EasyLink); }

@@ -219,11 +219,11 @@ namespace IxnoRio.CommissionLink.Display {
             foreach (DisplayPaymentListItem item in _displayPaymentList) {
                 // Only lines that are selected and not ignored are completed; each completed line
                 // is also deselected.
-                if (!item.IsSelected || item.IgnoreReason != IgnoreReason.None) {
+                if (!item.IsSelected || item.IgnoreReason != IgnoreReason.NA) {
                     continue;
                 }
                 item.IsSelected = false;
-                item.PaymentStatus = PaymentStatus.Posted;
+                item.PaymentStatus = PaymentStatus.ReceiptPosted;
                 ComStatementCommands.StatementItem_IsComplete(item.StatementItem.StatementItemId, originalReceiptWid, item.StatementItem.IsComplete);
             }
         }
@@ -241,11 +241,11 @@ namespace IxnoRio.CommissionLink.Display {
             if (FilterForProviderOnSave == true) {
                 string message = "The following policies exhibited conflicting providers.\n\r\n\r";
                 foreach (DisplayPaymentListItem item in _displayPaymentList) {
-                    if (!item.IsSelected || item.IgnoreReason != IgnoreReason.None) {
+                    if (!item.IsSelected || item.IgnoreReason != IgnoreReason.NA) {
                         continue;
                     }
-                    bool matchedStatus = item.PaymentStatus == PaymentStatus.ManuallyMatched
-                        || item.PaymentStatus == PaymentStatus.Matched
+                    bool matchedStatus = item.PaymentStatus == PaymentStatus.ManualPost
+                        || item.PaymentStatus == PaymentStatus.AutoPost
                         || item.PaymentStatus == PaymentStatus.MatchedWithinTolerance
                         || item.PaymentStatus == PaymentStatus.MatchedByReference;
                     // Lines without a matched status or without a chosen contribution are not
@@ -261,7 +261,7 @@ namespace IxnoRio.CommissionLink.Display {
                         conflictFound = true;
                         // Downgrading the status keeps this line out of SavePost, which accepts
                         // only matched statuses.
-                        item.PaymentStatus = PaymentStatus.PolicyNotFound;
+                        item.PaymentStatus = PaymentStatus.UnknownPolicy;
                         message = message + "Policy No.: " + item.PolicyNumber + " Adjusted to: " + adjustedReference + "\n\r";
                     }
                 }
@@ -316,13 +316,13 @@ namespace IxnoRio.CommissionLink.Display {
             DisplayProgressBar(_displayPaymentList.Count);
             foreach (DisplayPaymentListItem item in _displayPaymentList) {
                 ProgressBarIncrement();
-                if (!item.IsSelected || item.IgnoreReason != IgnoreReason.None) {
+                if (!item.IsSelected || item.IgnoreReason != IgnoreReason.NA) {
                     continue;
                 }
-                // Only Matched and ManuallyMatched lines are posted. MatchedWithinTolerance and
+                // Only AutoPost and ManualPost lines are posted. MatchedWithinTolerance and
                 // MatchedByReference lines are checked for provider conflicts but are not posted
                 // here.
-                if (item.PaymentStatus != PaymentStatus.ManuallyMatched && item.PaymentStatus != PaymentStatus.Matched) {
+                if (item.PaymentStatus != PaymentStatus.ManualPost && item.PaymentStatus != PaymentStatus.AutoPost) {
                     continue;
                 }
                 if (item.MatchedContribution == null) {
@@ -340,7 +340,7 @@ namespace IxnoRio.CommissionLink.Display {
                     this.ReceiptCharacteristics.ReceiptReference,
                     this.ReceiptCharacteristics.ReceiptDescription,
                     this.ReceiptCharacteristics.StatementRemunerationTypeDescription);
-                item.PaymentStatus = PaymentStatus.Posted;
+                item.PaymentStatus = PaymentStatus.ReceiptPosted;
                 // The new receipt id is recorded against the statement line so that the line
                 // counts as complete.
                 ComStatementCommands.StatementItem_IsComplete(item.StatementItem.StatementItemId, receiptWid, item.StatementItem.IsComplete);
@@ -385,12 +385,12 @@ namespace IxnoRio.CommissionLink.Display {
             DoAutoPostWithTolerance autoPost = new DoAutoPostWithTolerance(toleranceSource.GetToleranceSettings());
             foreach (DisplayPaymentListItem item in _displayPaymentList) {
                 ProgressBarIncrement();
-                if (!item.IsSelected || item.IgnoreReason != IgnoreReason.None || item.PaymentStatus == PaymentStatus.Posted) {
+                if (!item.IsSelected || item.IgnoreReason != IgnoreReason.NA || item.PaymentStatus == PaymentStatus.ReceiptPosted) {
                     continue;
                 }
-                // Starts from Unmatched, so a line that had contributions found is left Unmatched
+                // Starts from AutoPostFailed, so a line that had contributions found is left so
                 // unless a tolerance match occurs.
-                item.PaymentStatus = PaymentStatus.Unmatched;
+                item.PaymentStatus = PaymentStatus.AutoPostFailed;
                 // Auto-matching is only tried when exactly one policy was found; lines with
                 // several candidate policies need a manual choice.
                 if (item.DisplayPolicyList.Count != 1) {
@@ -405,7 +405,7 @@ namespace IxnoRio.CommissionLink.Display {
                         // If several contributions pass the tolerance, the last one in the list
                         // wins.
                         item.MatchedContribution = contribution;
-                        item.PaymentStatus = PaymentStatus.Matched;
+                        item.PaymentStatus = PaymentStatus.AutoPost;
                     }
                 }
             }
@@ -425,7 +425,7 @@ namespace IxnoRio.CommissionLink.Display {
             }
             foreach (DisplayPaymentListItem item in _displayPaymentList) {
                 ProgressBarIncrement();
-                if (!item.IsSelected || item.IgnoreReason != IgnoreReason.None || item.PaymentStatus == PaymentStatus.Posted) {
+                if (!item.IsSelected || item.IgnoreReason != IgnoreReason.NA || item.PaymentStatus == PaymentStatus.ReceiptPosted) {
                     continue;
                 }
                 // Cleared before the search so that repeated matching does not pile up duplicate
@@ -440,7 +440,7 @@ namespace IxnoRio.CommissionLink.Display {
                 // Stays NoContributions when policies exist but none has contributions.
                 item.PaymentStatus = PaymentStatus.NoContributions;
                 if (policies.List.Count == 0) {
-                    item.PaymentStatus = PaymentStatus.PolicyNotFound;
+                    item.PaymentStatus = PaymentStatus.UnknownPolicy;
                     continue;
                 }
                 item.PolicyFound = true;
@@ -466,7 +466,7 @@ namespace IxnoRio.CommissionLink.Display {
                         displayContribution.FfCommissionContribution = contribution;
                         displayContribution.CommissionInternalReference = policy.CommissionPolicy.InternalReference;
                         displayPolicy.DisplayContributionList.Add(displayContribution);
-                        item.PaymentStatus = PaymentStatus.ContributionsFound;
+                        item.PaymentStatus = PaymentStatus.NotYetPosted;
                     }
                 }
             }

@@ -64,8 +64,8 @@ namespace IxnoRio.CommissionLink.Renewals
         private void GetFullFilePath()
         {
             var localPath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
-            _fullFilePath = localPath + @"\ProviderRenewalNumberV1.txt";
-            _dummyFilePath = localPath + @"\ProviderRenewalNumber1.txt";
+            _fullFilePath = Path.Combine(localPath, "ProviderRenewalNumberV1.txt");
+            _dummyFilePath = Path.Combine(localPath, "ProviderRenewalNumber1.txt");
         }
 
         /// <summary>

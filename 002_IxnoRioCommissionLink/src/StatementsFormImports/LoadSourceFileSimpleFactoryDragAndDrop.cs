@@ -19,7 +19,7 @@ namespace IxnoRio.CommissionLink.StatementsFormImports
 		/// <summary>
 		/// Tries each importer's file name test in turn and returns the first that accepts, so the
 		/// order decides which importer wins when two name rules overlap. Cofunds, CofundsFees and
-		/// CofundsFeesGrouPolicies importers are never tried here, so those files are not
+		/// CofundsFeesGroupedPolicies importers are never tried here, so those files are not
 		/// recognised when dropped.
 		/// </summary>
 		public override LoadSourceFile AcquireSourceFileFactory(string filePath)

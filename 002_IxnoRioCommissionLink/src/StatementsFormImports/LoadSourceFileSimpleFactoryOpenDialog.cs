@@ -22,7 +22,7 @@ namespace IxnoRio.CommissionLink.StatementsFormImports
 			// needs its own case here or the default throws.
 			switch (provider)
 			{
-				case Provider.AegonCofunds:
+				case Provider.Aegon:
 					loadSourceFile = new AegonSourceFile();
 					break;
 				case Provider.AegonWrap:
@@ -43,7 +43,7 @@ namespace IxnoRio.CommissionLink.StatementsFormImports
 				case Provider.CofundsFees:
 					loadSourceFile = new CofundsFeesLoadSourceFile();
 					break;
-				case Provider.CofundsFeesGrouPolicies:
+				case Provider.CofundsFeesGroupedPolicies:
 					loadSourceFile = new CofundsFeesGpLoadSourceFile();
 					break;
 				case Provider.EasyLink:

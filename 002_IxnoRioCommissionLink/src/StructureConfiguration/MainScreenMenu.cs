@@ -22,11 +22,11 @@ namespace IxnoRio.CommissionLink.StructureConfiguration
         /// <returns></returns>
         public string GetDefaultListWid(MainScreenSettings areaCategory)
         {
-            // Only Secondary returns a value; every other area category returns null, including
+            // Only SeconderyToolbars returns a value; every other area category returns null, including
             // Primary.
             string wid = null;
 
-            if (areaCategory == MainScreenSettings.Secondary)
+            if (areaCategory == MainScreenSettings.SeconderyToolbars)
             {
                 wid = SeconderyToolbars;
             }

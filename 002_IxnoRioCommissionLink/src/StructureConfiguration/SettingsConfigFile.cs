@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using IxnoRio.Library.Util;
+using IxnoRio.Library.Util.FileRelated;
 using IxnoRio.Library.Util.ConfigurationSettings;
 
 namespace IxnoRio.CommissionLink.StructureConfiguration
@@ -34,7 +35,7 @@ namespace IxnoRio.CommissionLink.StructureConfiguration
         /// </summary>
         protected override string ConfigFolderLocation
         {
-            get { return FileRelated.FolderFunctions.FolderPlumApplicationData(); }
+            get { return FolderFunctions.FolderPlumApplicationData(); }
         }
         #endregion Private Methods
 

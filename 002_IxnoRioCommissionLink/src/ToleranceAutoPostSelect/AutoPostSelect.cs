@@ -1,5 +1,6 @@
 using System;
 using IxnoRio.CommissionLink.Core;
+using IxnoRio.CommissionLink.Display;
 
 namespace IxnoRio.CommissionLink.ToleranceAutoPostSelect
 {

@@ -1,5 +1,6 @@
 using System;
 using IxnoRio.CommissionLink.Core;
+using IxnoRio.CommissionLink.Display;
 using IxnoRio.CommissionLink.ToleranceAutoPostSelect.ToleranceModes;
 
 namespace IxnoRio.CommissionLink.ToleranceAutoPostSelect
@@ -40,64 +41,64 @@ namespace IxnoRio.CommissionLink.ToleranceAutoPostSelect
             {
                 // Each tolerance mode maps to one subclass; an unlisted mode reaches the default
                 // and throws before any property is set.
-                case ToleranceMode.AmountExactDateExact:
+                case ToleranceMode.AmountExactAndDateExact:
                     // Commission Amount (No Tolerance), Commission Date (No Tolerance)
                     _autoPostSelect = new AmountExactAndDateExact();
                     break;
 
-                case ToleranceMode.AmountExactDateNormal:
+                case ToleranceMode.AmountExactAndNormalDateTolerance:
                     // Commission Amount (No Tolerance), Commission Date (± Date Days)
                     _autoPostSelect = new AmountExactAndNormalDate();
                     break;
 
-                case ToleranceMode.AmountExactDateSkewed:
+                case ToleranceMode.AmountExactAndSkewedDateTolerance:
                     // Commission Amount (No Tolerance), Commission Date (± Start Days & End Days)
                     _autoPostSelect = new AmountExactAndSkewedDate();
                     break;
 
-                case ToleranceMode.AmountPercentDateExact:
+                case ToleranceMode.AmountWithPercentToleranceAndExactDate:
                     // Commission Amount (± Percent of Amount Value), Commission Date (No Tolerance)
                     _autoPostSelect = new AmountWithPercentAndExactDate();
                     break;
 
-                case ToleranceMode.AmountPercentDateNormal:
+                case ToleranceMode.AmountWithPercentToleranceAndNormalDateTolerance:
                     // Commission Amount (± Percent of Amount Value), Commission Date (± Date Days)
                     _autoPostSelect = new AmountWithPercentAndNormalDate();
                     break;
 
-                case ToleranceMode.AmountPercentDateSkewed:
+                case ToleranceMode.AmountWithPercentToleranceAndSkewedDateTolerance:
                     // Commission Amount (± Percent of Amount Value), Commission Date (± Start Days & End Days)
                     _autoPostSelect = new AmountWithPercentAndSkewedDate();
                     break;
 
-                case ToleranceMode.AmountValueDateExact:
+                case ToleranceMode.AmountWithValueToleranceAndExactDate:
                     // Commission Amount (± Tolerance $ Value), Commission Date (No Tolerance)
                     _autoPostSelect = new AmountWithValueAndExactDate();
                     break;
 
-                case ToleranceMode.AmountValueDateNormal:
+                case ToleranceMode.AmountWithValueToleranceAndNormalDateTolerance:
                     // Commission Amount (± Tolerance $ Value), Commission Date (± Date Days)
                     _autoPostSelect = new AmountWithValueAndNormalDate();
                     break;
 
-                case ToleranceMode.AmountValueDateSkewed:
+                case ToleranceMode.AmountWithValueToleranceAndSkewedDateTolerance:
                     // Commission Amount (± Tolerance $ Value), Commission Date (± Start Days & End Days)
                     _autoPostSelect = new AmountWithValueAndSkewedDate();
                     break;
 
                 // The PercentOrValue modes defer to the adapter, which builds a second Percent or
                 // Value mode per item.
-                case ToleranceMode.AmountPercentOrValueDateExact:
+                case ToleranceMode.AmountWithPercentOrValueToleranceAndExactDate:
                     // Commission Amount (± Percent or Tolerance $ Value), Commission Date (No Tolerance)
                     _autoPostSelect = new AmountWithPercentOrValueAndExactDate();
                     break;
 
-                case ToleranceMode.AmountPercentOrValueDateNormal:
+                case ToleranceMode.AmountWithPercentOrValueToleranceAndNormalDateTolerance:
                     // Commission Amount (± Percent or Tolerance $ Value), Commission Date (± Date Days)
                     _autoPostSelect = new AmountWithPercentOrValueAndNormalDate();
                     break;
 
-                case ToleranceMode.AmountPercentOrValueDateSkewed:
+                case ToleranceMode.AmountWithPercentOrValueToleranceAndSkewedDateTolerance:
                     // Commission Amount (± Percent or Tolerance $ Value), Commission Date (± Start Days & End Days)
                     _autoPostSelect = new AmountWithPercentOrValueAndSkewedDate();
                     break;

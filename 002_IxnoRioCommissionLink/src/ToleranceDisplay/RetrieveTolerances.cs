@@ -26,14 +26,14 @@ namespace IxnoRio.CommissionLink.ToleranceDisplay {
             // Exact amount takes priority, so the by-value and by-percent flags are ignored
             // whenever it is set.
             if (exactAmount && exactDate) {
-                tolerance.ToleranceMode = ToleranceMode.ExactAmountExactDate;
+                tolerance.ToleranceMode = ToleranceMode.AmountExactAndDateExact;
             } else if (!exactAmount && exactDate) {
                 if (byValue && byPercent) {
-                    tolerance.ToleranceMode = ToleranceMode.AmountValueAndPercentExactDate;
+                    tolerance.ToleranceMode = ToleranceMode.AmountWithPercentOrValueToleranceAndExactDate;
                 } else if (!byValue && byPercent) {
-                    tolerance.ToleranceMode = ToleranceMode.AmountPercentExactDate;
+                    tolerance.ToleranceMode = ToleranceMode.AmountWithPercentToleranceAndExactDate;
                 } else if (byValue && !byPercent) {
-                    tolerance.ToleranceMode = ToleranceMode.AmountValueExactDate;
+                    tolerance.ToleranceMode = ToleranceMode.AmountWithValueToleranceAndExactDate;
                 } else {
                     // Inexact amount needs at least one of value or percent; with neither set,
                     // auto-posting fails with this exception.
@@ -41,17 +41,17 @@ namespace IxnoRio.CommissionLink.ToleranceDisplay {
                 }
             } else if (!exactAmount && !exactDate) {
                 if (byValue && byPercent) {
-                    tolerance.ToleranceMode = customRange ? ToleranceMode.AmountValueAndPercentDateRange : ToleranceMode.AmountValueAndPercentDateDays;
+                    tolerance.ToleranceMode = customRange ? ToleranceMode.AmountWithPercentOrValueToleranceAndSkewedDateTolerance : ToleranceMode.AmountWithPercentOrValueToleranceAndNormalDateTolerance;
                 } else if (!byValue && byPercent) {
-                    tolerance.ToleranceMode = customRange ? ToleranceMode.AmountPercentDateRange : ToleranceMode.AmountPercentDateDays;
+                    tolerance.ToleranceMode = customRange ? ToleranceMode.AmountWithPercentToleranceAndSkewedDateTolerance : ToleranceMode.AmountWithPercentToleranceAndNormalDateTolerance;
                 } else if (byValue && !byPercent) {
-                    tolerance.ToleranceMode = customRange ? ToleranceMode.AmountValueDateRange : ToleranceMode.AmountValueDateDays;
+                    tolerance.ToleranceMode = customRange ? ToleranceMode.AmountWithValueToleranceAndSkewedDateTolerance : ToleranceMode.AmountWithValueToleranceAndNormalDateTolerance;
                 } else {
                     throw new ApplicationException("Ambiguous amount-date tolerance settings(Level 2, [Days]).");
                 }
             } else {
                 // Exact amount with an inexact date. Both amount flags are ignored here as well.
-                tolerance.ToleranceMode = customRange ? ToleranceMode.ExactAmountDateRange : ToleranceMode.ExactAmountDateDays;
+                tolerance.ToleranceMode = customRange ? ToleranceMode.AmountExactAndSkewedDateTolerance : ToleranceMode.AmountExactAndNormalDateTolerance;
             }
             return tolerance;
         }

@@ -49,8 +49,8 @@ namespace IxnoRio.CommissionLink.StatementsFormImports.LoadProducts
             InvestecGetStatementAdapter inv = new InvestecGetStatementAdapter(string.Empty, sourceFileFullPath, Application.StartupPath);
 
             // Whether the file is secure is decided by SecurityUtil, not by the extension. It
-            // fills decrypted through the ref argument.
-            bool isSecure = SecurityUtil.CheckForSecure(sourceFileFullPath, ref decrypted);
+            // fills decrypted through the out argument.
+            bool isSecure = SecurityUtil.CheckForSecure(sourceFileFullPath, out decrypted);
             (inv as I_IsSecure).IsSecure = isSecure;
             (inv as I_IsSecure).TextFromSecureFile = decrypted;
 

@@ -39,7 +39,7 @@ namespace IxnoRio.CommissionLink.StatementsFormImports.LoadProducts
         public override void ExecuteToAcquireStatement(string sourceFileFullPath)
         {
             string xmlTest = null;
-            I_GetStatement stApplicC1 = new SIMGetStatementAdapter(string.Empty, sourceFileFullPath, Application.StartupPath);
+            I_GetStatement_Target stApplicC1 = new SIMGetStatementAdapter(string.Empty, sourceFileFullPath, Application.StartupPath);
 
             bool isSecure = SecurityUtil.CheckForSecure(sourceFileFullPath, out xmlTest);
             ((I_IsSecure)stApplicC1).IsSecure = isSecure;

@@ -1,0 +1,39 @@
+using System;
+using System.Diagnostics;
+using System.Windows.Forms;
+using IxnoRio.Library.Error;
+
+namespace IxnoRio.CommissionLink
+{
+    static class Program
+    {
+        /// <summary>
+        /// The main entry point for the application.
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+
+            // Setup Error Details
+            PlumErrorPublish.SetupErrorDetails(Application.ProductName, Application.ProductVersion);
+
+            // Trace output goes to the CommissionLinkLog file of this run.
+            Trace.AutoFlush = true;
+            Trace.Listeners.Add(new LogFileTraceListener());
+            Trace.WriteLine("Application Started " + Application.ProductVersion);
+
+            // The splash's own timer is never enabled, so it is shown while the main form is
+            // built and closed here.
+            var splash = new PlumSplash();
+            splash.Show();
+            Application.DoEvents();
+            var mainForm = new MainForm();
+            splash.Close();
+            splash.Dispose();
+
+            Application.Run(mainForm);
+        }
+    }
+}
