@@ -743,7 +743,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool PrintDetails { get; set; }
     }
 
-    public class GridView : ColumnView
+    public partial class GridView : ColumnView
     {
         public GridView() { }
 
