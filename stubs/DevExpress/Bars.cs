@@ -65,7 +65,7 @@ namespace DevExpress.XtraBars
     }
 
     /// <summary>One link of an item on a bar, a sub menu or a popup menu, as the designer stores it.</summary>
-    public class LinkPersistInfo
+    public partial class LinkPersistInfo
     {
         public LinkPersistInfo(BarItem item) : this(item, false) { }
 
@@ -132,7 +132,7 @@ namespace DevExpress.XtraBars
     }
 
     /// <summary>Base of every bar item. Each place the item is linked gets its own strip item; all follow the item's settings.</summary>
-    public abstract class BarItem : Component
+    public abstract partial class BarItem : Component
     {
         private string _caption = string.Empty;
         private string _hint;
@@ -155,7 +155,7 @@ namespace DevExpress.XtraBars
         public SuperToolTip SuperTip { get; set; }
         public BarItemImageOptions ImageOptions { get; }
         public BarManager Manager { get; internal set; }
-        internal List<BarItemLink> Links { get; } = new List<BarItemLink>();
+        public List<BarItemLink> Links { get; } = new List<BarItemLink>();
 
         public string Caption
         {
@@ -245,7 +245,7 @@ namespace DevExpress.XtraBars
         }
     }
 
-    public class BarButtonItem : BarItem
+    public partial class BarButtonItem : BarItem
     {
         internal override ToolStripItem CreateStripItem(bool inMenu, BarItemLink link, LinkPersistInfo info)
         {
@@ -256,7 +256,7 @@ namespace DevExpress.XtraBars
         }
     }
 
-    public class BarCheckItem : BarItem
+    public partial class BarCheckItem : BarItem
     {
         private bool _checked;
 
@@ -268,7 +268,7 @@ namespace DevExpress.XtraBars
                 if (_checked == value) return;
                 _checked = value;
                 RefreshViews();
-                CheckedChanged?.Invoke((object)Manager ?? this, new ItemClickEventArgs(this, Links.Count > 0 ? Links[0] : null));
+                CheckedChanged?.Invoke(this, new ItemClickEventArgs(this, Links.Count > 0 ? Links[0] : null));
             }
         }
 
@@ -302,8 +302,10 @@ namespace DevExpress.XtraBars
     }
 
     /// <summary>A sub menu: its links open in a drop-down; Popup is raised as it opens.</summary>
-    public class BarSubItem : BarItem
+    public partial class BarSubItem : BarLinkContainerItem
     {
+        internal override LinksInfo ContainerLinks => LinksPersistInfo;
+
         public BarSubItem()
         {
             LinksPersistInfo.Changed += (s, e) => RebuildDropDowns();
@@ -338,7 +340,7 @@ namespace DevExpress.XtraBars
     }
 
     /// <summary>Text shown on a bar, usually a status bar.</summary>
-    public class BarStaticItem : BarItem
+    public partial class BarStaticItem : BarItem
     {
         public BarStaticItemSize AutoSize { get; set; } = BarStaticItemSize.Content;
         public StringAlignment TextAlignment { get; set; }
@@ -506,7 +508,7 @@ namespace DevExpress.XtraBars
     }
 
     /// <summary>A tool bar, the main menu or the status bar of a BarManager.</summary>
-    public class Bar : Component
+    public partial class Bar : Component
     {
         private bool _visible = true;
 
@@ -580,7 +582,7 @@ namespace DevExpress.XtraBars
     }
 
     /// <summary>The edge of a form where a BarManager puts its bars.</summary>
-    public class BarDockControl : Panel
+    public partial class BarDockControl : Panel
     {
         public BarManager Manager { get; set; }
 
@@ -595,7 +597,7 @@ namespace DevExpress.XtraBars
     }
 
     /// <summary>Owns the bars, items and repository items of a form and builds the strips when initialisation ends.</summary>
-    public class BarManager : Component, ISupportInitialize
+    public partial class BarManager : Component, ISupportInitialize
     {
         private Control _form;
         private bool _built;
@@ -692,8 +694,14 @@ namespace DevExpress.XtraBars
     }
 
     /// <summary>A context menu of bar items, shown by ShowPopup.</summary>
-    public class PopupMenu : Component, ISupportInitialize
+    public class PopupMenu : Component, ISupportInitialize, BarLinksHolder
     {
+        public BarItemLinkCollection ItemLinks => new BarItemLinkCollection(LinksPersistInfo);
+
+        public void AddItem(BarItem item) { ItemLinks.Add(item); }
+
+        public void InsertItem(BarItemLink beforeLink, BarItem item) { ItemLinks.Insert(beforeLink, item); }
+
         private ContextMenuStrip _menu;
 
         public PopupMenu() { }

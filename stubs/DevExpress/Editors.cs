@@ -30,11 +30,21 @@ namespace DevExpress.XtraEditors
         void AttachProperties(RepositoryItem item);
     }
 
+    /// <summary>Any editor control: its value, and the handlers that turn typed input into that value.</summary>
+    public interface BaseEdit
+    {
+        string Name { get; set; }
+        object EditValue { get; set; }
+        ControlBindingsCollection DataBindings { get; }
+        event ConvertEditValueEventHandler ParseEditValue;
+    }
+
     internal static class EditorCore
     {
         /// <summary>Raises EditValueChanging on the editor and its item; false when a handler cancels.</summary>
         public static bool Changing(object editor, ChangingEventHandler own, RepositoryItem item, object oldValue, ref object newValue)
         {
+            if (item != null) newValue = item.RaiseParseEditValue(editor, newValue);
             var e = new ChangingEventArgs(oldValue, newValue);
             own?.Invoke(editor, e);
             item?.RaiseEditValueChanging(editor, e);
@@ -56,8 +66,14 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>Text editor on a TextBox; EditValue is the text the user typed, or the value set in code.</summary>
-    public class TextEdit : TextBox, IDxEditor
+    public partial class TextEdit : TextBox, IDxEditor, BaseEdit
     {
+        public event ConvertEditValueEventHandler ParseEditValue
+        {
+            add { PropertiesItem.ParseEditValue += value; }
+            remove { PropertiesItem.ParseEditValue -= value; }
+        }
+
         private RepositoryItem _properties;
         private object _editValue;
         private bool _syncing;
@@ -159,7 +175,7 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class ButtonEdit : TextEdit
+    public partial class ButtonEdit : TextEdit
     {
         internal override RepositoryItem CreateProperties() { return new RepositoryItemButtonEdit(); }
 
@@ -202,8 +218,14 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>Check box; EditValue is a bool.</summary>
-    public class CheckEdit : CheckBox, IDxEditor
+    public partial class CheckEdit : CheckBox, IDxEditor, BaseEdit
     {
+        public event ConvertEditValueEventHandler ParseEditValue
+        {
+            add { PropertiesItem.ParseEditValue += value; }
+            remove { PropertiesItem.ParseEditValue -= value; }
+        }
+
         private RepositoryItem _properties;
         private object _editValue = false;
         private bool _syncing;
@@ -276,8 +298,14 @@ namespace DevExpress.XtraEditors
     /// <summary>
     /// Drop-down editors on a ComboBox. The list shows (text, value) entries; EditValue is the chosen entry's value.
     /// </summary>
-    public abstract class PopupBaseEdit : ComboBox, IDxEditor
+    public abstract class PopupBaseEdit : ComboBox, IDxEditor, BaseEdit
     {
+        public event ConvertEditValueEventHandler ParseEditValue
+        {
+            add { PropertiesItem.ParseEditValue += value; }
+            remove { PropertiesItem.ParseEditValue -= value; }
+        }
+
         private RepositoryItem _properties;
         private object _editValue;
         private bool _syncing;
@@ -439,8 +467,14 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>Date picker; EditValue is a DateTime, or null which shows an empty box.</summary>
-    public class DateEdit : DateTimePicker, IDxEditor
+    public class DateEdit : DateTimePicker, IDxEditor, BaseEdit
     {
+        public event ConvertEditValueEventHandler ParseEditValue
+        {
+            add { PropertiesItem.ParseEditValue += value; }
+            remove { PropertiesItem.ParseEditValue -= value; }
+        }
+
         private RepositoryItem _properties;
         private object _editValue;
         private bool _syncing;
@@ -533,8 +567,14 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>Number editor on a NumericUpDown; EditValue is a decimal.</summary>
-    public abstract class BaseSpinEdit : NumericUpDown, IDxEditor
+    public abstract partial class BaseSpinEdit : NumericUpDown, IDxEditor, BaseEdit
     {
+        public event ConvertEditValueEventHandler ParseEditValue
+        {
+            add { PropertiesItem.ParseEditValue += value; }
+            remove { PropertiesItem.ParseEditValue -= value; }
+        }
+
         private RepositoryItem _properties;
         private object _editValue = 0m;
         private bool _syncing;
@@ -636,7 +676,7 @@ namespace DevExpress.XtraEditors
         public RepositoryItemSpinEdit Properties { get { return PropertiesItem as RepositoryItemSpinEdit; } }
     }
 
-    public class CalcEdit : BaseSpinEdit
+    public partial class CalcEdit : BaseSpinEdit
     {
         public CalcEdit()
         {
@@ -648,8 +688,14 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A set of radio buttons laid out in Properties.Columns columns; EditValue is the checked item's value.</summary>
-    public class RadioGroup : Panel, IDxEditor
+    public class RadioGroup : Panel, IDxEditor, BaseEdit
     {
+        public event ConvertEditValueEventHandler ParseEditValue
+        {
+            add { PropertiesItem.ParseEditValue += value; }
+            remove { PropertiesItem.ParseEditValue -= value; }
+        }
+
         private RepositoryItem _properties;
         private object _editValue;
         private bool _syncing;
@@ -775,7 +821,7 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class LabelControl : Label
+    public partial class LabelControl : Label
     {
         public AppearanceObject Appearance { get; } = new AppearanceObject();
 
@@ -851,7 +897,7 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class PanelControl : Panel
+    public partial class PanelControl : Panel
     {
         private BorderStyles _borderStyle;
 

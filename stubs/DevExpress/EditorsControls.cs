@@ -22,7 +22,7 @@ namespace DevExpress.XtraEditors.Controls
     }
 
     /// <summary>A button drawn beside an editor's text; Combo/DropDown/Spin kinds are the editor's own drop-down or spin arrows.</summary>
-    public class EditorButton
+    public partial class EditorButton
     {
         public EditorButton() : this(ButtonPredefines.Ellipsis)
         {
@@ -143,7 +143,7 @@ namespace DevExpress.XtraEditors.Controls
         public override string ToString() { return Text; }
     }
 
-    public class ComboBoxItemCollection : NotifyingList<object>
+    public partial class ComboBoxItemCollection : NotifyingList<object>
     {
     }
 
@@ -166,7 +166,7 @@ namespace DevExpress.XtraEditors.Controls
         public override string ToString() { return Description ?? Convert.ToString(Value); }
     }
 
-    public class ImageComboBoxItemCollection : NotifyingList<ImageComboBoxItem>
+    public partial class ImageComboBoxItemCollection : NotifyingList<ImageComboBoxItem>
     {
         /// <summary>The item whose Value equals value (an enum also matches its number), or null.</summary>
         public ImageComboBoxItem GetItem(object value)
@@ -192,7 +192,7 @@ namespace DevExpress.XtraEditors.Controls
         }
     }
 
-    public class LookUpColumnInfo
+    public partial class LookUpColumnInfo
     {
         public LookUpColumnInfo() { }
         public LookUpColumnInfo(string fieldName) : this(fieldName, fieldName) { }

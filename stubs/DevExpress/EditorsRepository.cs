@@ -18,7 +18,7 @@ namespace DevExpress.XtraEditors.Repository
     /// Settings and events of one editor kind. An editor made from an item (a grid cell, a bar edit item, a
     /// standalone editor's Properties) raises the item's EditValueChanging/EditValueChanged with itself as sender.
     /// </summary>
-    public class RepositoryItem : Component, ISupportInitialize
+    public partial class RepositoryItem : Component, ISupportInitialize
     {
         private bool _readOnly;
 
@@ -42,6 +42,20 @@ namespace DevExpress.XtraEditors.Repository
 
         public event EventHandler EditValueChanged;
         public event ChangingEventHandler EditValueChanging;
+        public event ConvertEditValueEventHandler ParseEditValue;
+
+        /// <summary>Lets the ParseEditValue handlers turn typed input into the value kept; a handler that sets Handled ends it.</summary>
+        internal object RaiseParseEditValue(object editor, object value)
+        {
+            if (ParseEditValue == null) return value;
+            var e = new ConvertEditValueEventArgs(value);
+            foreach (ConvertEditValueEventHandler handler in ParseEditValue.GetInvocationList())
+            {
+                handler(editor, e);
+                if (e.Handled) break;
+            }
+            return e.Value;
+        }
         public event KeyEventHandler KeyUp;
 
         /// <summary>Raised when a setting a shown editor mirrors (read-only, items, data source ...) changes.</summary>
@@ -80,7 +94,7 @@ namespace DevExpress.XtraEditors.Repository
         public string EditMask { get; set; }
     }
 
-    public class RepositoryItemTextEdit : RepositoryItem
+    public partial class RepositoryItemTextEdit : RepositoryItem
     {
         private int _maxLength;
 
@@ -93,7 +107,7 @@ namespace DevExpress.XtraEditors.Repository
         }
     }
 
-    public class RepositoryItemButtonEdit : RepositoryItemTextEdit
+    public partial class RepositoryItemButtonEdit : RepositoryItemTextEdit
     {
         private TextEditStyles _textEditStyle;
 
@@ -126,7 +140,7 @@ namespace DevExpress.XtraEditors.Repository
         public Size PopupFormSize { get; set; }
     }
 
-    public class RepositoryItemComboBox : RepositoryItemPopupBase
+    public partial class RepositoryItemComboBox : RepositoryItemPopupBase
     {
         public RepositoryItemComboBox()
         {
@@ -143,7 +157,7 @@ namespace DevExpress.XtraEditors.Repository
         }
     }
 
-    public class RepositoryItemImageComboBox : RepositoryItemComboBox
+    public partial class RepositoryItemImageComboBox : RepositoryItemComboBox
     {
         public RepositoryItemImageComboBox()
         {
@@ -166,7 +180,7 @@ namespace DevExpress.XtraEditors.Repository
         }
     }
 
-    public class RepositoryItemFontEdit : RepositoryItemComboBox
+    public partial class RepositoryItemFontEdit : RepositoryItemComboBox
     {
         internal override Control CreateEditor()
         {
@@ -179,7 +193,7 @@ namespace DevExpress.XtraEditors.Repository
     }
 
     /// <summary>Pairs of display text and value read from DataSource through DisplayMember and ValueMember.</summary>
-    public class RepositoryItemLookUpEdit : RepositoryItemPopupBase
+    public partial class RepositoryItemLookUpEdit : RepositoryItemPopupBase
     {
         private object _dataSource;
         private string _displayMember = string.Empty;
@@ -276,7 +290,7 @@ namespace DevExpress.XtraEditors.Repository
         }
     }
 
-    public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
+    public partial class RepositoryItemSpinEdit : RepositoryItemButtonEdit
     {
         private decimal _minValue;
         private decimal _maxValue;
@@ -301,7 +315,7 @@ namespace DevExpress.XtraEditors.Repository
         }
     }
 
-    public class RepositoryItemCalcEdit : RepositoryItemPopupBase
+    public partial class RepositoryItemCalcEdit : RepositoryItemPopupBase
     {
         internal override Control CreateEditor()
         {
@@ -311,7 +325,7 @@ namespace DevExpress.XtraEditors.Repository
         }
     }
 
-    public class RepositoryItemMemoEdit : RepositoryItemTextEdit
+    public partial class RepositoryItemMemoEdit : RepositoryItemTextEdit
     {
         public bool WordWrap { get; set; } = true;
         public ScrollBars ScrollBars { get; set; } = ScrollBars.Vertical;
@@ -336,11 +350,30 @@ namespace DevExpress.XtraEditors.Repository
         }
     }
 
-    public class RepositoryItemPopupContainerEdit : RepositoryItemPopupBase
+    public partial class RepositoryItemPopupContainerEdit : RepositoryItemPopupBase
     {
+        public PopupContainerControl PopupControl { get; set; }
+        public Size PopupFormMinSize { get; set; }
+        public bool ShowPopupCloseButton { get; set; } = true;
+        public bool UseReadOnlyAppearance { get; set; } = true;
+
+        public event CancelEventHandler QueryPopUp;
+        public event EventHandler Popup;
+        public event QueryResultValueEventHandler QueryResultValue;
+
+        internal void RaiseQueryPopUp(object editor, CancelEventArgs e) { QueryPopUp?.Invoke(editor, e); }
+        internal void RaisePopup(object editor) { Popup?.Invoke(editor, EventArgs.Empty); }
+        internal void RaiseQueryResultValue(object editor, QueryResultValueEventArgs e) { QueryResultValue?.Invoke(editor, e); }
+
+        internal override Control CreateEditor()
+        {
+            var e = new PopupContainerEdit();
+            e.AttachProperties(this);
+            return e;
+        }
     }
 
-    public class RepositoryItemCheckEdit : RepositoryItem
+    public partial class RepositoryItemCheckEdit : RepositoryItem
     {
         private string _caption = string.Empty;
 

@@ -26,7 +26,7 @@ namespace DevExpress.XtraGrid
 {
     public enum ColumnFilterMode { Value, DisplayText }
 
-    public class GridLevelNode
+    public partial class GridLevelNode
     {
         public GridLevelNode()
         {
@@ -50,7 +50,7 @@ namespace DevExpress.XtraGrid
         }
     }
 
-    public class GridLevelNodeCollection : List<GridLevelNode>
+    public partial class GridLevelNodeCollection : List<GridLevelNode>
     {
         private readonly GridLevelNode _owner;
 
@@ -85,7 +85,7 @@ namespace DevExpress.XtraGrid
         public object Tag { get; set; }
     }
 
-    public class GridColumnSummaryItem : GridSummaryItem
+    public partial class GridColumnSummaryItem : GridSummaryItem
     {
         public GridColumnSummaryItem() { }
         public GridColumnSummaryItem(SummaryItemType summaryType) : base(summaryType, null, null) { }
@@ -132,7 +132,7 @@ namespace DevExpress.XtraGrid
     /// Shows the main view's rows; under an expanded, focused master row the child rows of each level below it
     /// are shown in a detail pane beneath (the level's template view serves as the shown detail view).
     /// </summary>
-    public class GridControl : UserControl, ISupportInitialize
+    public partial class GridControl : DevExpress.XtraEditors.Container.EditorContainer, ISupportInitialize
     {
         public const int InvalidRowHandle = int.MinValue;
 
@@ -154,7 +154,7 @@ namespace DevExpress.XtraGrid
 
         public GridLevelNode LevelTree { get; }
         public ViewRepositoryCollection ViewCollection { get; }
-        public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
+        public override RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
         public object MenuManager { get; set; }
 
         public BaseView MainView
@@ -190,6 +190,7 @@ namespace DevExpress.XtraGrid
             {
                 _dataSource = value;
                 _mainView?.SetSource(_dataSource, _dataMember);
+                DataSourceChanged?.Invoke(this, EventArgs.Empty);
             }
         }
 
@@ -385,7 +386,7 @@ namespace DevExpress.XtraGrid.Columns
 {
     public enum FixedStyle { None, Left, Right }
 
-    public class OptionsColumn
+    public partial class OptionsColumn
     {
         public bool AllowEdit { get; set; } = true;
         public bool ReadOnly { get; set; }
@@ -449,7 +450,7 @@ namespace DevExpress.XtraGrid.Columns
     {
     }
 
-    public class GridColumn : Component
+    public partial class GridColumn : Component
     {
         private string _caption;
         private bool _visible;
@@ -533,7 +534,7 @@ namespace DevExpress.XtraGrid.Columns
         }
     }
 
-    public class GridColumnCollection : List<GridColumn>
+    public partial class GridColumnCollection : List<GridColumn>
     {
         private readonly ColumnView _view;
 
@@ -609,7 +610,7 @@ namespace DevExpress.XtraGrid.Views.Base
     public delegate void RowObjectEventHandler(object sender, RowObjectEventArgs e);
 
     /// <summary>A view of a GridControl. Its rows are shown in the view's own DataGridView.</summary>
-    public abstract class BaseView : Component, ISupportInitialize
+    public abstract partial class BaseView : Component, ISupportInitialize
     {
         private GridControl _gridControl;
         private Panel _hostPanel;
@@ -685,7 +686,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public delegate void PopupMenuShowingEventHandler(object sender, PopupMenuShowingEventArgs e);
 
-    public class GridViewAppearances
+    public partial class GridViewAppearances : BaseAppearanceCollection
     {
         public AppearanceObject ColumnFilterButton { get; } = new AppearanceObject();
         public AppearanceObject ColumnFilterButtonActive { get; } = new AppearanceObject();
@@ -712,7 +713,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public AppearanceObject VertLine { get; } = new AppearanceObject();
     }
 
-    public class GridOptionsView
+    public partial class GridOptionsView
     {
         public bool ShowGroupPanel { get; set; } = true;
         public ShowFilterPanelMode ShowFilterPanelMode { get; set; }
@@ -722,12 +723,12 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ColumnAutoWidth { get; set; } = true;
     }
 
-    public class GridOptionsBehavior
+    public partial class GridOptionsBehavior
     {
         public bool Editable { get; set; } = true;
     }
 
-    public class GridOptionsSelection
+    public partial class GridOptionsSelection
     {
         public bool MultiSelect { get; set; }
     }
@@ -738,7 +739,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ShowDetailTabs { get; set; } = true;
     }
 
-    public class GridOptionsPrint
+    public partial class GridOptionsPrint
     {
         public bool PrintDetails { get; set; }
     }
@@ -784,7 +785,7 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 {
     public enum GridHitTest { None, RowCell, Row, RowIndicator, Column, ColumnPanel, EmptyRow, GroupPanel, RowDetail }
 
-    public class GridHitInfo
+    public partial class GridHitInfo
     {
         public GridHitTest HitTest { get; internal set; }
         public int RowHandle { get; internal set; } = GridControl.InvalidRowHandle;
@@ -802,7 +803,7 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 namespace DevExpress.XtraGrid.Views.Base
 {
     /// <summary>Rows and columns of a view, shown in a virtual-mode DataGridView.</summary>
-    public abstract class ColumnView : BaseView
+    public abstract partial class ColumnView : BaseView
     {
         private object _dataSource;
         private string _dataMember = string.Empty;
@@ -970,7 +971,7 @@ namespace DevExpress.XtraGrid.Views.Base
             return row != null && _expanded.Contains(row);
         }
 
-        private void SetMasterRowExpanded(int rowHandle, bool expanded)
+        public void SetMasterRowExpanded(int rowHandle, bool expanded)
         {
             var row = GetRow(rowHandle);
             if (row == null) return;

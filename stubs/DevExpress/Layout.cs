@@ -15,7 +15,7 @@ namespace DevExpress.XtraLayout.Utils
 {
     public enum LayoutVisibility { Always, Never, OnlyInCustomization, OnlyInRuntime }
 
-    public struct Padding
+    public partial struct Padding
     {
         public Padding(int all) : this(all, all, all, all) { }
         public Padding(int left, int right, int top, int bottom) { Left = left; Right = right; Top = top; Bottom = bottom; }
@@ -32,7 +32,7 @@ namespace DevExpress.XtraLayout
 {
     public enum SizeConstraintsType { Default, SupportHorzAlignment, Custom }
 
-    public abstract class BaseLayoutItem : Component, ISupportInitialize
+    public abstract partial class BaseLayoutItem : Component, ISupportInitialize
     {
         private LayoutVisibility _visibility;
         private Size _size;
@@ -87,12 +87,12 @@ namespace DevExpress.XtraLayout
         public void EndInit() { }
     }
 
-    public class EmptySpaceItem : BaseLayoutItem
+    public partial class EmptySpaceItem : BaseLayoutItem
     {
     }
 
     /// <summary>A control with its caption. Hiding the item hides both; a new size is given to the control.</summary>
-    public class LayoutControlItem : BaseLayoutItem
+    public partial class LayoutControlItem : BaseLayoutItem
     {
         private Control _control;
         internal Label CaptionLabel { get; set; }
@@ -138,7 +138,7 @@ namespace DevExpress.XtraLayout
         }
     }
 
-    public class LayoutControlGroup : BaseLayoutItem
+    public partial class LayoutControlGroup : LayoutGroup
     {
         public LayoutControlGroup()
         {
@@ -147,8 +147,6 @@ namespace DevExpress.XtraLayout
 
         public LayoutGroupItemCollection Items { get; }
         public bool GroupBordersVisible { get; set; } = true;
-        public bool ExpandButtonVisible { get; set; }
-        public bool Expanded { get; set; } = true;
         public bool AllowDrawBackground { get; set; } = true;
         public Image CaptionImage { get; set; }
         public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
@@ -177,7 +175,7 @@ namespace DevExpress.XtraLayout
         public Rectangle DesignTimeCustomizationFormPositionAndSize { get; set; }
     }
 
-    public class LayoutControl : Panel, IStyleController, ISupportInitialize
+    public partial class LayoutControl : Panel, IStyleController, ISupportInitialize
     {
         public LayoutControlGroup Root { get; set; }
         public OptionsCustomizationForm OptionsCustomizationForm { get; } = new OptionsCustomizationForm();

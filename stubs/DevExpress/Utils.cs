@@ -18,7 +18,7 @@ namespace DevExpress.Utils
     public enum WordWrap { Default, Wrap, NoWrap }
 
     /// <summary>Formats a value for display: FormatString is a composite format item body such as "c2" or "dd/MM/yyyy".</summary>
-    public class FormatInfo
+    public partial class FormatInfo
     {
         public FormatType FormatType { get; set; }
         public string FormatString { get; set; } = string.Empty;
@@ -52,14 +52,14 @@ namespace DevExpress.Utils
         public bool UseImage { get; set; }
     }
 
-    public class TextOptions
+    public partial class TextOptions
     {
         public HorzAlignment HAlignment { get; set; }
         public WordWrap WordWrap { get; set; }
     }
 
     /// <summary>Colours and font of one painted element; the stand-in applies them where a plain control has the same setting.</summary>
-    public class AppearanceObject
+    public partial class AppearanceObject
     {
         private Font _font;
         public Color BackColor { get; set; } = Color.Empty;
@@ -106,7 +106,7 @@ namespace DevExpress.Utils
     {
     }
 
-    public class ToolTipItemCollection : List<BaseToolTipItem>
+    public partial class ToolTipItemCollection : List<BaseToolTipItem>
     {
     }
 

@@ -18,7 +18,7 @@ using DevExpress.XtraVerticalGrid.Rows;
 
 namespace DevExpress.XtraVerticalGrid.Rows
 {
-    public class RowProperties
+    public partial class RowProperties
     {
         public string Caption { get; set; } = string.Empty;
         public string FieldName { get; set; } = string.Empty;
@@ -28,7 +28,7 @@ namespace DevExpress.XtraVerticalGrid.Rows
         public BaseRow Row { get; internal set; }
     }
 
-    public class EditorRowProperties : RowProperties
+    public partial class EditorRowProperties : RowProperties
     {
     }
 
@@ -36,17 +36,17 @@ namespace DevExpress.XtraVerticalGrid.Rows
     {
     }
 
-    public class MultiEditorRowProperties : RowProperties
+    public partial class MultiEditorRowProperties : RowProperties
     {
         public int Width { get; set; }
         public int CellWidth { get; set; }
     }
 
-    public class MultiEditorRowPropertiesCollection : List<MultiEditorRowProperties>
+    public partial class MultiEditorRowPropertiesCollection : List<MultiEditorRowProperties>
     {
     }
 
-    public class VGridRows : List<BaseRow>
+    public partial class VGridRows : List<BaseRow>
     {
         internal event EventHandler Changed;
 
@@ -65,7 +65,7 @@ namespace DevExpress.XtraVerticalGrid.Rows
         public BaseRow this[string name] { get { return this.FirstOrDefault(r => r.Name == name); } }
     }
 
-    public abstract class BaseRow
+    public abstract partial class BaseRow
     {
         private bool _visible = true;
         private bool _expanded = true;
@@ -108,7 +108,7 @@ namespace DevExpress.XtraVerticalGrid.Rows
         internal virtual IEnumerable<RowProperties> Cells { get { yield return PropertiesCore; } }
     }
 
-    public class EditorRow : BaseRow
+    public partial class EditorRow : BaseRow
     {
         public EditorRow() : base(new EditorRowProperties()) { }
 
@@ -126,7 +126,7 @@ namespace DevExpress.XtraVerticalGrid.Rows
         public new CategoryRowProperties Properties { get { return (CategoryRowProperties)PropertiesCore; } }
     }
 
-    public class MultiEditorRow : BaseRow
+    public partial class MultiEditorRow : EditorRow
     {
         public MultiEditorRow() : base(new MultiEditorRowProperties()) { }
 
@@ -166,7 +166,7 @@ namespace DevExpress.XtraVerticalGrid
 {
     public enum LayoutViewStyle { BandsView, SingleRecordView, MultiRecordView }
 
-    public class VGridControl : UserControl, ISupportInitialize
+    public partial class VGridControl : UserControl, ISupportInitialize
     {
         private sealed class Line
         {
@@ -272,7 +272,7 @@ namespace DevExpress.XtraVerticalGrid
             }
         }
 
-        private object GetRecordObject(int recordIndex)
+        public object GetRecordObject(int recordIndex)
         {
             return recordIndex >= 0 && recordIndex < _records.Count ? _records[recordIndex] : null;
         }

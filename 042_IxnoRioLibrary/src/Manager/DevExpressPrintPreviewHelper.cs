@@ -7,7 +7,7 @@ using IxnoRio.Library.Util;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraVerticalGrid;
 using System.Drawing.Printing;
-using IxnoRio.Library.Manager.DataViewer.CustomisationDisplayInformation;
+using static IxnoRio.Library.Manager.DataViewer.CustomisationDisplayInformation;
 
 namespace IxnoRio.Library.Manager
 {

@@ -143,7 +143,7 @@ namespace DevExpress.XtraCharts
     }
 
     /// <summary>The data members a series takes its arguments and values from, and its view.</summary>
-    public class SeriesBase
+    public partial class SeriesBase
     {
         public string ArgumentDataMember { get; set; }
         public List<string> ValueDataMembers { get; } = new List<string>();
@@ -161,7 +161,7 @@ namespace DevExpress.XtraCharts
         }
     }
 
-    public class Series : SeriesBase, ISupportInitialize
+    public partial class Series : SeriesBase, ISupportInitialize
     {
         public string Name { get; set; }
 

@@ -5,7 +5,7 @@ using DevExpress.XtraCharts;
 
 namespace DevExpress.XtraReports.UI
 {
-    public class XRChart : XRControl
+    public partial class XRChart : XRControl
     {
         public bool AutoLayout { get; set; }
         public object DataSource { get; set; }

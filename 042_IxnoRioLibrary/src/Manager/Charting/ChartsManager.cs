@@ -424,7 +424,7 @@ namespace IxnoRio.Library.Manager.Charting
                             ((SeriesViewColorEachSupportBase)series.View).ColorEach = true;
                         }
                     }
-                    series.SeriesPointsSortingKey = item.SortingKey;
+                    series.SeriesPointsSortingKey = (SeriesPointKey)item.SortingKey;
 
                     // A series with no legend text is still named "Not set" but is kept out of the
                     // legend.

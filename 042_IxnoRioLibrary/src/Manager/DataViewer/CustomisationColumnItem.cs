@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using Excel = Microsoft.Office.Interop.Excel;
 
 using DevExpress.Data;
 using DevExpress.Data.Filtering;
@@ -10,7 +9,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Repository;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Layout;
@@ -288,7 +286,7 @@ namespace IxnoRio.Library.Manager.DataViewer
             {
                 // A new helper is built per call, and the format text for each type comes entirely
                 // from FormatDetailsHelper.
-                return new FormatDetailsHelper().GetCustomFormatString(textFormatType);
+                return new FormatDetailsHelper().GetCustomFormatString((FormatDetailsHelper.FormatType)textFormatType);
             }
             /// <summary>
             /// Copy over values from the supplied custimisation footer settings

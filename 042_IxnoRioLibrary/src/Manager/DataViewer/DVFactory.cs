@@ -7,7 +7,7 @@ using DevExpress.XtraVerticalGrid;
 using IxnoRio.Library.Util;
 using IxnoRio.Library.Util.DataDictionary;
 using IxnoRio.Library.Manager.View;
-using IxnoRio.Library.Manager.View.DictionaryDisplayHelper;
+using static IxnoRio.Library.Manager.View.DictionaryDisplayHelper;
 
 namespace IxnoRio.Library.Manager.DataViewer
 {
@@ -297,7 +297,7 @@ namespace IxnoRio.Library.Manager.DataViewer
             {
                 var serialiser = new XMLSerialiser();
                 var serialisedObj = serialiser.ToXML(returnValue);
-                return serialiser.FromXML(serialisedObj, returnValue.GetType());
+                return serialiser.FromXML(serialisedObj, returnValue);
             }
 
             // Sources that are not a table, data set, view or serialisable object give null.

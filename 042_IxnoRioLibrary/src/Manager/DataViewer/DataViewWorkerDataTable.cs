@@ -1,9 +1,7 @@
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Repository;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using IxnoRio.Library.Error.DataView;
 using IxnoRio.Library.Util;
 using IxnoRio.Library.Util.DataDictionary;
 using IxnoRio.Library.UtilVisual;

@@ -1,8 +1,6 @@
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using IxnoRio.Library.Error.DataView;
-using IxnoRio.Library.Manager.Printer;
 using IxnoRio.Library.Util;
 using IxnoRio.Library.UtilVisual;
 using System;

@@ -1,4 +1,4 @@
-using Excel;
+using ExcelDataReader;
 using IxnoRio.Library.Util;
 using IxnoRio.Library.UtilVisual;
 using System;
@@ -62,10 +62,8 @@ namespace IxnoRio.Library.Manager.DataViewer
             
             // Must be set before AsDataSet, since it decides whether row one gives the column
             // names.
-            excelReader.IsFirstRowAsColumnNames = headersOnFirstRow;
-            
             // One DataTable per sheet.
-            DataSet excelData = excelReader.AsDataSet();
+            DataSet excelData = excelReader.AsDataSet(headersOnFirstRow);
 
             return excelData;
         }

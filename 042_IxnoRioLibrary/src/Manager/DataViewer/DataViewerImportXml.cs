@@ -1,4 +1,3 @@
-using IxnoRio.Library.Error.DataView;
 using IxnoRio.Library.Error;
 using IxnoRio.Library.Util;
 using IxnoRio.Library.UtilVisual;

@@ -4,7 +4,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraVerticalGrid;
 using IxnoRio.Library.Manager.View;
 using IxnoRio.Library.Util.DataDictionary;
-using IxnoRio.Library.Manager.View.DictionaryDisplayHelper;
+using static IxnoRio.Library.Manager.View.DictionaryDisplayHelper;
 
 namespace IxnoRio.Library.Manager.DataViewer
 {

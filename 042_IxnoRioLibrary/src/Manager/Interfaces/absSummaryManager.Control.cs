@@ -42,7 +42,7 @@ namespace IxnoRio.Library.Manager.Interfaces
             {
                 // Setup errors are published and not rethrown, so a failed setup can leave the
                 // manager partly wired.
-                SolreDex.Publish(ex);
+                PlumErrorPublish.Publish(ex);
             }
 
         }
@@ -254,7 +254,7 @@ namespace IxnoRio.Library.Manager.Interfaces
             }
             catch (Exception ex)
             {
-                SolreDex.Publish(ex);
+                PlumErrorPublish.Publish(ex);
             }
         }
 

@@ -1,8 +1,6 @@
-using IxnoRio.Library.PlumControls.Search;
 using DevExpress.XtraVerticalGrid;
 using DevExpress.XtraVerticalGrid.Rows;
 using IxnoRio.Library.Error;
-using IxnoRio.Library.Util.SharedTypes;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -41,7 +39,7 @@ namespace IxnoRio.Library.Manager.View
             public string DisplayCaption { get; set; }
             public string DisplayDescription { get; set; }
 
-            public void FillListFromDoViewEditor(DO.DOView myView)
+            public void FillListFromDoViewEditor(DOView myView)
             {
                 for (int i = 0; i < myView.EditorDesign.EditorView.Count; i++)
                 {

@@ -1,20 +1,15 @@
 using DevExpress.XtraEditors;
-using DevExpress.XtraTreeList.Columns;
 using IxnoRio.Library;
 using IxnoRio.Library.Error;
 using IxnoRio.Library.Manager;
-using IxnoRio.Library.Manager.Register;
 using IxnoRio.Library.Util;
 using IxnoRio.Library.UtilVisual;
 using IxnoRio.Library.PlumControls;
 using System.Data.Common;
-using IxnoRio.Library.PlumControls.Events;
 using DevExpress.XtraVerticalGrid.Rows;
 using DevExpress.XtraVerticalGrid;
 using DevExpress.XtraGrid.Views.Layout;
 
-using DevExpress.Data.Linq.Helpers;
-using DevExpress.XtraRichEdit.Keyboard;
 using DevExpress.XtraLayout;
 
 namespace IxnoRio.Library.Manager.View

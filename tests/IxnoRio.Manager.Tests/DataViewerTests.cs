@@ -1,0 +1,63 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+using IxnoRio.Library.Manager.DataViewer;
+using Xunit;
+
+namespace IxnoRio.Manager.Tests
+{
+    /// <summary>The data viewer on a small table: load, filter, export as text.</summary>
+    public class DataViewerTests
+    {
+        private static FormDataViewer Open(out GridView view)
+        {
+            DVFactory.CreateDVFactory(Path.Combine(Path.GetTempPath(), "dv-tests.xml"));
+            var table = new DataTable("People");
+            table.Columns.Add("Name");
+            table.Columns.Add("City");
+            table.Columns.Add("Age", typeof(int));
+            table.Rows.Add("Ann", "Leeds", 34);
+            table.Rows.Add("Bob", "York", 51);
+            table.Rows.Add("Cy", "Leeds", 27);
+            var worker = DVFactory.GetFactoryInstance.GetWorkerDataTable("People", Guid.NewGuid(), table, true);
+            var form = new FormDataViewer(worker);
+            view = (GridView)typeof(FormDataViewer).GetProperty("MasterMainView", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form, null);
+            return form;
+        }
+
+        [Fact]
+        public void LoadsTheTableAndExportsItsRowsAsText()
+        {
+            using (Open(out GridView view))
+            {
+                Assert.Equal(3, view.RowCount);
+                // The text export's builder (private to DataViewerExport; its Run methods ask for a file name first).
+                var creator = typeof(DataViewerExport).GetNestedType("CsvCreator", BindingFlags.NonPublic);
+                var csv = Activator.CreateInstance(creator, view);
+                creator.GetMethod("CreateData", new[] { typeof(string), typeof(bool) }).Invoke(csv, new object[] { "\t", false });
+                var text = (string)creator.GetMethod("GetCreatedText").Invoke(csv, null);
+                var lines = text.Split(new[] { "\r\n", "\n" }, StringSplitOptions.RemoveEmptyEntries);
+                Assert.Contains("Name\tCity\tAge", lines[0]);
+                Assert.Contains(lines, l => l.Contains("Bob\tYork\t51"));
+            }
+        }
+
+        [Fact]
+        public void FilteredDataHoldsOnlyTheRowsThatPass()
+        {
+            using (var form = Open(out GridView view))
+            {
+                GridColumn city = view.Columns["City"];
+                city.FilterInfo = new ColumnFilterInfo(city, "Leeds");
+                Assert.Equal(2, view.RowCount);
+                var filtered = (DataTable)typeof(FormDataViewer).GetMethod("GetFilteredDataSource", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+                Assert.Equal(2, filtered.Rows.Count);
+                Assert.All(filtered.Rows.Cast<DataRow>(), r => Assert.Equal("Leeds", r["City"]));
+            }
+        }
+    }
+}
