@@ -316,9 +316,13 @@ namespace DevExpress.XtraEditors
         public IStyleController StyleController { get; set; }
     }
 
-    public partial class PanelControl
+    public partial class PanelControl : System.ComponentModel.ISupportInitialize
     {
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+
+        public void BeginInit() { }
+
+        public void EndInit() { }
     }
 }
 
@@ -731,7 +735,7 @@ namespace DevExpress.XtraEditors.Controls
     {
         public void AddRange(System.Collections.IEnumerable items)
         {
-            AddRange(items.Cast<object>());
+            base.AddRange(items.Cast<object>());
         }
     }
 
