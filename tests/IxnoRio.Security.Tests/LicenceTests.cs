@@ -80,6 +80,7 @@ namespace IxnoRio.Security.Tests
             finally
             {
                 server.Kill();
+                server.WaitForExit(); // the port is free again for the next test
             }
         }
 

@@ -91,6 +91,7 @@ namespace IxnoRio.Security.Tests
             finally
             {
                 if (!server.WaitForExit(10000)) server.Kill();
+                server.WaitForExit();
             }
         }
 
