@@ -370,7 +370,7 @@ namespace DevExpress.XtraBars
     }
 
     /// <summary>An editor on a bar or in a menu, made from Edit; EditValue is shared by every place it is shown.</summary>
-    public class BarEditItem : BarItem
+    public partial class BarEditItem : BarItem
     {
         private RepositoryItem _edit;
         private object _editValue;
@@ -382,7 +382,7 @@ namespace DevExpress.XtraBars
         public RepositoryItem Edit
         {
             get { return _edit; }
-            set { _edit = value; RebuildEditors(); }
+            set { if (_edit == value) return; _edit = value; RebuildEditors(); }
         }
 
         public object EditValue
@@ -447,6 +447,7 @@ namespace DevExpress.XtraBars
                 return;
             }
             var editor = _edit.CreateEditor();
+            editor.Enter += (s, e) => OnEditorEntered(editor);
             editor.Width = (int)panel.Tag;
             editor.Margin = new Padding(1);
             var dx = (IDxEditor)editor;

@@ -783,7 +783,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
 namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 {
-    public enum GridHitTest { None, RowCell, Row, RowIndicator, Column, ColumnPanel, EmptyRow, GroupPanel, RowDetail, FilterPanel }
+    public enum GridHitTest { None, RowCell, Row, RowIndicator, Column, ColumnButton, ColumnPanel, EmptyRow, GroupPanel, RowDetail, FilterPanel }
 
     public partial class GridHitInfo
     {

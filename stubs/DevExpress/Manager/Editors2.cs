@@ -192,7 +192,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>Hosts the controls a popup container editor drops down.</summary>
-    public class PopupContainerControl : Panel
+    public partial class PopupContainerControl : Panel
     {
         public PopupContainerEdit OwnerEdit { get; internal set; }
     }

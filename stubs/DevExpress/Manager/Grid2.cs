@@ -455,7 +455,7 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
     }
 
     /// <summary>A grid view whose columns sit under bands; the stand-in shows the columns as a grid view does.</summary>
-    public class BandedGridView : GridView
+    public partial class BandedGridView : GridView
     {
         public BandedGridView()
         {

@@ -923,7 +923,7 @@ namespace IxnoRio.Library.Manager.VirtualDataRelated
             try
             {
                 string helpInformation = Library.Manager.Properties.Resources.HelpInfo_VirtualData;
-                ZoomController.ZoomRtfTextBox("HELP-VIRTUALDATA", "Help", helpInformation, true, ZoomController.RtfFormSize.Size_2);
+                ZoomController.ZoomRtfTextBox("HELP-VIRTUALDATA", "Help", helpInformation, true, ZoomController.RtfFormSize.Medium);
             }
             catch (Exception ex)
             {
