@@ -1,8 +1,11 @@
 using System;
+using System.Collections;
+using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
@@ -136,20 +139,26 @@ namespace IxnoRio.CommissionLink.Tests
     /// policies of the stand-in's seed data.
     /// </summary>
     [Collection("DataService")]
-    public class PaymentJobsTests
+    public class PaymentJobsTests : IDisposable
     {
         private readonly PaymentsDataService _service;
+        private string _reference;
 
         public PaymentJobsTests(PaymentsDataService service)
         {
             _service = service;
         }
 
-        private static DisplayStatementCore SelectStatement(string provider, string file)
+        public void Dispose()
         {
-            var record = ProviderImport.Import(provider, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Samples", file));
-            ComStatementCommands.CCC_InsertDatabaseRecord(record);
-            var statement = new DisplayStatementCore(ComStatementCommands.CCC_SelectStatements(null, null).Single(s => s.CCC_StatementId == record.Statements[0].CCC_StatementId));
+            if (_reference != null) ProviderImportTests.Unload(_reference);
+        }
+
+        private DisplayStatementCore SelectStatement(Provider provider, string file)
+        {
+            ProviderImportTests.Load(provider, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Samples", file));
+            var statement = new DisplayStatementCore(ComStatementCommands.CCC_SelectStatements(null, null).Single(s => s.CCC_Provider == provider));
+            _reference = statement.Reference;
             bool complete;
             statement.FillDisplayPaymentList(out complete);
             statement.DisplayPaymentList.SelectAll();
@@ -169,7 +178,7 @@ namespace IxnoRio.CommissionLink.Tests
         [Fact]
         public void ManualPost_FindsPoliciesAndContributionsShownAsTheGridsDetailLevels()
         {
-            var statement = SelectStatement("Generic", "Generic_Sample.csv");
+            var statement = SelectStatement(Provider.Generic, "Generic_Sample.csv");
             statement.MatchSelected();
 
             var item = statement.DisplayPaymentList.Single();
@@ -189,7 +198,7 @@ namespace IxnoRio.CommissionLink.Tests
         public void AutoPost_UsesTheToleranceSettings()
         {
             // Sesame pays 8.00 against an expected 10.00.
-            var statement = SelectStatement("Sesame", "Sesame_31-01-2023.csv");
+            var statement = SelectStatement(Provider.Sesame, "Sesame_31-01-2023.csv");
             Tolerances.Set(true, true, false, false, false);
             statement.AutoPostSelected();
             Assert.Equal(PaymentStatus.AutoPostFailed, statement.DisplayPaymentList[0].PaymentStatus);
@@ -203,13 +212,13 @@ namespace IxnoRio.CommissionLink.Tests
         [Fact]
         public void Save_AddsTheReceiptAndMarksTheItemComplete()
         {
-            var statement = SelectStatement("Generic", "Generic_Sample.csv");
+            var statement = SelectStatement(Provider.Generic, "Generic_Sample.csv");
             Tolerances.Set(true, true, false, false, false);
             statement.AutoPostSelected();
             statement.ReceiptCharacteristics = new ReceiptCharacteristics { ReceiptReference = statement.Reference };
             statement.AddMatchedPayments();
 
-            Assert.Contains(_service.Store["Receipt"].Rows.Cast<System.Data.DataRow>(), r => (string)r["PolicySegmentWid"] == "CON01" && (decimal)r["Amount"] == 11.00m);
+            Assert.Contains(_service.Store["Receipt"].Rows.Cast<System.Data.DataRow>(), r => (string)r["PolicySegmentWid"] == "80444581415579c21def" && (decimal)r["Amount"] == 11.00m);
             bool complete;
             statement.FillDisplayPaymentList(out complete);
             Assert.Equal(PaymentStatus.ReceiptPosted, statement.DisplayPaymentList.Single().PaymentStatus);
@@ -218,7 +227,7 @@ namespace IxnoRio.CommissionLink.Tests
         [Fact]
         public void MarkComplete_AndUndo()
         {
-            var statement = SelectStatement("Generic", "Generic_Sample.csv");
+            var statement = SelectStatement(Provider.Generic, "Generic_Sample.csv");
             statement.Status = StatementStatus.Completed;
             ComStatementCommands.CCC_UpdateStatement(statement.Statement);
             Assert.Contains(ComStatementCommands.CCC_SelectStatements(null, null, "Completed"), s => s.CCC_StatementId == statement.StatementId);
@@ -231,8 +240,8 @@ namespace IxnoRio.CommissionLink.Tests
         [Fact]
         public void PolicyNumberAdjustment_WildcardAndProviderFilter_ApplyToTheSearch()
         {
-            // AJ Bell writes AB123/ISS for the seed's policy AB123 (provider PRV02).
-            var statement = SelectStatement("AJBell", "AJB_Sample_31012023.csv");
+            // AJ Bell writes AB123/ISS for the seed's AJ Bell policy AB123.
+            var statement = SelectStatement(Provider.AJBell, "AJB_Sample_31012023.csv");
             var item = statement.DisplayPaymentList.Single();
             statement.MatchSelected();
             Assert.Equal(PaymentStatus.UnknownPolicy, item.PaymentStatus);
@@ -247,13 +256,13 @@ namespace IxnoRio.CommissionLink.Tests
             Assert.Equal(PaymentStatus.NotYetPosted, item.PaymentStatus);
 
             statement.FilterForProviderOnPost = true;
-            statement.FilterProviderWid = "PRV01";
+            statement.FilterProviderWid = "8106940228337ccc7a26";
             statement.MatchSelected();
             Assert.Equal(PaymentStatus.UnknownPolicy, item.PaymentStatus);
 
             statement.IgnorePolicyNumberLastDigits = 0;
             statement.UseWildCard = false;
-            statement.FilterProviderWid = "PRV02";
+            statement.FilterProviderWid = "810962697574108b426f";
             statement.ApplyRegularExpression = true;
             statement.PatternExpression = @"(\w+)/\w+";
             statement.ReplacementExpression = "$1";
@@ -267,7 +276,7 @@ namespace IxnoRio.CommissionLink.Tests
             using (var form = new FormRenewal
             {
                 NotBatch = true,
-                CommissionContributionWid = "CON04",
+                CommissionContributionWid = "804595532664784ca445",
                 CommissionContributionInfo = "NU0001-1",
                 SetLookupProviders = new LookupProviders { RenewalPolicyNumber = "NU0001", TotalCommisionAmount = 4.40m, ReceiptDate = new DateTime(2023, 1, 31) },
                 ProviderConfiguration = new ProviderConfiguration { Provider = "NucleusFinancial" },
@@ -279,6 +288,24 @@ namespace IxnoRio.CommissionLink.Tests
 
                 Assert.True(form.Sent);
                 Assert.Equal("Pooled", _service.Store["Receipt"].Rows.Find(form.OriginalReceiptWid)["RemunerationTypeDescription"]);
+            }
+
+            // Batch: the renewal list's line for the Generic Life policy GE0001; the user picks its schedule.
+            var line = new LookupProviders { ProviderWID = "81060500875419031da1", ProviderName = "Generic Life", RenewalPolicyNumber = "GE0001", ReasonWID = "none", TypeWID = "none", Network = "False" };
+            using (var form = new FormRenewal
+            {
+                ProviderList = new List<LookupProviders> { line },
+                SetLookupProviders = new LookupProviders { ProviderWID = line.ProviderWID, RenewalPolicyNumber = "GE0001", ReasonWID = "none", TypeWID = "none", TotalCommisionAmount = 11.00m, ReceiptDate = new DateTime(2023, 1, 31) },
+                ReceiptCharacteristics = new ReceiptCharacteristics()
+            })
+            {
+                form.SetValues();
+                Field<LookUpEdit>(form, "lookUpEditCommissionContributions").EditValue = ((SortedList)Field<BindingSource>(form, "bindingSourceCommissionContributions").DataSource).GetKey(1);
+                Call(form, "buttonRenewal_Click", form, EventArgs.Empty);
+
+                Assert.True(form.Sent);
+                var receipt = _service.Store["Receipt"].Rows.Find(form.OriginalReceiptWid);
+                Assert.Equal(new object[] { "80444581415579c21def", "Batch" }, new[] { receipt["PolicySegmentWid"], receipt["RemunerationTypeDescription"] });
             }
         }
 

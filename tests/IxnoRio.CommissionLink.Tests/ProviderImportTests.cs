@@ -1,23 +1,49 @@
 using System;
+using System.Collections.Generic;
+using System.Configuration;
 using System.Globalization;
 using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Security.Cryptography;
 using System.Text;
+using System.Threading;
+using System.Windows.Forms;
 using System.Xml.Linq;
+using IxnoRio.CommissionLink.Commands;
 using IxnoRio.CommissionLink.Core;
 using IxnoRio.CommissionLink.Library;
+using IxnoRio.CommissionLink.StatementsFormImports;
 using IxnoRio.EasyLink.Cryptography;
 using Xunit;
 
 namespace IxnoRio.CommissionLink.Tests
 {
+    [Collection("DataService")]
     public class ProviderImportTests
     {
         private static readonly string Samples = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Samples");
 
         /// <summary>
+        /// The loaders read the stylesheets from Xslt/ under Application.StartupPath, the folder of
+        /// the program (Mono takes it from the process's first argument). Under the test host that
+        /// is the SDK's folder, so the first argument becomes the program copied next to the tests.
+        /// </summary>
+        static ProviderImportTests()
+        {
+            var args = Environment.GetCommandLineArgs();
+            args[0] = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "IxnoRio.CommissionLink.exe");
+            mono_runtime_set_main_args(args.Length, args);
+        }
+
+        [DllImport("__Internal")]
+        private static extern int mono_runtime_set_main_args(int argc, string[] argv);
+
+        /// <summary>
         /// One sample file per provider, one payment each (CanadaLife drops its debit line and
-        /// Transact adds up two lines of one account). Every item is dated 31/01/2023.
+        /// Transact adds up two lines of one account), imported into the data service stand-in and
+        /// read back. Every item is dated 31/01/2023.
         /// </summary>
         [Theory]
         [InlineData("Aegon", "_dtipmi_Aegon.txt", "_dtipmi_Aegon", "W0001", "Mrs Jane Smith", "12.50")]
@@ -51,21 +77,33 @@ namespace IxnoRio.CommissionLink.Tests
         [InlineData("StandardLife", "sl1_Sample.csv", "sl1_Sample", "SL0001", "Jane Smith", "5.55")]
         [InlineData("Tenet", "Te_31-01-2023_misc_1.csv", "Te_31-01-2023_misc_1", "TE0001", "Jane Smith", "9.00")]
         [InlineData("Transact", "AdviserPaymentReport_2023_01_31.csv", "AdviserPaymentReport_2023_01_31", "TR0001", "Jane Smith", "4.00")]
-        public void ImportsSampleFileIntoDatabaseRecord(string provider, string file, string reference, string policy, string client, string amount)
+        public void ImportsSampleFileIntoTheDataService(string provider, string file, string reference, string policy, string client, string amount)
         {
-            var record = ProviderImport.Import(provider, Path.Combine(Samples, file));
+            var path = Path.Combine(Samples, file);
+            var loaded = (Provider)Enum.Parse(typeof(Provider), provider);
+            try
+            {
+                Assert.Empty(Load(loaded, path));
+                AssertStored(loaded, file, reference, policy, client,
+                    decimal.Parse(amount, CultureInfo.InvariantCulture));
 
-            AssertRecord(record, (Provider)Enum.Parse(typeof(Provider), provider), file, reference, policy, client,
-                decimal.Parse(amount, CultureInfo.InvariantCulture));
+                // The same file again: its source file key is found stored and nothing is inserted.
+                Assert.Equal(new[] { "Source File already loaded." }, Load(loaded, path));
+                Assert.Single(ComStatementCommands.CCC_SelectStatements(null, null), s => s.CCC_Reference == reference);
+            }
+            finally
+            {
+                Unload(reference);
+            }
         }
 
         /// <summary>
         /// A ".secure" file is base64 RSA blocks, one per line, decrypted with the private key from
         /// appSettings. The key pair is made here and the import runs in an application domain
-        /// whose configuration file holds the private key.
+        /// whose configuration file holds the private key and the data service's address.
         /// </summary>
         [Fact]
-        public void ImportsSecureEasyLinkFile()
+        public void ImportsSecureEasyLinkFileIntoTheDataService()
         {
             var folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
@@ -74,9 +112,9 @@ namespace IxnoRio.CommissionLink.Tests
                 var configFile = Path.Combine(folder, "secure.config");
                 using (var rsa = new RSACryptoServiceProvider(1024))
                 {
-                    new XElement("configuration", new XElement("appSettings", new XElement("add",
-                        new XAttribute("key", CryptographyManager.PrivateKeySettingName),
-                        new XAttribute("value", rsa.ToXmlString(true))))).Save(configFile);
+                    new XElement("configuration", new XElement("appSettings",
+                        new XElement("add", new XAttribute("key", CryptographyManager.PrivateKeySettingName), new XAttribute("value", rsa.ToXmlString(true))),
+                        new XElement("add", new XAttribute("key", "UrlService"), new XAttribute("value", ConfigurationManager.AppSettings["UrlService"])))).Save(configFile);
 
                     var plain = Encoding.UTF8.GetBytes(File.ReadAllText(Path.Combine(Samples, "EL_EasyLink_20230131_1.xml")));
                     var cipher = new StringBuilder();
@@ -114,8 +152,39 @@ namespace IxnoRio.CommissionLink.Tests
         {
             public void ImportAndCheck(string path)
             {
-                AssertRecord(ProviderImport.Import("EasyLink", path), Provider.EasyLink, Path.GetFileName(path),
-                    "EL_EasyLink_20230131_1", "EL0001", "Jane Smith", 25.00m);
+                try
+                {
+                    Assert.Empty(Load(Provider.EasyLink, path));
+                    AssertStored(Provider.EasyLink, Path.GetFileName(path), "EL_EasyLink_20230131_1", "EL0001", "Jane Smith", 25.00m);
+                }
+                finally
+                {
+                    Unload("EL_EasyLink_20230131_1");
+                }
+            }
+        }
+
+        /// <summary>
+        /// Files dropped on the statements form: the drag and drop factory picks each loader by the
+        /// file's name (it takes no Cofunds file) and one message lists the files it refused.
+        /// </summary>
+        [Fact]
+        public void DroppedFilesAreImportedByTheLoaderTheirNamesPick()
+        {
+            var files = new[] { Path.Combine(Samples, "Generic_Sample.csv"), Path.Combine(Samples, "_dtcmii_Cofunds.txt") };
+            try
+            {
+                var shown = MessagesOf(() => new LoadSourceFilesDragAndDropClient(new LoadSourceFileSimpleFactoryDragAndDrop()).LoadFiles(
+                    new DragEventArgs(new DataObject(DataFormats.FileDrop, files), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy)));
+
+                Assert.StartsWith("A total of [1] file(s) failed", Assert.Single(shown));
+                Assert.Contains(files[1], shown[0]);
+                AssertStored(Provider.Generic, "Generic_Sample.csv", "GEN1", "GE0001", "Mrs Jane Smith", 11.00m);
+                Assert.False(ComStatementCommands.CCC_IsSourceFileInDatabase("_dtcmii_Cofunds"));
+            }
+            finally
+            {
+                Unload("GEN1");
             }
         }
 
@@ -131,19 +200,71 @@ namespace IxnoRio.CommissionLink.Tests
             File.Delete(Path.Combine(folder, name));
         }
 
-        private static void AssertRecord(DBMap_DatabaseRecord record, Provider provider, string file, string reference, string policy, string client, decimal amount)
+        /// <summary>
+        /// Runs the 002 loader of the provider on the file, as the statements form does after its
+        /// open dialog, and returns the texts of the message boxes it showed (Mono shows them as
+        /// forms, closed here when idle).
+        /// </summary>
+        internal static List<string> Load(Provider provider, string path)
         {
-            Assert.Equal(provider, record.SourceFile.Provider);
-            Assert.Equal(file, record.SourceFile.FileName);
-            Assert.Equal(reference, record.SourceFile.SourceFileKey);
+            return MessagesOf(() => new LoadSourceFileSimpleFactoryOpenDialog().AcquireSourceFileFactory(provider).ExecuteToAcquireStatement(path));
+        }
 
-            var statement = Assert.Single(record.Statements);
-            Assert.Equal(reference, statement.CCC_Reference);
-            Assert.Equal(record.SourceFile.SourceFileId, statement.CCC_SourceFileId);
+        private static List<string> MessagesOf(Action import)
+        {
+            // The provider files and parsers follow UK conventions (day-first dates).
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-GB");
+            var shown = new List<string>();
+            EventHandler idle = (sender, e) =>
+            {
+                var box = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && f.DialogResult == DialogResult.None);
+                if (box == null) return;
+                shown.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
+                box.Close();
+            };
+            Application.Idle += idle;
+            try
+            {
+                import();
+            }
+            finally
+            {
+                Application.Idle -= idle;
+            }
+            return shown;
+        }
+
+        /// <summary>
+        /// Deletes the statements of the reference with their items and source files.
+        /// </summary>
+        internal static void Unload(string reference)
+        {
+            foreach (var statement in ComStatementCommands.CCC_SelectStatements(null, null).Where(s => s.CCC_Reference == reference))
+            {
+                string[] statementIds;
+                int[] deletedCounts;
+                ComStatementCommands.FindAllStatements(statement.CCC_SourceFileId, out statementIds);
+                ComStatementCommands.DeleteSourceFile(statement.CCC_SourceFileId, statementIds, out deletedCounts);
+            }
+        }
+
+        /// <summary>
+        /// Reads the statement of the reference back from the data service: its source file, its one
+        /// item, and the XML the stylesheets shipped in Xslt/ turn into HTML tables.
+        /// </summary>
+        private static void AssertStored(Provider provider, string file, string reference, string policy, string client, decimal amount)
+        {
+            var statement = Assert.Single(ComStatementCommands.CCC_SelectStatements(null, null), s => s.CCC_Reference == reference);
+            Assert.Equal(provider, statement.CCC_Provider);
             Assert.Equal(StatementStatus.InProgress, statement.CCC_Status);
             Assert.Equal(amount, statement.CCC_StatementTotal);
 
-            var item = Assert.Single(statement.CCC_Items);
+            var source = ComStatementCommands.CCC_SelectSourceFile(statement.CCC_SourceFileId);
+            Assert.Equal(provider, source.Provider);
+            Assert.Equal(file, source.FileName);
+            Assert.Equal(reference, source.SourceFileKey);
+
+            var item = Assert.Single(ComStatementCommands.CCC_SelectStatementItems(statement));
             Assert.Equal(statement.CCC_StatementId, item.StatementId);
             Assert.Equal(policy, item.PolicyNumber);
             Assert.Equal(client, item.ClientName);
@@ -153,10 +274,11 @@ namespace IxnoRio.CommissionLink.Tests
             Assert.Equal(IgnoreReason.NA, item.IgnoreReason);
             Assert.False(item.IsComplete);
 
-            // The stylesheets shipped in Xslt/ turn the stored XML into HTML tables.
-            Assert.Contains("<td>" + policy + "</td>", Html.MakeHtml(statement.CCC_StatementXml, record.SourceFile.XsltTextStat));
-            Assert.Contains("<td>" + policy + "</td>", Html.MakeHtml(item.StatementItemXml, record.SourceFile.XsltTextItem));
-            Assert.Contains("<table>", Html.MakeHtml(record.SourceFile.SourceXml, record.SourceFile.XsltTextSource));
+            string statementXml, xsltTextStatement, xsltTextStatementItem, xsltTextSource;
+            ComStatementCommands.CCC_SelectStatementForXMLAndXSLTText(statement.CCC_StatementId, out statementXml, out xsltTextStatement, out xsltTextStatementItem, out xsltTextSource);
+            Assert.Contains("<td>" + policy + "</td>", Html.MakeHtml(statementXml, xsltTextStatement));
+            Assert.Contains("<td>" + policy + "</td>", Html.MakeHtml(item.StatementItemXml, xsltTextStatementItem));
+            Assert.Contains("<table>", Html.MakeHtml(source.SourceXml, xsltTextSource));
         }
     }
 }

@@ -78,7 +78,7 @@ namespace IxnoRio.Data.Tests
         public void SelectProviders_ListsWidAndDescription()
         {
             var providers = Command.SelectProviders().Tables[0];
-            Assert.Equal("Generic Life", providers.Select("WID = 'PRV04'")[0]["Description"]);
+            Assert.Equal("Generic Life", providers.Select("WID = '81060500875419031da1'")[0]["Description"]);
         }
 
         [Fact]
@@ -91,20 +91,20 @@ namespace IxnoRio.Data.Tests
             Assert.Equal("Monthly", policy.Contributions[0].ExpectedReceipts[0].Frequency);
 
             // SE0001: one reconciled schedule with an open activity stays, the settled one is dropped.
-            Assert.Equal("SCH03", Command.SelectPolicies("SE0001", null, null, null, ReferenceSearchMode.Both).List.Single().Contributions.Single().ExpectedReceipts.Single().CommissionScheduleWid);
+            Assert.Equal("800923250775c0ec6a1e", Command.SelectPolicies("SE0001", null, null, null, ReferenceSearchMode.Both).List.Single().Contributions.Single().ExpectedReceipts.Single().CommissionScheduleWid);
 
             Assert.Empty(Command.SelectPolicies("GE00", null, null, false, ReferenceSearchMode.Both).List);
             Assert.Single(Command.SelectPolicies("GE00", null, null, true, ReferenceSearchMode.Both).List);
             Assert.Single(Command.SelectPolicies("GE0001-1", null, null, false, ReferenceSearchMode.ComLinkReferenceOnly).List);
             Assert.Empty(Command.SelectPolicies("GE0001-1", null, null, false, ReferenceSearchMode.PolicyReferenceOnly).List);
-            Assert.Empty(Command.SelectPolicies("GE0001", new[] { "BR02" }, null, false, ReferenceSearchMode.Both).List);
-            Assert.Empty(Command.SelectPolicies("GE0001", null, "PRV01", false, ReferenceSearchMode.Both).List);
+            Assert.Empty(Command.SelectPolicies("GE0001", new[] { "2301806915941e45cb46" }, null, false, ReferenceSearchMode.Both).List);
+            Assert.Empty(Command.SelectPolicies("GE0001", null, "8106940228337ccc7a26", false, ReferenceSearchMode.Both).List);
         }
 
         [Fact]
         public void AddCommissionPayment_RecordsTheReceiptInTheDataFile_UnknownContributionThrows()
         {
-            string wid = Command.AddCommissionPayment("CON01", 11.00m, new DateTime(2023, 1, 31), "R1", "T1", false, "GEN1", null, null);
+            string wid = Command.AddCommissionPayment("80444581415579c21def", 11.00m, new DateTime(2023, 1, 31), "R1", "T1", false, "GEN1", null, null);
 
             var reloaded = new DataStore(_service.DataPath, null);
             Assert.Equal(11.00m, reloaded["Receipt"].Rows.Find(wid)["Amount"]);
@@ -186,12 +186,12 @@ namespace IxnoRio.Data.Tests
             var login = new HelperFunctionsLogin();
             Assert.False(login.UseAutomaticLoginFeature());
 
-            UserLoginData user = login.UserLoginData("USR01");
-            Assert.Equal(new[] { "BR01", "BR02" }, user.BranchWids);
+            UserLoginData user = login.UserLoginData("237580669757beb20830");
+            Assert.Equal(new[] { "230282380617c9de60a2", "2301806915941e45cb46" }, user.BranchWids);
             Assert.True(user.SecurityRights.ContainsKey(Permission.Commissions.AccessReceived));
             Assert.False(login.UserLoginData("NOBODY").IsThisLoginOk());
 
-            Assert.Equal("USR01", login.UserLoginData("Admin", "admin").LoginWID);
+            Assert.Equal("237580669757beb20830", login.UserLoginData("Admin", "admin").LoginWID);
             Assert.False(login.UserLoginData("admin", "x").IsThisLoginOk());
         }
 
