@@ -210,14 +210,14 @@ namespace IxnoRio.CommissionLink.Tests
             return MessagesOf(() => new LoadSourceFileSimpleFactoryOpenDialog().AcquireSourceFileFactory(provider).ExecuteToAcquireStatement(path));
         }
 
-        private static List<string> MessagesOf(Action import)
+        internal static List<string> MessagesOf(Action import)
         {
             // The provider files and parsers follow UK conventions (day-first dates).
             Thread.CurrentThread.CurrentCulture = new CultureInfo("en-GB");
             var shown = new List<string>();
             EventHandler idle = (sender, e) =>
             {
-                var box = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && f.DialogResult == DialogResult.None);
+                var box = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && f.DialogResult == DialogResult.None && f.GetType().DeclaringType == typeof(MessageBox));
                 if (box == null) return;
                 shown.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
                 box.Close();
