@@ -47,7 +47,7 @@ namespace IxnoRio.CommissionLink.Library
             doc.LoadXml(xmlText);
 
             // Save the xml data to a file.
-            doc.Save(Path.Combine(filePath, filename));
+            doc.Save("SSML.xml");
         }
     }
 }

@@ -12,8 +12,9 @@ namespace IxnoRio.CommissionLink.Providers.EasyLinkOrigo
         public EasyLinkOrigoStatement()
             : base()
         {
-            // GetKey uses this value as the provider name.
-            SetProvider(Provider.EasyLinkOrigo);
+            // Set to Provider.EasyLink, not EasyLinkOrigo; GetKey uses this value as the provider
+            // name.
+            SetProvider(Provider.EasyLink);
         }
 
         public override string GetId()

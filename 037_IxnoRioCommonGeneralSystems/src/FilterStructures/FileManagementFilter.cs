@@ -192,7 +192,7 @@ namespace IxnoRio.Common.GeneralSystems.FilterStructures
                 //if contains a ' the operator will be incorrect - check for this
                 if (tval.Contains("'"))
                 {
-                    tval = tval.Replace("'", "''");
+                    tval = tval.SQLString();
                 }
                 string sSQLTxt = string.Format("{0}.Custom1 LIKE '{1}' OR {0}.Custom2 LIKE '{1}' OR {0}.Custom3 LIKE '{1}'", "tblPtyFileData", tval);
 
