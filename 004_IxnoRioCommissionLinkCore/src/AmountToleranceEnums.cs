@@ -14,14 +14,14 @@ namespace IxnoRio.CommissionLink.Core
 	{
 		public AmountToleranceEnums ()
 		{
-			Add (Tolerance.AmountExactDateExact    , A.AmountValue);
-			Add (Tolerance.AmountExactDateDays     , A.AmountValue);
-			Add (Tolerance.AmountPercentDateExact  , A.AmountPercent);
-			Add (Tolerance.AmountPercentDateDays   , A.AmountPercent);
-			Add (Tolerance.AmountValueDateExact    , A.AmountPercent);
-			Add (Tolerance.AmountValueDateDays     , A.AmountPercent);
-			Add (Tolerance.AmountValueAndPercentDateExact, A.AmountPercent);
-			Add (Tolerance.AmountValueAndPercentDateDays, A.AmountPercent);
+			Add (Tolerance.AmountExactDateExact    , A.Amount);
+			Add (Tolerance.AmountExactDateDays     , A.Amount);
+			Add (Tolerance.AmountPercentDateExact  , A.Percentage);
+			Add (Tolerance.AmountPercentDateDays   , A.Percentage);
+			Add (Tolerance.AmountValueDateExact    , A.Percentage);
+			Add (Tolerance.AmountValueDateDays     , A.Percentage);
+			Add (Tolerance.AmountValueAndPercentDateExact, A.Percentage);
+			Add (Tolerance.AmountValueAndPercentDateDays, A.Percentage);
 		}
 	}
 }
