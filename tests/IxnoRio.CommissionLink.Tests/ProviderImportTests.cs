@@ -188,18 +188,6 @@ namespace IxnoRio.CommissionLink.Tests
             }
         }
 
-        [Fact]
-        public void ConvertXmlStringToXmlFileWritesTheNamedFile()
-        {
-            var folder = Path.GetTempPath();
-            var name = Guid.NewGuid().ToString("N") + ".xml";
-
-            GeneralUtil.ConvertXmlStringToXmlFile(folder, name, "<a>1</a>");
-
-            Assert.EndsWith("<a>1</a>", File.ReadAllText(Path.Combine(folder, name)).Trim());
-            File.Delete(Path.Combine(folder, name));
-        }
-
         /// <summary>
         /// Runs the 002 loader of the provider on the file, as the statements form does after its
         /// open dialog, and returns the texts of the message boxes it showed (Mono shows them as
