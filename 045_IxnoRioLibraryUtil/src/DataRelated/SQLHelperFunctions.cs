@@ -154,4 +154,12 @@ namespace IxnoRio.Library.Util.DataRelated
         }   // convert(DATETIME,'22/10/2008 12:50:16',103) you must convert the user entered date to "dd/mm/yyyy hh:nn:ss" format else you will have errors if you just enter as strings
 
     }
+
+    public static class SQLHelperExtensions
+    {
+        public static string SQLString(this string s)
+        {
+            return SQLHelperFunctions.SQLString(s);
+        }
+    }
 }
