@@ -1,4 +1,6 @@
 using DevExpress.XtraEditors.Controls;
+using IxnoRio.Library.Util.Controls.Extensions;
+using IxnoRio.Library.Manager.GridCustomisation;
 
 using IxnoRio.CommissionLink.Core;
 
@@ -12,12 +14,20 @@ namespace IxnoRio.CommissionLink
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.Base;
     using DevExpress.XtraGrid.Views.Grid;
+    using Library.Manager.Reports;
+    using Library.UtilEntities;
     using Display;
     using DevExpress.XtraEditors.Repository;
     using DevExpress.XtraGrid;
     using System.Windows.Forms.VisualStyles;
     using Helpers;
+    using Library.Manager;
+    using Library.Manager.GridCustomisation;
+    using Library.UtilEntities.RecordSearch;
     using Common.GeneralSystems.FilterStructures;
+    using Library.cMisc;
+    using Library.Manager.FormManager;
+    using Library.UtilVisual.Controls;
 
     public partial class MainForm : Form
     {
@@ -48,6 +58,7 @@ namespace IxnoRio.CommissionLink
         int _rowGroupHandle;
         GridView _groupView;
         ushort _dateOption;
+        GridColumnsDisplayManager _gridColumnsDisplayManager;
         DateTime? _minimumReceiptDate;
         #region Designer Code
 
