@@ -5,6 +5,7 @@ using System.Windows.Forms;
 
 using IxnoRio.CommissionLink.Display;
 using DevExpress.Utils;
+using DevExpress.XtraEditors.ViewInfo;
 
 namespace IxnoRio.CommissionLink
 {

@@ -3,6 +3,7 @@
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraPivotGrid;
 using DevExpress.XtraPrinting;
 using IxnoRio.Library.Error;
 using System.IO;

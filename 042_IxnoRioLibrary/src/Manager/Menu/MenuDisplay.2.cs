@@ -6,14 +6,18 @@ using DevExpress.XtraGrid.Registrator;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Card;
+using DevExpress.XtraGrid.Views.Card.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraTreeList;
+using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList.Nodes;
+using DevExpress.XtraTreeList.Registrator;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Container;
 using DevExpress.LookAndFeel;
+using DevExpress.XtraTreeList.StyleFormatConditions;
 using DevExpress.XtraGrid;
 
 namespace IxnoRio.Library.Manager.Menu 

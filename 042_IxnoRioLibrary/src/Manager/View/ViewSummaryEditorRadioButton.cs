@@ -7,6 +7,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
 using DevExpress.Data;
+using DevExpress.XtraGrid.Scroll;
 using DevExpress.XtraGrid.Views.Layout;
 using IxnoRio.Library.Error;
 

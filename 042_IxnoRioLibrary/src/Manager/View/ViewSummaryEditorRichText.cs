@@ -1,4 +1,5 @@
 using DevExpress.XtraEditors;
+using DevExpress.XtraTreeList.Columns;
 using IxnoRio.Library;
 using IxnoRio.Library.Error;
 using IxnoRio.Library.Manager;
@@ -10,6 +11,8 @@ using DevExpress.XtraVerticalGrid.Rows;
 using DevExpress.XtraVerticalGrid;
 using DevExpress.XtraGrid.Views.Layout;
 
+using DevExpress.Data.Linq.Helpers;
+using DevExpress.XtraRichEdit.Keyboard;
 using DevExpress.XtraLayout;
 
 namespace IxnoRio.Library.Manager.View
