@@ -14,7 +14,7 @@ namespace IxnoRio.Manager.Tests
         {
             var structure = new VirtualInformationStructure { BandCaption = "Fees" };
             structure.Columns.Add(new VirtualColumn { Caption = "Note", Key = "k0", SortId = 0 });
-            structure.Columns.Add(new VirtualColumn { Caption = "Fee", Key = "k1", SortId = 1, EditorType = "Amount" });
+            structure.Columns.Add(new VirtualColumn { Caption = "Fee", Key = "k1", SortId = 1, EditorType = "NumberAmount" });
             structure.Rows.Add(new VirtualRow { Description = "Year 1", SortId = 0 });
             structure.Rows.Add(new VirtualRow { Description = "Year 2", SortId = 1 });
             var data = new VirtualInformationDataSource();

@@ -16,8 +16,7 @@ namespace IxnoRio.Library.Util.DataDictionary
             /// Each value is the width itself, rising in steps of 60. Casting to int yields it, so
             /// renumbering changes column widths.
             /// </summary>
-            Small = 60, Medium = 120, Large = 180, ExtraLarge = 240, SuperSize = 300,
-            Width120 = Medium
+            Small = 60, Medium = 120, Large = 180, ExtraLarge = 240, SuperSize = 300
         }
 
         /// <summary>
@@ -29,20 +28,7 @@ namespace IxnoRio.Library.Util.DataDictionary
             /// There are no explicit numbers, so values follow declaration order. Inserting a
             /// member shifts every later value.
             /// </summary>
-            Date, DateTime, Time, String, Lookup, Number, NumberDecimal, NumberSpin, BoolCheck, BoolYesNo, Memo,
-            /// <summary>
-            /// Other names of the same entry types, as the data viewer screens call them.
-            /// </summary>
-            DateOnlyEditTextbox = Date, WinDate = Date,
-            DateTimeEditTextbox = DateTime,
-            TimeOnlyEditTextbox = Time,
-            Text = String, TextEntryTextBox = String,
-            LookUpList = Lookup, ComboBoxEdit = Lookup,
-            Whole = Number, NumericTextBox = Number,
-            Decimal = NumberDecimal, DigitEntryTextBox = NumberDecimal,
-            YesNoCheck = BoolCheck,
-            DropDown = BoolYesNo,
-            MemoBox = Memo, MemoTextBox = Memo, MultilineText = Memo
+            Date, DateTime, Time, String, Lookup, Number, NumberDecimal, NumberSpin, BoolCheck, BoolYesNo, Memo
         }
 
         /// <summary>
@@ -50,14 +36,7 @@ namespace IxnoRio.Library.Util.DataDictionary
         /// </summary>
         public enum FieldDataTypes
         {
-            Date, DateTime, String, Number, Boolean,
-            /// <summary>
-            /// Other names of the same data types, as the data viewer screens call them.
-            /// </summary>
-            OnlyDate = Date,
-            Text = String, StringData = String,
-            Integer = Number, Decimal = Number,
-            Bool = Boolean
+            Date, DateTime, String, Number, Boolean
         }
 
         /// <summary>

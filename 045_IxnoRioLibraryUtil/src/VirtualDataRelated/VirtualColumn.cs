@@ -199,16 +199,7 @@ namespace IxnoRio.Library.Util.VirtualDataRelated
             /// <summary>
             /// The check box
             /// </summary>
-            CheckBox = 3,
-            /// <summary>
-            /// Other names of the same types, as the display screens and their editors call them.
-            /// </summary>
-            MemoText = Text,
-            Amount = NumberAmount,
-            CalcEdit = NumberAmount,
-            Percentage = NumberPercent,
-            SpinEdit = NumberPercent,
-            Checkbox = CheckBox
+            CheckBox = 3
         }
     }
 }

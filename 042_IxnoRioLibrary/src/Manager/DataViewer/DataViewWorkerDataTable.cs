@@ -60,26 +60,26 @@ namespace IxnoRio.Library.Manager.DataViewer
                     // An empty caption falls back to the column name.
                     dd.Caption = !String.IsNullOrEmpty(column.Caption) ? column.Caption : column.ColumnName;
 
-                    dd.OutputWidth = DataDictionaryEnums.OutputWidth.Width120;
+                    dd.OutputWidth = DataDictionaryEnums.OutputWidth.Medium;
 
                     // Types are matched by full name. Other numeric types such as Int64 or Single
                     // fall through to text.
                     if (column.DataType.ToString() == typeof(Boolean).ToString())
                     {
-                        dd.FieldDataType = DataDictionaryEnums.FieldDataTypes.Bool;
-                        dd.FieldEntryType = DataDictionaryEnums.FieldEntryTypes.DropDown;
+                        dd.FieldDataType = DataDictionaryEnums.FieldDataTypes.Boolean;
+                        dd.FieldEntryType = DataDictionaryEnums.FieldEntryTypes.BoolYesNo;
                     }
                     else if (column.DataType.ToString() == typeof(Decimal).ToString() | column.DataType.ToString() == typeof(Double).ToString())
                     {
                         //decimal
-                        dd.FieldDataType = DataDictionaryEnums.FieldDataTypes.Integer;
-                        dd.FieldEntryType = DataDictionaryEnums.FieldEntryTypes.Decimal;
+                        dd.FieldDataType = DataDictionaryEnums.FieldDataTypes.Number;
+                        dd.FieldEntryType = DataDictionaryEnums.FieldEntryTypes.NumberDecimal;
                     }
                     else if (column.DataType.ToString() == typeof(Int16).ToString() | column.DataType.ToString() == typeof(Int32).ToString())
                     {
                         //number
-                        dd.FieldDataType = DataDictionaryEnums.FieldDataTypes.Integer;
-                        dd.FieldEntryType = DataDictionaryEnums.FieldEntryTypes.Whole;
+                        dd.FieldDataType = DataDictionaryEnums.FieldDataTypes.Number;
+                        dd.FieldEntryType = DataDictionaryEnums.FieldEntryTypes.Number;
                     }
                     else if (column.DataType.ToString() == typeof(DateTime).ToString())
                     {
@@ -90,15 +90,15 @@ namespace IxnoRio.Library.Manager.DataViewer
 
                     else if (column.ColumnName.ToString().ToUpper().IndexOf("COMMENT") >= 0)
                     {
-                        dd.FieldDataType = DataDictionaryEnums.FieldDataTypes.Text;
-                        dd.FieldEntryType = DataDictionaryEnums.FieldEntryTypes.MultilineText;
+                        dd.FieldDataType = DataDictionaryEnums.FieldDataTypes.String;
+                        dd.FieldEntryType = DataDictionaryEnums.FieldEntryTypes.Memo;
                     }
 
                     else
                     {
                         //string
-                        dd.FieldDataType = DataDictionaryEnums.FieldDataTypes.Text;
-                        dd.FieldEntryType = DataDictionaryEnums.FieldEntryTypes.Text;
+                        dd.FieldDataType = DataDictionaryEnums.FieldDataTypes.String;
+                        dd.FieldEntryType = DataDictionaryEnums.FieldEntryTypes.String;
                     }
 
                     fieldItems.Add(dd);

@@ -254,72 +254,72 @@ namespace IxnoRio.Library.Manager.SampleData
       };
 
       string fieldName = ds.ParentTable.FieldAColumn.ColumnName;
-      dataDictionaryForParent.FieldItems.Add(new DataDictionaryFieldItem(fieldName, "Field A", true, true, DataDictionaryEnums.FieldEntryTypes.TextEntryTextBox, DataDictionaryEnums.FieldDataTypes.StringData, DataDictionaryEnums.OutputWidth.Width120));
+      dataDictionaryForParent.FieldItems.Add(new DataDictionaryFieldItem(fieldName, "Field A", true, true, DataDictionaryEnums.FieldEntryTypes.String, DataDictionaryEnums.FieldDataTypes.String, DataDictionaryEnums.OutputWidth.Medium));
 
       fieldName = ds.ParentTable.FieldBColumn.ColumnName;
-      dataDictionaryForParent.FieldItems.Add(new DataDictionaryFieldItem(fieldName, "Field B", true, true, DataDictionaryEnums.FieldEntryTypes.TextEntryTextBox, DataDictionaryEnums.FieldDataTypes.StringData, DataDictionaryEnums.OutputWidth.Width120));
+      dataDictionaryForParent.FieldItems.Add(new DataDictionaryFieldItem(fieldName, "Field B", true, true, DataDictionaryEnums.FieldEntryTypes.String, DataDictionaryEnums.FieldDataTypes.String, DataDictionaryEnums.OutputWidth.Medium));
 
       fieldName = ds.ParentTable.FieldCColumn.ColumnName;
-      dataDictionaryForParent.FieldItems.Add(new DataDictionaryFieldItem(fieldName, "Field C", true, true, DataDictionaryEnums.FieldEntryTypes.TextEntryTextBox, DataDictionaryEnums.FieldDataTypes.StringData, DataDictionaryEnums.OutputWidth.Width120));
+      dataDictionaryForParent.FieldItems.Add(new DataDictionaryFieldItem(fieldName, "Field C", true, true, DataDictionaryEnums.FieldEntryTypes.String, DataDictionaryEnums.FieldDataTypes.String, DataDictionaryEnums.OutputWidth.Medium));
 
       fieldName = ds.ParentTable.FieldDColumn.ColumnName;
-      dataDictionaryForParent.FieldItems.Add(new DataDictionaryFieldItem(fieldName, "Field D (DateTime)", true, true, DataDictionaryEnums.FieldEntryTypes.DateTimeEditTextbox, DataDictionaryEnums.FieldDataTypes.DateTime, DataDictionaryEnums.OutputWidth.Width120));
+      dataDictionaryForParent.FieldItems.Add(new DataDictionaryFieldItem(fieldName, "Field D (DateTime)", true, true, DataDictionaryEnums.FieldEntryTypes.DateTime, DataDictionaryEnums.FieldDataTypes.DateTime, DataDictionaryEnums.OutputWidth.Medium));
 
       fieldName = ds.ParentTable.FieldEColumn.ColumnName;
       // LKPE is the key of the lookup source that supplies FieldE's combo values.
-      DataDictionaryFieldItem ddfi = new DataDictionaryFieldItem(fieldName, "Field E", true, true, DataDictionaryEnums.FieldEntryTypes.ComboBoxEdit, DataDictionaryEnums.FieldDataTypes.StringData, DataDictionaryEnums.OutputWidth.Width120);
+      DataDictionaryFieldItem ddfi = new DataDictionaryFieldItem(fieldName, "Field E", true, true, DataDictionaryEnums.FieldEntryTypes.Lookup, DataDictionaryEnums.FieldDataTypes.String, DataDictionaryEnums.OutputWidth.Medium);
       ddfi.LookupData = new DataDictionaryLookupItemDetails("LKPE");
       dataDictionaryForParent.FieldItems.Add(ddfi);
 
       // FieldE is listed a second time, showing the same lookup with ExtraFieldA as its display
       // text.
       fieldName = ds.ParentTable.FieldEColumn.ColumnName;
-      ddfi = new DataDictionaryFieldItem(fieldName, "Field E(alt Description Field)", true, true, DataDictionaryEnums.FieldEntryTypes.ComboBoxEdit, DataDictionaryEnums.FieldDataTypes.StringData, DataDictionaryEnums.OutputWidth.Width120);
+      ddfi = new DataDictionaryFieldItem(fieldName, "Field E(alt Description Field)", true, true, DataDictionaryEnums.FieldEntryTypes.Lookup, DataDictionaryEnums.FieldDataTypes.String, DataDictionaryEnums.OutputWidth.Medium);
       ddfi.LookupData = new DataDictionaryLookupItemDetails("LKPE");
       // Must name a column of the lookup table, such as ExtraFieldA in GetFakeDataLKP.
       ddfi.LookupData.DescriptionField = "ExtraFieldA";
       dataDictionaryForParent.FieldItems.Add(ddfi);
 
       fieldName = ds.ParentTable.FieldFComboColumn.ColumnName;
-      ddfi = new DataDictionaryFieldItem(fieldName, "Field F Combo", true, true, DataDictionaryEnums.FieldEntryTypes.ComboBoxEdit, DataDictionaryEnums.FieldDataTypes.StringData, DataDictionaryEnums.OutputWidth.Width120);
+      ddfi = new DataDictionaryFieldItem(fieldName, "Field F Combo", true, true, DataDictionaryEnums.FieldEntryTypes.Lookup, DataDictionaryEnums.FieldDataTypes.String, DataDictionaryEnums.OutputWidth.Medium);
       ddfi.LookupData = new DataDictionaryLookupItemDetails ("LKPF");
       dataDictionaryForParent.FieldItems.Add(ddfi);
 
       fieldName = ds.ParentTable.FieldGColumn.ColumnName;
-      dataDictionaryForParent.FieldItems.Add(new DataDictionaryFieldItem(fieldName, "Field G", true, true, DataDictionaryEnums.FieldEntryTypes.TextEntryTextBox, DataDictionaryEnums.FieldDataTypes.StringData, DataDictionaryEnums.OutputWidth.Width120));
+      dataDictionaryForParent.FieldItems.Add(new DataDictionaryFieldItem(fieldName, "Field G", true, true, DataDictionaryEnums.FieldEntryTypes.String, DataDictionaryEnums.FieldDataTypes.String, DataDictionaryEnums.OutputWidth.Medium));
 
       fieldName = ds.ParentTable.StartDateColumn.ColumnName;
-      dataDictionaryForParent.FieldItems.Add(new DataDictionaryFieldItem(fieldName, "Start Date", true, true, DataDictionaryEnums.FieldEntryTypes.DateTimeEditTextbox, DataDictionaryEnums.FieldDataTypes.DateTime, DataDictionaryEnums.OutputWidth.Width120));
+      dataDictionaryForParent.FieldItems.Add(new DataDictionaryFieldItem(fieldName, "Start Date", true, true, DataDictionaryEnums.FieldEntryTypes.DateTime, DataDictionaryEnums.FieldDataTypes.DateTime, DataDictionaryEnums.OutputWidth.Medium));
 
       fieldName = ds.ParentTable.EndDateColumn.ColumnName;
-      dataDictionaryForParent.FieldItems.Add(new DataDictionaryFieldItem(fieldName, "End Date", true, true, DataDictionaryEnums.FieldEntryTypes.DateTimeEditTextbox, DataDictionaryEnums.FieldDataTypes.DateTime, DataDictionaryEnums.OutputWidth.Width120));
+      dataDictionaryForParent.FieldItems.Add(new DataDictionaryFieldItem(fieldName, "End Date", true, true, DataDictionaryEnums.FieldEntryTypes.DateTime, DataDictionaryEnums.FieldDataTypes.DateTime, DataDictionaryEnums.OutputWidth.Medium));
 
       fieldName = ds.ParentTable.MyNumberColumn.ColumnName;
-      dataDictionaryForParent.FieldItems.Add(new DataDictionaryFieldItem(fieldName, "My Number", true, true, DataDictionaryEnums.FieldEntryTypes.DigitEntryTextBox, DataDictionaryEnums.FieldDataTypes.Decimal, DataDictionaryEnums.OutputWidth.Width120));
+      dataDictionaryForParent.FieldItems.Add(new DataDictionaryFieldItem(fieldName, "My Number", true, true, DataDictionaryEnums.FieldEntryTypes.NumberDecimal, DataDictionaryEnums.FieldDataTypes.Number, DataDictionaryEnums.OutputWidth.Medium));
 
       fieldName = ds.ParentTable.SpareTextColumn.ColumnName;
-      dataDictionaryForParent.FieldItems.Add(new DataDictionaryFieldItem(fieldName, "Spare Text", true, true, DataDictionaryEnums.FieldEntryTypes.MemoTextBox, DataDictionaryEnums.FieldDataTypes.StringData, DataDictionaryEnums.OutputWidth.Width120));
+      dataDictionaryForParent.FieldItems.Add(new DataDictionaryFieldItem(fieldName, "Spare Text", true, true, DataDictionaryEnums.FieldEntryTypes.Memo, DataDictionaryEnums.FieldDataTypes.String, DataDictionaryEnums.OutputWidth.Medium));
 
       fieldName = ds.ParentTable.IsLiveColumn.ColumnName;
-      dataDictionaryForParent.FieldItems.Add(new DataDictionaryFieldItem(fieldName, "Is Live", true, true, DataDictionaryEnums.FieldEntryTypes.YesNoCheck, DataDictionaryEnums.FieldDataTypes.Boolean, DataDictionaryEnums.OutputWidth.Width120));
+      dataDictionaryForParent.FieldItems.Add(new DataDictionaryFieldItem(fieldName, "Is Live", true, true, DataDictionaryEnums.FieldEntryTypes.BoolCheck, DataDictionaryEnums.FieldDataTypes.Boolean, DataDictionaryEnums.OutputWidth.Medium));
 
       fieldName = ds.ParentTable.FieldDateTimeColumn.ColumnName;
-      dataDictionaryForParent.FieldItems.Add(new DataDictionaryFieldItem(fieldName, "Field Date Time", true, true, DataDictionaryEnums.FieldEntryTypes.DateTimeEditTextbox, DataDictionaryEnums.FieldDataTypes.DateTime, DataDictionaryEnums.OutputWidth.Width120));
+      dataDictionaryForParent.FieldItems.Add(new DataDictionaryFieldItem(fieldName, "Field Date Time", true, true, DataDictionaryEnums.FieldEntryTypes.DateTime, DataDictionaryEnums.FieldDataTypes.DateTime, DataDictionaryEnums.OutputWidth.Medium));
 
       fieldName = ds.ParentTable.FieldDateOnlyColumn.ColumnName;
-      dataDictionaryForParent.FieldItems.Add(new DataDictionaryFieldItem(fieldName, "Field Date only", true, true, DataDictionaryEnums.FieldEntryTypes.DateOnlyEditTextbox, DataDictionaryEnums.FieldDataTypes.OnlyDate, DataDictionaryEnums.OutputWidth.Width120));
+      dataDictionaryForParent.FieldItems.Add(new DataDictionaryFieldItem(fieldName, "Field Date only", true, true, DataDictionaryEnums.FieldEntryTypes.Date, DataDictionaryEnums.FieldDataTypes.Date, DataDictionaryEnums.OutputWidth.Medium));
 
       // The FieldTimeSpan and FieldTotalMinutes entries describe the computed expression columns
       // set up in GetFakeDataSource. That setup is not done on this instance, but only the column
       // names are used here.
       fieldName = ds.ParentTable.FieldTimeSpanColumn.ColumnName;
-      dataDictionaryForParent.FieldItems.Add(new DataDictionaryFieldItem(fieldName, "Field Time only", true, true, DataDictionaryEnums.FieldEntryTypes.TimeOnlyEditTextbox, DataDictionaryEnums.FieldDataTypes.DateTime, DataDictionaryEnums.OutputWidth.Width120));
+      dataDictionaryForParent.FieldItems.Add(new DataDictionaryFieldItem(fieldName, "Field Time only", true, true, DataDictionaryEnums.FieldEntryTypes.Time, DataDictionaryEnums.FieldDataTypes.DateTime, DataDictionaryEnums.OutputWidth.Medium));
 
       fieldName = ds.ParentTable.FieldTotalMinutesColumn.ColumnName;
-      dataDictionaryForParent.FieldItems.Add(new DataDictionaryFieldItem(fieldName, "Total minutes", true, true, DataDictionaryEnums.FieldEntryTypes.DigitEntryTextBox, DataDictionaryEnums.FieldDataTypes.Decimal, DataDictionaryEnums.OutputWidth.Width120));
+      dataDictionaryForParent.FieldItems.Add(new DataDictionaryFieldItem(fieldName, "Total minutes", true, true, DataDictionaryEnums.FieldEntryTypes.NumberDecimal, DataDictionaryEnums.FieldDataTypes.Number, DataDictionaryEnums.OutputWidth.Medium));
 
       fieldName = ds.ParentTable.MyIntColumn.ColumnName;
-      dataDictionaryForParent.FieldItems.Add(new DataDictionaryFieldItem(fieldName, "My Int", true, true, DataDictionaryEnums.FieldEntryTypes.NumericTextBox, DataDictionaryEnums.FieldDataTypes.Decimal, DataDictionaryEnums.OutputWidth.Width120));
+      dataDictionaryForParent.FieldItems.Add(new DataDictionaryFieldItem(fieldName, "My Int", true, true, DataDictionaryEnums.FieldEntryTypes.Number, DataDictionaryEnums.FieldDataTypes.Number, DataDictionaryEnums.OutputWidth.Medium));
 
       // child details
 
@@ -354,8 +354,8 @@ namespace IxnoRio.Library.Manager.SampleData
       // of the constructor's defaults.
       childDictionaryForParent.FieldItems.Add(new DataDictionaryFieldItem(fieldName, "My Child Number")
       {
-        FieldDataType = DataDictionaryEnums.FieldDataTypes.Decimal,
-        FieldEntryType = DataDictionaryEnums.FieldEntryTypes.DigitEntryTextBox
+        FieldDataType = DataDictionaryEnums.FieldDataTypes.Number,
+        FieldEntryType = DataDictionaryEnums.FieldEntryTypes.NumberDecimal
       });
 
       // grandChild
@@ -387,8 +387,8 @@ namespace IxnoRio.Library.Manager.SampleData
       fieldName = ds.GrandChildTable.GrandChildNumberColumn.ColumnName;
       grandChildDictionary.FieldItems.Add(new DataDictionaryFieldItem(fieldName, "My GrandChild Number")
       {
-        FieldDataType = DataDictionaryEnums.FieldDataTypes.Decimal,
-        FieldEntryType = DataDictionaryEnums.FieldEntryTypes.DigitEntryTextBox
+        FieldDataType = DataDictionaryEnums.FieldDataTypes.Number,
+        FieldEntryType = DataDictionaryEnums.FieldEntryTypes.NumberDecimal
       });
 
       return dataDictionaryForParent;

@@ -117,10 +117,10 @@ namespace IxnoRio.Library.Manager.View
 
             switch (item.FieldEntryType)
             {
-                case DataDictionaryEnums.FieldEntryTypes.LookUpList:
+                case DataDictionaryEnums.FieldEntryTypes.Lookup:
                     theItem = CreateRepositoryLookup(item);
                     break;
-                case DataDictionaryEnums.FieldEntryTypes.WinDate:
+                case DataDictionaryEnums.FieldEntryTypes.Date:
                     theItem = CreateRepositoryDate(item);
                     break;
                 case DataDictionaryEnums.FieldEntryTypes.BoolCheck:
@@ -132,7 +132,7 @@ namespace IxnoRio.Library.Manager.View
                 case DataDictionaryEnums.FieldEntryTypes.DateTime:
                     theItem = CreateRepositoryDateTime(item);
                     break;
-                case DataDictionaryEnums.FieldEntryTypes.MemoBox:
+                case DataDictionaryEnums.FieldEntryTypes.Memo:
                     theItem = CreateRepositoryMemo(item);
                     break;
                 case DataDictionaryEnums.FieldEntryTypes.Number:
@@ -147,7 +147,7 @@ namespace IxnoRio.Library.Manager.View
                 case DataDictionaryEnums.FieldEntryTypes.Time:
                     theItem = CreateRepositoryTime(item);
                     break;
-                case DataDictionaryEnums.FieldEntryTypes.Text:
+                case DataDictionaryEnums.FieldEntryTypes.String:
                     theItem = null; // do nothing - use the standard text edit
                     break;
                 default:

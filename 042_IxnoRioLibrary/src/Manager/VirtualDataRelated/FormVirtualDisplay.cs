@@ -90,8 +90,8 @@ namespace IxnoRio.Library.Manager.VirtualDataRelated
             // Column Type
 
             imageComboBoxEditColumnType.Properties.Items.Add(new ImageComboBoxItem("Text", VirtualColumn.EditorTypes.Text));
-            imageComboBoxEditColumnType.Properties.Items.Add(new ImageComboBoxItem("Number (Amount)", VirtualColumn.EditorTypes.Amount));
-            imageComboBoxEditColumnType.Properties.Items.Add(new ImageComboBoxItem("Number (%)", VirtualColumn.EditorTypes.Percentage));
+            imageComboBoxEditColumnType.Properties.Items.Add(new ImageComboBoxItem("Number (Amount)", VirtualColumn.EditorTypes.NumberAmount));
+            imageComboBoxEditColumnType.Properties.Items.Add(new ImageComboBoxItem("Number (%)", VirtualColumn.EditorTypes.NumberPercent));
             imageComboBoxEditColumnType.Properties.Items.Add(new ImageComboBoxItem("Check Box", VirtualColumn.EditorTypes.CheckBox));
 
             // Row Height

@@ -82,7 +82,7 @@ namespace IxnoRio.Library.Manager.VirtualDataRelated
             advancedGrid.Bands[0].Caption = displayStructure.BandCaption;
             int totalWidth = 0;
             GridColumn basicColumn = advancedGrid.Columns[0];
-            basicColumn.ColumnEdit = GetEditorControl(VirtualColumn.EditorTypes.MemoText);
+            basicColumn.ColumnEdit = GetEditorControl(VirtualColumn.EditorTypes.Text);
 
             for (int i = 0; i < displayStructure.Columns.Count; i++)
             {
@@ -164,24 +164,24 @@ namespace IxnoRio.Library.Manager.VirtualDataRelated
             RepositoryItem selectedRepository = null;
             switch (editorType)
             {
-                case VirtualColumn.EditorTypes.MemoText:
+                case VirtualColumn.EditorTypes.Text:
                     RepositoryItemMemoEdit tempMemoItem = new RepositoryItemMemoEdit();
                     tempMemoItem.WordWrap = true;
                     tempMemoItem.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
                     tempMemoItem.AutoHeight = true;
                     selectedRepository = tempMemoItem;
                     break;
-                case VirtualColumn.EditorTypes.CalcEdit:
+                case VirtualColumn.EditorTypes.NumberAmount:
                     selectedRepository = new RepositoryItemCalcEdit();
                     break;
-                case VirtualColumn.EditorTypes.SpinEdit:
+                case VirtualColumn.EditorTypes.NumberPercent:
                     selectedRepository = new RepositoryItemSpinEdit();
                     selectedRepository.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
                     // Values show as e.g. 12.50% with the percent sign appended as text; the
                     // number itself is not scaled by 100.
                     selectedRepository.DisplayFormat.FormatString = "{0:N}%";
                     break;
-                case VirtualColumn.EditorTypes.Checkbox:
+                case VirtualColumn.EditorTypes.CheckBox:
                     selectedRepository = new RepositoryItemCheckEdit();
                     ((RepositoryItemCheckEdit)selectedRepository).AllowGrayed = true;
                     break;
