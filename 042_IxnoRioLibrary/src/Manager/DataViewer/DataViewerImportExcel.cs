@@ -60,9 +60,8 @@ namespace IxnoRio.Library.Manager.DataViewer
                 return null;
             }
             
-            // Must be set before AsDataSet, since it decides whether row one gives the column
+            // One DataTable per sheet; headersOnFirstRow decides whether row one gives the column
             // names.
-            // One DataTable per sheet.
             DataSet excelData = excelReader.AsDataSet(headersOnFirstRow);
 
             return excelData;
