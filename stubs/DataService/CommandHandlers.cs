@@ -1,5 +1,5 @@
 // Stand-in for the data service (Zenbevan) business facade: executes, over the DataStore, the SolneRix commands (038)
-// that the programs send (GAPS.md X1.2), one handler per command. Any other command is answered with an error that
+// that the programs send, one handler per command. Any other command is answered with an error that
 // names it.
 using System;
 using System.Collections.Generic;
