@@ -228,13 +228,16 @@ namespace IxnoRio.CommissionLink.Tests
         public void MarkComplete_AndUndo()
         {
             var statement = SelectStatement(Provider.Generic, "Generic_Sample.csv");
-            statement.Status = StatementStatus.Completed;
-            ComStatementCommands.CCC_UpdateStatement(statement.Statement);
-            Assert.Contains(ComStatementCommands.CCC_SelectStatements(null, null, "Completed"), s => s.CCC_StatementId == statement.StatementId);
+            using (var form = new MainForm())
+            {
+                typeof(MainForm).GetField("_currentDisplayStatementListItem", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, statement);
+                Call(form, "barButtonItem12MarkComplete_ItemClick", null, null);
+                Assert.Contains(ComStatementCommands.CCC_SelectStatements(null, null, "Completed"), s => s.CCC_StatementId == statement.StatementId);
 
-            statement.Status = StatementStatus.InProgress;
-            ComStatementCommands.CCC_UpdateStatement(statement.Statement);
-            Assert.DoesNotContain(ComStatementCommands.CCC_SelectStatements(null, null, "Completed"), s => s.CCC_StatementId == statement.StatementId);
+                // Undo asks twice; the second question needs its box ticked before Yes.
+                StatementsScreenTests.Drive(() => Call(form, "barButtonItemUndoComplete_ItemClick", null, null), StatementsScreenTests.Confirm, StatementsScreenTests.Confirm);
+                Assert.DoesNotContain(ComStatementCommands.CCC_SelectStatements(null, null, "Completed"), s => s.CCC_StatementId == statement.StatementId);
+            }
         }
 
         [Fact]

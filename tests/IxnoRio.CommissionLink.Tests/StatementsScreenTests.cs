@@ -123,7 +123,7 @@ namespace IxnoRio.CommissionLink.Tests
             if (form.DialogResult == DialogResult.None) Field<Button>(form, "buttonCancel").PerformClick();
         }
 
-        private static void Confirm(Form form)
+        internal static void Confirm(Form form)
         {
             var tick = Field<CheckBox>(form, "checkBoxConfirm");
             if (tick.Visible) tick.Checked = true;
@@ -168,7 +168,7 @@ namespace IxnoRio.CommissionLink.Tests
         /// Runs the job and answers each modal dialog, in order, as it opens; message boxes are
         /// closed and their texts returned.
         /// </summary>
-        private static List<string> Drive(Action job, params Action<Form>[] answers)
+        internal static List<string> Drive(Action job, params Action<Form>[] answers)
         {
             var next = 0;
             var busy = false;

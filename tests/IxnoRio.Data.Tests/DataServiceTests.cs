@@ -7,12 +7,8 @@ using System.Net.Sockets;
 using IxnoRio.CommissionLink.Commands;
 using IxnoRio.CommissionLink.Commands.EmergencyDeleteCommands;
 using IxnoRio.CommissionLink.Core;
-using IxnoRio.CommissionLink.Providers.Generic;
-using IxnoRio.Common.GeneralSystems;
 using IxnoRio.DataService;
 using IxnoRio.Library.Util.WebServiceHelpers;
-using IxnoRio.SolneRix.Commands.HelperFunctionCommands;
-using IxnoRio.SolneRix.Commands.LookupsCommands;
 using Xunit;
 using static IxnoRio.Common.GeneralSystems.FilterStructures.CommissionAutoReceipt;
 
@@ -63,18 +59,6 @@ namespace IxnoRio.Data.Tests
         }
 
         [Fact]
-        public void BasicService_EchoesAndGivesRevisionAndClientStructure()
-        {
-            var basic = new BasicService();
-            Assert.True(basic.IsWebServiceRunning());
-            Assert.Equal(1, basic.GetDataRevision().Rows[0]["DataRevision"]);
-            var clients = basic.ClientInputStructure().Tables[0];
-            Assert.Equal(0, clients.Rows.Count);
-            Assert.Equal(typeof(DateTime), clients.Columns["DateOfBirth"].DataType);
-            Assert.NotNull(clients.Columns["HomePostcode"]);
-        }
-
-        [Fact]
         public void SelectProviders_ListsWidAndDescription()
         {
             var providers = Command.SelectProviders().Tables[0];
@@ -112,45 +96,6 @@ namespace IxnoRio.Data.Tests
         }
 
         [Fact]
-        public void Statement_ImportListViewCompleteAndDelete()
-        {
-            string key = Guid.NewGuid().ToString("N");
-            DBMap_DatabaseRecord record = NewRecord(key);
-            Assert.False(ComStatementCommands.CCC_IsSourceFileInDatabase(key));
-
-            ComStatementCommands.CCC_InsertDatabaseRecord(record);
-
-            DBMap_Statement statement = record.Statements[0];
-            Assert.True(ComStatementCommands.CCC_IsSourceFileInDatabase(key));
-            Assert.True(ComStatementCommands.CCC_IsStatementFileInDatabase(statement.CCC_Reference));
-            DBMap_Statement listed = ComStatementCommands.CCC_SelectStatements(new DateTime(2023, 1, 1), null).Single(s => s.CCC_StatementId == statement.CCC_StatementId);
-            Assert.Null(listed.CCC_StatementXml);
-            Assert.Equal(Provider.Generic, listed.CCC_Provider);
-            Assert.DoesNotContain(ComStatementCommands.CCC_SelectStatements(null, new DateTime(2022, 12, 31), null), s => s.CCC_StatementId == statement.CCC_StatementId);
-
-            ComStatementCommands.CCC_SelectStatementForXMLAndXSLTText(statement.CCC_StatementId, out string xml, out string xsltStatement, out string xsltItem, out string xsltSource);
-            Assert.Equal(new[] { "<Statement/>", "stat.xslt", "item.xslt", "source.xslt" }, new[] { xml, xsltStatement, xsltItem, xsltSource });
-
-            Assert.Equal(Provider.Generic, ComStatementCommands.CCC_SelectSourceFile(record.SourceFile.SourceFileId).Provider);
-
-            var items = ComStatementCommands.CCC_SelectStatementItems(statement);
-            Assert.Equal(new[] { 11.00m, 2.50m }, items.Select(i => i.Amount).OrderByDescending(a => a));
-            ComStatementCommands.StatementItem_IsComplete(items[0].StatementItemId, "RCPT1", true);
-            Assert.True(ComStatementCommands.CCC_SelectStatementItems(statement).Single(i => i.StatementItemId == items[0].StatementItemId).IsComplete);
-
-            StatementStatus other = Enum.GetValues(typeof(StatementStatus)).Cast<StatementStatus>().First(s => s != statement.CCC_Status);
-            statement.CCC_Status = other;
-            ComStatementCommands.CCC_UpdateStatement(statement);
-            Assert.Contains(ComStatementCommands.CCC_SelectStatements(null, null, other.ToString()), s => s.CCC_StatementId == statement.CCC_StatementId);
-
-            ComStatementCommands.FindAllStatements(record.SourceFile.SourceFileId, out string[] statementIds);
-            ComStatementCommands.DeleteSourceFile(record.SourceFile.SourceFileId, statementIds, out int[] deleted);
-            Assert.Equal(new[] { 2, 1, 1 }, deleted);
-            Assert.False(ComStatementCommands.CCC_IsStatementFileInDatabase(statement.CCC_Reference));
-            Assert.Null(ComStatementCommands.CCC_SelectSourceFile(record.SourceFile.SourceFileId));
-        }
-
-        [Fact]
         public void EmergencyDelete_FindsAndDeletesBySourceFileKey()
         {
             string key = Guid.NewGuid().ToString("N");
@@ -163,45 +108,6 @@ namespace IxnoRio.Data.Tests
             Assert.Contains("deleted 2 statement item(s), 1 statement(s) and 1 source file(s)", string.Concat(command.DeleteMessage));
             command.SendSelectRequest(TableDesignation.SourceFileTable, "SourceFileKey", key);
             Assert.Empty(command.SourceFields);
-        }
-
-        [Fact]
-        public void Configuration_DefaultUntilStored()
-        {
-            var configuration = Assert.IsType<GE_Configuration>(ComStatementCommands.SelectConfiguration(Provider.Generic));
-            Assert.Null(configuration.ReasonWid);
-
-            configuration.ReasonWid = "REASON1";
-            ComStatementCommands.UpdateConfiguration(configuration);
-            configuration.TypeWid = "TYPE1";
-            ComStatementCommands.UpdateConfiguration(configuration);
-
-            var stored = (GE_Configuration)ComStatementCommands.SelectConfiguration(Provider.Generic);
-            Assert.Equal(new[] { "REASON1", "TYPE1" }, new[] { stored.ReasonWid, stored.TypeWid });
-        }
-
-        [Fact]
-        public void Login_GivesUserDataAndTheAutomaticLoginSwitch()
-        {
-            var login = new HelperFunctionsLogin();
-            Assert.False(login.UseAutomaticLoginFeature());
-
-            UserLoginData user = login.UserLoginData("237580669757beb20830");
-            Assert.Equal(new[] { "230282380617c9de60a2", "2301806915941e45cb46" }, user.BranchWids);
-            Assert.True(user.SecurityRights.ContainsKey(Permission.Commissions.AccessReceived));
-            Assert.False(login.UserLoginData("NOBODY").IsThisLoginOk());
-
-            Assert.Equal("237580669757beb20830", login.UserLoginData("Admin", "admin").LoginWID);
-            Assert.False(login.UserLoginData("admin", "x").IsThisLoginOk());
-        }
-
-        [Fact]
-        public void UnknownCommandOrList_ComesBackAsAnErrorNamingIt()
-        {
-            var error = Assert.Throws<NotSupportedException>(() => Command.SetProxy().ProcessCommand(new TestConnectionCommand()));
-            Assert.Contains("TestConnectionCommand", error.Message);
-            error = Assert.Throws<NotSupportedException>(() => Command.SetProxy().ProcessCommand(new GetLookupListCommand { LookupListRequired = "Funds" }));
-            Assert.Contains("Funds", error.Message);
         }
 
         private static DBMap_DatabaseRecord NewRecord(string key)

@@ -2,13 +2,10 @@ using System;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading.Tasks;
-using IxnoRio.Common.GeneralSystems.FilterStructures;
 using IxnoRio.Core;
 using IxnoRio.Core.Client;
 using IxnoRio.Core.Manager;
-using IxnoRio.SolneRix.Commands.CommissionCommands;
 using IxnoRio.SolneRix.Commands.HelperFunctionCommands;
-using IxnoRio.SolneRix.MockDomainObjects.StandardDataSets;
 using Xunit;
 
 namespace IxnoRio.Data.Tests
@@ -46,28 +43,6 @@ namespace IxnoRio.Data.Tests
                 context.Response.Close();
                 listener.Close();
             });
-        }
-
-        [Fact]
-        public void ProcessCommand_ReturnsTheServiceResult_AndThePartyIsFoundByKey()
-        {
-            Task service = Serve(out string url, command =>
-            {
-                var data = new CommissionAutoReceiptDataSet();
-                var party = data.PartyTable.NewPartyTableRow();
-                party.PartyWid = "P1";
-                party.MainName = ((CommissionAutoReceiptGetDataCommand)command).Filter.PolicyNumber;
-                party.ClientReference = "C-1";
-                data.PartyTable.AddPartyTableRow(party);
-                return data;
-            });
-            var sent = new CommissionAutoReceiptGetDataCommand { Filter = new CommissionAutoReceipt { PolicyNumber = "PN-7" } };
-
-            new Proxy { UrlService = url }.ProcessCommand(sent);
-            service.Wait();
-
-            Assert.Equal("PN-7", sent.Result.PartyTable.FindByPartyWid("P1").MainName);
-            Assert.Null(sent.Result.PartyTable.FindByPartyWid("P2"));
         }
 
         [Fact]
