@@ -324,9 +324,23 @@ namespace DevExpress.XtraBars
         internal override ToolStripItem CreateStripItem(bool inMenu, BarItemLink link, LinkPersistInfo info)
         {
             var view = inMenu ? (ToolStripDropDownItem)new ToolStripMenuItem() : new ToolStripDropDownButton();
+            view.DropDown = new EditorDropDown { OwnerItem = view };
             view.DropDownItems.AddRange(LinksPersistInfo.CreateViews(true).ToArray());
             view.DropDownOpening += (s, e) => Popup?.Invoke(this, EventArgs.Empty);
             return view;
+        }
+
+        /// <summary>A drop-down that leaves the keys but Escape to a hosted editor while it has the focus; Mono's menu otherwise takes the arrows, Enter and Tab.</summary>
+        private sealed class EditorDropDown : ToolStripDropDownMenu
+        {
+            protected override bool ProcessCmdKey(ref Message m, Keys keyData) { return !EditorFocused(keyData) && base.ProcessCmdKey(ref m, keyData); }
+
+            protected override bool ProcessDialogKey(Keys keyData) { return !EditorFocused(keyData) && base.ProcessDialogKey(keyData); }
+
+            private bool EditorFocused(Keys keyData)
+            {
+                return keyData != Keys.Escape && Items.OfType<ToolStripControlHost>().Any(h => h.Control.ContainsFocus);
+            }
         }
 
         private void RebuildDropDowns()
@@ -427,6 +441,9 @@ namespace DevExpress.XtraBars
                     c.Location = new Point(x + c.Margin.Left, Math.Max(0, (Height - c.Height) / 2));
                     x += c.Width + c.Margin.Horizontal;
                 }
+                // The caption takes the strip's font once hosted, so the row is sized again to show the whole editor.
+                var width = GetPreferredSize(Size.Empty).Width;
+                if (width != Width) Width = width;
             }
         }
 
@@ -448,6 +465,8 @@ namespace DevExpress.XtraBars
             }
             var editor = _edit.CreateEditor();
             editor.Enter += (s, e) => OnEditorEntered(editor);
+            // Mono's date editor takes no focus from a click, and in a menu the keys go to the focused control.
+            editor.MouseDown += (s, e) => editor.Focus();
             editor.Width = (int)panel.Tag;
             editor.Margin = new Padding(1);
             var dx = (IDxEditor)editor;
