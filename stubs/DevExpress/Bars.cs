@@ -227,6 +227,8 @@ namespace DevExpress.XtraBars
             view.Text = Caption;
             view.Enabled = Enabled;
             view.Available = Visibility != BarItemVisibility.Never && Visibility != BarItemVisibility.OnlyInCustomizing;
+            // Mono lays a strip out again only for an item it has placed, so an item shown later would stay hidden.
+            view.Owner?.PerformLayout();
             view.ToolTipText = !string.IsNullOrEmpty(Hint) ? Hint : SuperTip?.ToString();
             var image = ImageOptions.Image;
             if (image == null && ImageOptions.ImageIndex >= 0 && Manager?.Images is ImageList list && ImageOptions.ImageIndex < list.Images.Count)
@@ -250,6 +252,7 @@ namespace DevExpress.XtraBars
         internal override ToolStripItem CreateStripItem(bool inMenu, BarItemLink link, LinkPersistInfo info)
         {
             ToolStripItem view = inMenu ? (ToolStripItem)new ToolStripMenuItem() : new ToolStripButton();
+            view.DoubleClickEnabled = true;
             view.Click += (s, e) => OnClick(link);
             view.DoubleClick += (s, e) => OnDoubleClick(link);
             return view;
