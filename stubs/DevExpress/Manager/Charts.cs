@@ -47,8 +47,14 @@ namespace DevExpress.XtraCharts
         public Font Font { get; set; } = new Font("Tahoma", 8F);
     }
 
-    public class SideBySideBarSeriesLabel : SeriesLabelBase
+    public class SideBySideBarSeriesLabel : SeriesLabelBase, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit()
+        {
+        }
+        public void EndInit()
+        {
+        }
     }
 
     public class PieSeriesLabel : SeriesLabelBase

@@ -194,6 +194,12 @@ namespace DevExpress.XtraEditors
     /// <summary>Hosts the controls a popup container editor drops down.</summary>
     public partial class PopupContainerControl : Panel
     {
+        /// <summary>Hidden on its form; it shows only while its editor's popup is open.</summary>
+        public PopupContainerControl()
+        {
+            Visible = false;
+        }
+
         public PopupContainerEdit OwnerEdit { get; internal set; }
     }
 
