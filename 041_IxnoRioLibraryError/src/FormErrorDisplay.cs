@@ -115,6 +115,8 @@ namespace IxnoRio.Library.Error
                 // editors keep showing the old text. For a string-only error
                 // FurtherDetailsErrorText is null, so toggling leaves the text unchanged.
                 displayErrorItemBindingSource.ResetCurrentItem();
+                // Mono's binding manager passes that reset to no binding, so the error editor reads its text again.
+                SimpleErrorTextTextEdit.DataBindings["EditValue"].ReadValue();
             }
         }
 
