@@ -51,12 +51,14 @@ namespace IxnoRio.Visual.Tests
         public void PublishedExceptionIsLoggedAndShown()
         {
             var marker = "Lost connection " + Guid.NewGuid();
-            string simple = null;
+            string simple = null, details = null;
             OnUiThread(() =>
             {
                 WhenShown("FormErrorDisplay", f =>
                 {
                     simple = Find<Control>(f, "SimpleErrorTextTextEdit").Text;
+                    Find<Button>(f, "simpleButtonFurtherDetails").PerformClick();
+                    details = Find<Control>(f, "SimpleErrorTextTextEdit").Text;
                     Find<Button>(f, "simpleButtonContinue").PerformClick();
                 });
                 PlumErrorPublish.Publish(new InvalidOperationException("Saving failed", new ArgumentException(marker)));
@@ -65,6 +67,7 @@ namespace IxnoRio.Visual.Tests
             Assert.Contains("Saving failed", simple);
             Assert.Contains(marker, simple);
             Assert.DoesNotContain("Stack Trace", simple);
+            Assert.Contains("Stack Trace", details);
             var logged = PlumErrorPublish.RetrieveLoggedErrors();
             Assert.Contains(marker, logged);
             Assert.Contains("Type: System.ArgumentException", logged);
