@@ -518,7 +518,8 @@ namespace IxnoRio.CommissionLink
         /// </summary>
         private static void ShowRowPopup(GridView view, PopupMenuShowingEventArgs e, PopupMenu popupMenu)
         {
-            if (view != null && view.CalcHitInfo(e.Point).InRow)
+            var hitInfo = view?.CalcHitInfo(e.Point);
+            if (hitInfo != null && hitInfo.InRow && !hitInfo.InGroupRow)
             {
                 popupMenu.ShowPopup(view.GridControl.PointToScreen(e.Point));
             }

@@ -1,7 +1,8 @@
 // Stand-in for the DevExpress WinForms suite (DevExpress.XtraGrid and its Columns, Views.Base, Views.Grid and
 // Views.Grid.ViewInfo namespaces). A GridControl hosts one DataGridView per shown view: the main view fills it
 // and, under an expanded master row, the detail views of its levels show that row's child rows. Row handles are
-// positions in the view's filtered and sorted rows. Written from the callers in this code base.
+// positions in the view's filtered and sorted rows; group rows have negative handles (GridGroupRows.cs). Written
+// from the callers in this code base.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -715,7 +716,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public partial class GridOptionsView
     {
-        public bool ShowGroupPanel { get; set; } = true;
         public ShowFilterPanelMode ShowFilterPanelMode { get; set; }
         public bool EnableAppearanceOddRow { get; set; }
         public bool EnableAppearanceEvenRow { get; set; }
@@ -843,7 +843,7 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>The rows after filtering, in shown order.</summary>
         public int DataRowCount { get { return _rows.Count; } }
 
-        public int RowCount { get { return _rows.Count; } }
+        public int RowCount { get { return ShownRowCount; } }
 
         public int FocusedRowHandle
         {
@@ -864,8 +864,6 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             return rowHandle < 0 && rowHandle != GridControl.InvalidRowHandle;
         }
-
-        public int GetRowLevel(int rowHandle) { return 0; }
 
         public object GetRow(int rowHandle)
         {
@@ -907,7 +905,7 @@ namespace DevExpress.XtraGrid.Views.Base
             WriteCell(row, fieldName, value);
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, Columns.ColumnByFieldName(fieldName), value));
             if (_sortLock == 0 && SortInfo.Any(s => s.Column.FieldName == fieldName)) RefreshData();
-            else _grid?.InvalidateRow(rowHandle);
+            else InvalidateHandle(rowHandle);
         }
 
         private object CellValue(object row, string fieldName)
@@ -957,10 +955,11 @@ namespace DevExpress.XtraGrid.Views.Base
             if (!IsValidRowHandle(rowHandle)) return;
             if (selected) _selected.Add(rowHandle);
             else _selected.Remove(rowHandle);
-            if (_grid != null && rowHandle < _grid.RowCount)
+            var gridRow = GridRowOf(rowHandle);
+            if (_grid != null && gridRow >= 0 && gridRow < _grid.RowCount)
             {
                 _syncing = true;
-                try { _grid.Rows[rowHandle].Selected = selected; }
+                try { _grid.Rows[gridRow].Selected = selected; }
                 finally { _syncing = false; }
             }
         }
@@ -977,7 +976,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (row == null) return;
             if (expanded) _expanded.Add(row);
             else _expanded.Remove(row);
-            _grid?.InvalidateRow(rowHandle);
+            InvalidateHandle(rowHandle);
             if (expanded && rowHandle != _focused && _updateCount == 0) SetFocused(rowHandle, true);
             else if (_updateCount == 0) GridControl?.UpdateDetails();
             else _dirty = true;
@@ -1028,12 +1027,12 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 case DataGridViewHitTestType.Cell:
                     info.HitTest = GridHitTest.RowCell;
-                    info.RowHandle = hit.RowIndex;
+                    info.RowHandle = HandleAt(hit.RowIndex);
                     info.Column = _grid.Columns[hit.ColumnIndex].Tag as GridColumn;
                     break;
                 case DataGridViewHitTestType.RowHeader:
                     info.HitTest = GridHitTest.RowIndicator;
-                    info.RowHandle = hit.RowIndex;
+                    info.RowHandle = HandleAt(hit.RowIndex);
                     break;
                 case DataGridViewHitTestType.ColumnHeader:
                     info.HitTest = GridHitTest.Column;
@@ -1123,16 +1122,16 @@ namespace DevExpress.XtraGrid.Views.Base
                 rows = rows.Where(r => filters.All(c => Matches(r, c))).ToList();
             }
             if (SortInfo.Count > 0) rows = SortRows(rows);
-            _rows = rows;
+            _rows = GroupRows(rows);
             _selected.RemoveWhere(h => h >= _rows.Count);
             var index = focusedRow != null ? _rows.IndexOf(focusedRow) : -1;
-            var focus = index >= 0 ? index : (_rows.Count == 0 ? GridControl.InvalidRowHandle : Math.Max(0, Math.Min(_focused, _rows.Count - 1)));
+            var focus = index >= 0 ? index : Group(_focused) != null ? _focused : (_rows.Count == 0 ? GridControl.InvalidRowHandle : Math.Max(0, Math.Min(_focused, _rows.Count - 1)));
             if (_grid != null)
             {
                 _syncing = true;
                 try
                 {
-                    if (_grid.ColumnCount > 0) _grid.RowCount = _rows.Count;
+                    if (_grid.ColumnCount > 0) _grid.RowCount = ShownRowCount;
                     _grid.Invalidate();
                 }
                 finally { _syncing = false; }
@@ -1186,14 +1185,15 @@ namespace DevExpress.XtraGrid.Views.Base
         private void SetFocused(int handle, bool raise)
         {
             var previous = _focused;
-            _focused = handle;
-            if (_grid != null && IsValidRowHandle(handle) && _grid.ColumnCount > 0 && handle < _grid.RowCount)
+            _focused = handle = ShownHandle(handle);
+            var gridRow = GridRowOf(handle);
+            if (_grid != null && gridRow >= 0 && _grid.ColumnCount > 0 && gridRow < _grid.RowCount)
             {
                 var cell = _grid.CurrentCell;
-                if (cell == null || cell.RowIndex != handle)
+                if (cell == null || cell.RowIndex != gridRow)
                 {
                     _syncing = true;
-                    try { _grid.CurrentCell = _grid.Rows[handle].Cells[cell != null ? cell.ColumnIndex : FirstVisibleColumnIndex()]; }
+                    try { _grid.CurrentCell = _grid.Rows[gridRow].Cells[cell != null ? cell.ColumnIndex : FirstVisibleColumnIndex()]; }
                     catch (InvalidOperationException) { }
                     finally { _syncing = false; }
                 }
@@ -1247,7 +1247,7 @@ namespace DevExpress.XtraGrid.Views.Base
             };
             _grid.DataError += (s, e) => e.ThrowException = false;
             _grid.ColumnHeaderMouseClick += Grid_ColumnHeaderMouseClick;
-            _grid.RowHeaderMouseDoubleClick += (s, e) => SetMasterRowExpanded(e.RowIndex, !GetMasterRowExpanded(e.RowIndex));
+            _grid.RowHeaderMouseDoubleClick += (s, e) => SetMasterRowExpanded(HandleAt(e.RowIndex), !GetMasterRowExpanded(HandleAt(e.RowIndex)));
             _grid.RowPostPaint += Grid_RowPostPaint;
             _grid.Enter += (s, e) => GridControl?.OnViewEntered(this);
             _grid.KeyDown += Grid_KeyDown;
@@ -1264,6 +1264,7 @@ namespace DevExpress.XtraGrid.Views.Base
             };
             host.Controls.Add(_grid);
             host.Controls.Add(_caption);
+            BuildGroupRows(host);
             ApplyAppearance(_grid);
             BuildGridColumns();
         }
@@ -1312,7 +1313,7 @@ namespace DevExpress.XtraGrid.Views.Base
                     _grid.Columns.Add(gridColumn);
                 }
                 _grid.MultiSelect = OptionsSelection.MultiSelect;
-                if (_grid.ColumnCount > 0) _grid.RowCount = _rows.Count;
+                if (_grid.ColumnCount > 0) _grid.RowCount = ShownRowCount;
                 UpdateSortGlyphs();
             }
             finally { _syncing = false; }
@@ -1347,8 +1348,9 @@ namespace DevExpress.XtraGrid.Views.Base
         private void Grid_CellValueNeeded(object sender, DataGridViewCellValueEventArgs e)
         {
             var column = _grid.Columns[e.ColumnIndex].Tag as GridColumn;
-            if (column == null || e.RowIndex >= _rows.Count) return;
-            var value = CellValue(_rows[e.RowIndex], column.FieldName);
+            var row = GetRow(HandleAt(e.RowIndex));
+            if (column == null || row == null) return;
+            var value = CellValue(row, column.FieldName);
             var gridColumn = _grid.Columns[e.ColumnIndex];
             if (gridColumn is DataGridViewCheckBoxColumn) e.Value = value is bool b ? b : value != null && !(value is DBNull) && Convert.ToBoolean(value, CultureInfo.InvariantCulture);
             else if (gridColumn is DataGridViewComboBoxColumn combo) e.Value = combo.Items.OfType<ComboEntry>().FirstOrDefault(en => ImageComboBoxItemCollection.ValuesEqual(en.Value, value));
@@ -1362,13 +1364,14 @@ namespace DevExpress.XtraGrid.Views.Base
         private void Grid_CellValuePushed(object sender, DataGridViewCellValueEventArgs e)
         {
             var column = _grid.Columns[e.ColumnIndex].Tag as GridColumn;
-            if (column == null || e.RowIndex >= _rows.Count) return;
-            var row = _rows[e.RowIndex];
+            var handle = HandleAt(e.RowIndex);
+            var row = GetRow(handle);
+            if (column == null || row == null) return;
             var oldValue = CellValue(row, column.FieldName);
             var newValue = e.Value is ComboEntry entry ? entry.Value : e.Value;
             // The grid also pushes a cell's value when an unchanged edit ends.
             if (ImageComboBoxItemCollection.ValuesEqual(oldValue, newValue) || Convert.ToString(newValue, CultureInfo.CurrentCulture) == column.GetDisplayText(oldValue)) return;
-            CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, column, newValue));
+            CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(handle, column, newValue));
             var item = column.ColumnEdit;
             Control editor = null;
             if (item != null)
@@ -1387,8 +1390,8 @@ namespace DevExpress.XtraGrid.Views.Base
             try { WriteCell(row, column.FieldName, newValue); }
             finally { _syncing = false; }
             if (item != null) item.RaiseEditValueChanged(editor);
-            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, column, newValue));
-            RowUpdated?.Invoke(this, new RowObjectEventArgs(e.RowIndex, row));
+            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(handle, column, newValue));
+            RowUpdated?.Invoke(this, new RowObjectEventArgs(handle, row));
         }
 
         /// <summary>The editor that stands for the cell being edited, holding its new value (the sender of the item's events).</summary>
@@ -1408,7 +1411,7 @@ namespace DevExpress.XtraGrid.Views.Base
         private void Grid_CurrentCellChanged(object sender, EventArgs e)
         {
             if (_syncing || _grid.CurrentCell == null) return;
-            var handle = _grid.CurrentCell.RowIndex;
+            var handle = HandleAt(_grid.CurrentCell.RowIndex);
             if (handle != _focused) SetFocused(handle, true);
         }
 
@@ -1416,7 +1419,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (_syncing) return;
             _selected.Clear();
-            foreach (DataGridViewRow row in _grid.SelectedRows) _selected.Add(row.Index);
+            foreach (DataGridViewRow row in _grid.SelectedRows) _selected.Add(HandleAt(row.Index));
         }
 
         private void Grid_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
@@ -1430,12 +1433,12 @@ namespace DevExpress.XtraGrid.Views.Base
 
         private void Grid_RowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
         {
-            if (GridControl == null || !GridControl.HasDetails(this) || !_grid.RowHeadersVisible) return;
+            if (GridControl == null || !GridControl.HasDetails(this) || !_grid.RowHeadersVisible || HandleAt(e.RowIndex) < 0) return;
             var box = new Rectangle(e.RowBounds.Left + 4, e.RowBounds.Top + (e.RowBounds.Height - 9) / 2, 9, 9);
             e.Graphics.FillRectangle(SystemBrushes.Window, box);
             e.Graphics.DrawRectangle(SystemPens.ControlDark, box);
             e.Graphics.DrawLine(SystemPens.ControlText, box.Left + 2, box.Top + 4, box.Right - 2, box.Top + 4);
-            if (!GetMasterRowExpanded(e.RowIndex)) e.Graphics.DrawLine(SystemPens.ControlText, box.Left + 4, box.Top + 2, box.Left + 4, box.Bottom - 2);
+            if (!GetMasterRowExpanded(HandleAt(e.RowIndex))) e.Graphics.DrawLine(SystemPens.ControlText, box.Left + 4, box.Top + 2, box.Left + 4, box.Bottom - 2);
         }
 
         private void Grid_KeyDown(object sender, KeyEventArgs e)
@@ -1451,20 +1454,27 @@ namespace DevExpress.XtraGrid.Views.Base
             return new MouseEventArgs(button, clicks, p.X, p.Y, 0);
         }
 
+        /// <summary>The selection a right click on one of its rows keeps; put back on mouse up, after the grid's own click.</summary>
+        private List<int> _keptSelection = new List<int>();
+
         private void Grid_MouseDown(object sender, MouseEventArgs e)
         {
             var args = GridMouseArgs(e.Location, e.Button, e.Clicks);
             if (e.Button == MouseButtons.Right)
             {
                 var hit = _grid.HitTest(e.X, e.Y);
-                if (hit.RowIndex >= 0 && hit.RowIndex != _focused) SetFocused(hit.RowIndex, true);
+                var handle = HandleAt(hit.RowIndex);
+                _keptSelection = OptionsSelection.MultiSelect && hit.RowIndex >= 0 && _grid.Rows[hit.RowIndex].Selected ? _selected.ToList() : new List<int>();
+                if (hit.RowIndex >= 0 && handle != _focused) SetFocused(handle, true);
             }
             GridControl?.RaiseMouseDown(args);
         }
 
         private void Grid_MouseUp(object sender, MouseEventArgs e)
         {
-            if (e.Button == MouseButtons.Right) RaisePopupMenuShowing(GridMouseArgs(e.Location, e.Button, e.Clicks).Location);
+            if (e.Button != MouseButtons.Right) return;
+            foreach (var handle in _keptSelection) SetSelected(handle, true);
+            RaisePopupMenuShowing(GridMouseArgs(e.Location, e.Button, e.Clicks).Location);
         }
 
         /// <summary>Shows which level a detail pane belongs to.</summary>

@@ -1,7 +1,7 @@
 // Stand-in for DevExpress grid members 042 calls (DevExpress.XtraGrid GridControl, views, columns and options):
 // the data source, the active filter built from the column filters, navigation, and export of the shown rows
-// to text and HTML; grouping, previews and print settings are plain properties. Written from the callers in
-// this code base. No vendor code.
+// to text and HTML; previews and print settings are plain properties (grouping: GridGroupRows.cs). Written
+// from the callers in this code base. No vendor code.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -27,7 +27,6 @@ namespace DevExpress.XtraGrid.Columns
 
     public partial class GridColumn
     {
-        public int GroupIndex { get; set; } = -1;
         public ColumnGroupInterval GroupInterval { get; set; }
         public ColumnSortOrder SortOrder { get; set; }
         public GridColumnSummaryItem SummaryItem { get; } = new GridColumnSummaryItem();
@@ -163,7 +162,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public int GetVisibleRowHandle(int visibleIndex)
         {
-            return visibleIndex >= 0 && visibleIndex < RowCount ? visibleIndex : GridControl.InvalidRowHandle;
+            return HandleAt(visibleIndex);
         }
 
         public int LocateByValue(int startRowHandle, GridColumn column, object value)
@@ -215,7 +214,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             columns = VisibleColumnsInOrder();
             var rows = new List<string[]>();
-            for (int i = 0; i < RowCount; i++)
+            for (int i = 0; i < DataRowCount; i++)
             {
                 int handle = i;
                 rows.Add(columns.Select(c => GetRowCellDisplayText(handle, c)).ToArray());
@@ -381,13 +380,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             RefreshData();
         }
 
-        public void ExpandAllGroups() { }
-        public void CollapseAllGroups() { }
-        public void CollapseGroupLevel(int level) { }
         public void UpdateGroupSummary() { }
-        public object GetGroupRowValue(int rowHandle) => null;
-        public string GetGroupRowDisplayText(int rowHandle) => string.Empty;
-        public object GetGroupSummaryValue(int rowHandle, GridGroupSummaryItem item) => null;
         public bool CanExpandMasterRowEx(int rowHandle, int relationIndex) => !GetMasterRowExpanded(rowHandle);
         public bool CanCollapseMasterRowEx(int rowHandle, int relationIndex) => GetMasterRowExpanded(rowHandle);
         public void SetColumnError(GridColumn column, string errorText, DevExpress.XtraEditors.DXErrorProvider.ErrorType type) { }
