@@ -195,6 +195,26 @@ namespace IxnoRio.CommissionLink.Tests
         }
 
         [Fact]
+        public void SelectGroup_TicksAndUnticksThePaymentsOfTheGroupRow()
+        {
+            var items = new[] { "Smith", "Brown", "Smith" }.Select(n => new DisplayPaymentListItem(new DBMap_StatementItem()) { ClientName = n }).ToList();
+            using (var form = new MainForm())
+            {
+                var view = Field<GridView>(form, "gridViewPayments");
+                Field<GridControl>(form, "gridControlPayments").DataSource = items;
+                view.Columns.ColumnByFieldName("ClientName").GroupIndex = 0;
+                // The group rows in shown order: -1 Brown, -2 Smith; the popup was opened on Smith's.
+                typeof(MainForm).GetField("_groupView", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, view);
+                typeof(MainForm).GetField("_rowGroupHandle", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, -2);
+
+                Call(form, "barButtonItemSelectGroup_ItemClick", null, null);
+                Assert.Equal(new[] { true, false, true }, items.Select(i => i.IsSelected));
+                Call(form, "barButtonItemUnselectGroup_ItemClick", null, null);
+                Assert.DoesNotContain(items, i => i.IsSelected);
+            }
+        }
+
+        [Fact]
         public void AutoPost_UsesTheToleranceSettings()
         {
             // Sesame pays 8.00 against an expected 10.00.
