@@ -116,7 +116,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 foreach (var column in grouped)
                 {
                     var c = CompareValues(GroupKey(a.Row, column), GroupKey(b.Row, column));
-                    if (c != 0) return column.SortOrder == ColumnSortOrder.Descending ? -c : c;
+                    if (c != 0) return (SortInfo.FirstOrDefault(i => i.Column == column)?.SortOrder ?? column.SortOrder) == ColumnSortOrder.Descending ? -c : c;
                 }
                 return a.Index.CompareTo(b.Index);
             });
