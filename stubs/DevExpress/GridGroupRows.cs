@@ -66,7 +66,7 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>The handle of a shown grid row: the rows and group rows in shown order when grouped.</summary>
         internal int HandleAt(int gridRow)
         {
-            if (_shown == null) return gridRow;
+            if (_shown == null) return IsValidRowHandle(gridRow) ? gridRow : GridControl.InvalidRowHandle;
             return gridRow >= 0 && gridRow < _shown.Count ? _shown[gridRow] : GridControl.InvalidRowHandle;
         }
 
