@@ -64,6 +64,7 @@ namespace IxnoRio.CommissionLink.Renewals
         private void GetFullFilePath()
         {
             var localPath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
+            Directory.CreateDirectory(localPath);
             _fullFilePath = Path.Combine(localPath, "ProviderRenewalNumberV1.txt");
             _dummyFilePath = Path.Combine(localPath, "ProviderRenewalNumber1.txt");
         }
