@@ -74,8 +74,10 @@ namespace IxnoRio.CommissionLink
 
         private void Exit()
         {
-            // Unlike SelectStatement, no DialogResult or selected item is set here.
+            // Unlike SelectStatement, no selected item is set here; Cancel ends the modal dialog
+            // (Mono does not end it when the form is only hidden).
             Visible = false;
+            DialogResult = DialogResult.Cancel;
         }
 
         private void SelectStatement()
