@@ -347,6 +347,8 @@ namespace IxnoRio.CommissionLink.Tests
         [Fact]
         public void BatchRenewalList_StartsWithTheNoneEntry()
         {
+            // A new account has no application-data folder yet.
+            Directory.Delete(_folder);
             var renewals = new RenewalConfiguration();
             renewals.InitiateConfiguration();
 
