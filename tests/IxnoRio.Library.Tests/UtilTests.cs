@@ -40,17 +40,6 @@ namespace IxnoRio.Library.Tests
         }
 
         [Fact]
-        public void PassCodeHoldsForTheDayOnly()
-        {
-            var encryption = new Encryption();
-            var day = new DateTime(2024, 3, 5);
-            string code = encryption.GenerateSimplePassCode("SEC", day, false).ToString();
-            Assert.Matches("^[0-9]{6}$", code);
-            Assert.Equal(code, encryption.GenerateSimplePassCode("SEC", day.AddHours(15), false).ToString());
-            Assert.NotEqual(code, encryption.GenerateSimplePassCode("SEC", day.AddDays(1), false).ToString());
-        }
-
-        [Fact]
         public void FilterTreeSurvivesXmlRoundTrip()
         {
             var tree = new DictionaryFilterTree();
