@@ -46,6 +46,9 @@ namespace IxnoRio.Security.MucApp
 
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // The licence calls block this thread; under Mono the HTTP client posts their reply to this thread's WinForms
+            // context, where it waits until the call times out. Without that context the reply is taken on a pool thread.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
 
             //------------------------------------------------------------------------------------
             // Logger Setup

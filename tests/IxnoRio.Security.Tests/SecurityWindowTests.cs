@@ -24,6 +24,7 @@ namespace IxnoRio.Security.Tests
             // As 051's Program and App.config set them; the company code is read from the entry program's settings.
             AppPublics.InitialiseSettings(false, "http://127.0.0.1:8731/LicenseService");
             typeof(AppPublics).GetProperty("PlumCompanyCode").SetValue(null, 1001);
+            WindowsFormsSynchronizationContext.AutoInstall = false;
         }
 
         /// <summary>Shows FormMain on its own UI thread; each dialog opened meanwhile is named in the result and answered (or closed).</summary>
