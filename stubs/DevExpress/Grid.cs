@@ -243,14 +243,15 @@ namespace DevExpress.XtraGrid
                     ((BaseView)old.Tag).ClearSource();
                 }
             }
-            for (var i = 0; i < shown.Count; i++)
+            foreach (var view in shown)
             {
-                var host = shown[i].HostPanel;
+                var host = view.HostPanel;
                 host.Dock = DockStyle.Top;
                 host.Height = 160;
                 if (host.Parent != _detailArea) _detailArea.Controls.Add(host);
-                _detailArea.Controls.SetChildIndex(host, shown.Count - 1 - i);
             }
+            // Top-docked panes stack from the last child up: the first shown level goes last.
+            for (var i = 0; i < shown.Count; i++) _detailArea.Controls.SetChildIndex(shown[i].HostPanel, shown.Count - 1 - i);
             _detailArea.Height = shown.Count * 160;
             _detailArea.Visible = shown.Count > 0;
         }
@@ -1247,7 +1248,11 @@ namespace DevExpress.XtraGrid.Views.Base
             };
             _grid.DataError += (s, e) => e.ThrowException = false;
             _grid.ColumnHeaderMouseClick += Grid_ColumnHeaderMouseClick;
-            _grid.RowHeaderMouseDoubleClick += (s, e) => SetMasterRowExpanded(e.RowIndex, !GetMasterRowExpanded(e.RowIndex));
+            _grid.CellContentClick += (s, e) =>
+            {
+                // A check box writes its value as it is ticked (Mono's grid marks the cell dirty only when it ends).
+                if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && _grid.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn && _grid.IsCurrentCellInEditMode) _grid.EndEdit();
+            };
             _grid.RowPostPaint += Grid_RowPostPaint;
             _grid.Enter += (s, e) => GridControl?.OnViewEntered(this);
             _grid.KeyDown += Grid_KeyDown;
@@ -1458,6 +1463,12 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 var hit = _grid.HitTest(e.X, e.Y);
                 if (hit.RowIndex >= 0 && hit.RowIndex != _focused) SetFocused(hit.RowIndex, true);
+            }
+            else if (e.Button == MouseButtons.Left && e.X < 18 && GridControl != null && GridControl.HasDetails(this))
+            {
+                // The expand button drawn at the left of the row header (Grid_RowPostPaint).
+                var hit = _grid.HitTest(e.X, e.Y);
+                if (hit.Type == DataGridViewHitTestType.RowHeader && hit.RowIndex >= 0) SetMasterRowExpanded(hit.RowIndex, !GetMasterRowExpanded(hit.RowIndex));
             }
             GridControl?.RaiseMouseDown(args);
         }
