@@ -191,6 +191,16 @@ namespace IxnoRio.CommissionLink.Tests
                 Field<GridControl>(form, "gridControlPayments").DataSource = statement.DisplayPaymentList;
                 Field<GridView>(form, "gridViewPayments").ExpandMasterRow(0);
                 Assert.Equal("Jane Smith", Field<GridView>(form, "gridViewPolicies").GetRowCellValue(0, "ClientName"));
+
+                // The policy's own level: ticking its contribution's Matched box matches the line by hand.
+                form.GetType().GetField("_currentDisplayStatementListItem", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, statement);
+                Field<GridView>(form, "gridViewPolicies").ExpandMasterRow(0);
+                var contributions = Field<GridView>(form, "gridView1");
+                Field<GridControl>(form, "gridControlPayments").FocusedView = contributions;
+                contributions.SetRowCellValue(0, "IsMatched", true);
+                Call(form, "repositoryItemCheckEditIsMatched_EditValueChanged", form, EventArgs.Empty);
+                Assert.Same(contribution, item.MatchedContribution);
+                Assert.Equal(PaymentStatus.ManualPost, item.PaymentStatus);
             }
         }
 
