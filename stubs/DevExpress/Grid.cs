@@ -1110,11 +1110,8 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>Rebuilds the shown rows from the source: filter, then sort; keeps the focused row when it is still there.</summary>
         public override void RefreshData()
         {
-            if (_updateCount > 0)
-            {
-                _dirty = true;
-                return;
-            }
+            // BeginUpdate holds the painting only: the rows are read now, the grid and its details redrawn at EndUpdate.
+            _dirty = _updateCount > 0;
             var focusedRow = GetRow(_focused);
             var oldCount = _rows.Count;
             var rows = _list == null ? new List<object>() : _list.Cast<object>().ToList();
@@ -1134,14 +1131,14 @@ namespace DevExpress.XtraGrid.Views.Base
                 try
                 {
                     if (_grid.ColumnCount > 0) _grid.RowCount = _rows.Count;
-                    _grid.Invalidate();
+                    if (!_dirty) _grid.Invalidate();
                 }
                 finally { _syncing = false; }
             }
             SetFocused(focus, focusedRow != GetRow(focus) || focus != _focused);
             if (oldCount != _rows.Count) RowCountChanged?.Invoke(this, EventArgs.Empty);
             UpdateSortGlyphs();
-            GridControl?.UpdateDetails();
+            if (!_dirty) GridControl?.UpdateDetails();
         }
 
         private bool Matches(object row, GridColumn column)

@@ -32,9 +32,10 @@ namespace IxnoRio.Manager.Tests
         [Fact]
         public void LoadsTheTableAndExportsItsRowsAsText()
         {
-            using (Open(out GridView view))
+            using (var form = Open(out GridView view))
             {
                 Assert.Equal(3, view.RowCount);
+                Assert.Equal("3", ((DevExpress.XtraBars.BarStaticItem)typeof(FormDataViewer).GetField("barStaticItemCount", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).Caption);
                 // The text export's builder (private to DataViewerExport; its Run methods ask for a file name first).
                 var creator = typeof(DataViewerExport).GetNestedType("CsvCreator", BindingFlags.NonPublic);
                 var csv = Activator.CreateInstance(creator, view);
