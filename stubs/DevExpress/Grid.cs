@@ -1120,6 +1120,7 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 rows = rows.Where(r => filters.All(c => Matches(r, c))).ToList();
             }
+            rows = FindRows(rows);
             if (SortInfo.Count > 0) rows = SortRows(rows);
             _rows = rows;
             _selected.RemoveWhere(h => h >= _rows.Count);
@@ -1178,6 +1179,7 @@ namespace DevExpress.XtraGrid.Views.Base
         internal void OnFilterChanged()
         {
             RefreshData();
+            UpdateFilterPanel();
             ColumnFilterChanged?.Invoke(this, EventArgs.Empty);
         }
 
@@ -1266,6 +1268,7 @@ namespace DevExpress.XtraGrid.Views.Base
             };
             host.Controls.Add(_grid);
             host.Controls.Add(_caption);
+            BuildFilterUi(host);
             ApplyAppearance(_grid);
             BuildGridColumns();
         }
@@ -1424,7 +1427,7 @@ namespace DevExpress.XtraGrid.Views.Base
         private void Grid_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
             var column = _grid.Columns[e.ColumnIndex].Tag as GridColumn;
-            if (column == null || e.Button != MouseButtons.Left || !column.OptionsColumn.AllowSort) return;
+            if (column == null || e.Button != MouseButtons.Left || !column.OptionsColumn.AllowSort || InFilterButton(e)) return;
             var current = SortInfo.FirstOrDefault(i => i.Column == column);
             SortInfo.Clear();
             SortInfo.Add(new GridColumnSortInfo(column, current != null && current.SortOrder == ColumnSortOrder.Ascending ? ColumnSortOrder.Descending : ColumnSortOrder.Ascending));

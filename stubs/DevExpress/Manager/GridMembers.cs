@@ -367,8 +367,17 @@ namespace DevExpress.XtraGrid.Views.Grid
         public List<GridColumn> SortedColumns => SortInfo.Select(s => s.Column).ToList();
         public List<GridColumn> VisibleColumns => VisibleColumnsInOrder();
 
-        public void ShowFindPanel() { _findPanelVisible = OptionsFind.AllowFindPanel; }
-        public void HideFindPanel() { _findPanelVisible = false; }
+        public void ShowFindPanel()
+        {
+            _findPanelVisible = OptionsFind.AllowFindPanel;
+            ShowFindBox(_findPanelVisible);
+        }
+
+        public void HideFindPanel()
+        {
+            _findPanelVisible = false;
+            ShowFindBox(false);
+        }
 
         public void ClearGrouping()
         {
