@@ -1132,7 +1132,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 try
                 {
                     if (_grid.ColumnCount > 0) _grid.RowCount = _rows.Count;
-                    if (!_dirty) _grid.Invalidate();
+                    _grid.Invalidate();
                 }
                 finally { _syncing = false; }
             }
@@ -1247,11 +1247,7 @@ namespace DevExpress.XtraGrid.Views.Base
             };
             _grid.DataError += (s, e) => e.ThrowException = false;
             _grid.ColumnHeaderMouseClick += Grid_ColumnHeaderMouseClick;
-            _grid.CellContentClick += (s, e) =>
-            {
-                // A check box writes its value as it is ticked (Mono's grid marks the cell dirty only when it ends).
-                if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && _grid.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn && _grid.IsCurrentCellInEditMode) _grid.EndEdit();
-            };
+            _grid.RowHeaderMouseDoubleClick += (s, e) => SetMasterRowExpanded(e.RowIndex, !GetMasterRowExpanded(e.RowIndex));
             _grid.RowPostPaint += Grid_RowPostPaint;
             _grid.Enter += (s, e) => GridControl?.OnViewEntered(this);
             _grid.KeyDown += Grid_KeyDown;
@@ -1262,13 +1258,18 @@ namespace DevExpress.XtraGrid.Views.Base
                 // A click opens a choice cell for editing; other cells edit on a key press.
                 if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && _grid.Columns[e.ColumnIndex] is DataGridViewComboBoxColumn && !_grid.Columns[e.ColumnIndex].ReadOnly) _grid.BeginEdit(true);
             };
+            _grid.CellContentClick += (s, e) =>
+            {
+                // A check box writes its value as it is ticked (Mono's grid marks the cell dirty only when it ends).
+                if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && _grid.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn && _grid.IsCurrentCellInEditMode) _grid.EndEdit();
+            };
             _grid.CellDoubleClick += (s, e) =>
             {
                 if (e.RowIndex >= 0) RaiseDoubleClick(GridMouseArgs(_grid.PointToClient(Control.MousePosition), MouseButtons.Left, 2));
             };
+            BuildFilterUi(host);
             host.Controls.Add(_grid);
             host.Controls.Add(_caption);
-            BuildFilterUi(host);
             ApplyAppearance(_grid);
             BuildGridColumns();
         }
@@ -1467,8 +1468,8 @@ namespace DevExpress.XtraGrid.Views.Base
             else if (e.Button == MouseButtons.Left && e.X < 18 && GridControl != null && GridControl.HasDetails(this))
             {
                 // The expand button drawn at the left of the row header (Grid_RowPostPaint).
-                var hit = _grid.HitTest(e.X, e.Y);
-                if (hit.Type == DataGridViewHitTestType.RowHeader && hit.RowIndex >= 0) SetMasterRowExpanded(hit.RowIndex, !GetMasterRowExpanded(hit.RowIndex));
+                var hit = CalcHitInfo(args.Location);
+                if (hit.HitTest == GridHitTest.RowIndicator && IsValidRowHandle(hit.RowHandle)) SetMasterRowExpanded(hit.RowHandle, !GetMasterRowExpanded(hit.RowHandle));
             }
             GridControl?.RaiseMouseDown(args);
         }
