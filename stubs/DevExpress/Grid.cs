@@ -1267,10 +1267,10 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 if (e.RowIndex >= 0) RaiseDoubleClick(GridMouseArgs(_grid.PointToClient(Control.MousePosition), MouseButtons.Left, 2));
             };
-            BuildFilterUi(host);
             host.Controls.Add(_grid);
             host.Controls.Add(_caption);
             ApplyAppearance(_grid);
+            BuildFilterUi(host);
             BuildGridColumns();
         }
 

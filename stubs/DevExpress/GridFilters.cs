@@ -34,7 +34,6 @@ namespace DevExpress.XtraGrid.Views.Base
             _findPanel.Controls.Add(clear);
             _findPanel.Controls.Add(new Label { Text = "Find", Dock = DockStyle.Left, Width = 40, TextAlign = ContentAlignment.MiddleLeft });
             host.Controls.Add(_findPanel);
-            _findPanel.SendToBack();
 
             _filterText = new Label { Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleLeft, AutoEllipsis = true };
             var close = new Button { Text = "x", Dock = DockStyle.Left, Width = 22, FlatStyle = FlatStyle.System };
@@ -46,7 +45,6 @@ namespace DevExpress.XtraGrid.Views.Base
             _filterPanel.Controls.Add(_filterText);
             _filterPanel.Controls.Add(close);
             host.Controls.Add(_filterPanel);
-            _filterPanel.SendToBack();
 
             _grid.Paint += Grid_PaintFilterButtons;
             _grid.ColumnAdded += (s, e) =>
