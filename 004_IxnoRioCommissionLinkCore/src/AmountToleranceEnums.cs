@@ -14,12 +14,12 @@ namespace IxnoRio.CommissionLink.Core
 	{
 		public AmountToleranceEnums ()
 		{
-			Add (Tolerance.AmountExactDateExact    , A.Exact);
-			Add (Tolerance.AmountExactDateDays     , A.Exact);
+			Add (Tolerance.AmountExactDateExact    , A.Amount);
+			Add (Tolerance.AmountExactDateDays     , A.Amount);
 			Add (Tolerance.AmountPercentDateExact  , A.Percentage);
 			Add (Tolerance.AmountPercentDateDays   , A.Percentage);
-			Add (Tolerance.AmountValueDateExact    , A.Amount);
-			Add (Tolerance.AmountValueDateDays     , A.Amount);
+			Add (Tolerance.AmountValueDateExact    , A.Percentage);
+			Add (Tolerance.AmountValueDateDays     , A.Percentage);
 			Add (Tolerance.AmountValueAndPercentDateExact, A.Percentage);
 			Add (Tolerance.AmountValueAndPercentDateDays, A.Percentage);
 		}
