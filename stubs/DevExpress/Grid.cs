@@ -244,14 +244,15 @@ namespace DevExpress.XtraGrid
                     ((BaseView)old.Tag).ClearSource();
                 }
             }
-            for (var i = 0; i < shown.Count; i++)
+            foreach (var view in shown)
             {
-                var host = shown[i].HostPanel;
+                var host = view.HostPanel;
                 host.Dock = DockStyle.Top;
                 host.Height = 160;
                 if (host.Parent != _detailArea) _detailArea.Controls.Add(host);
-                _detailArea.Controls.SetChildIndex(host, shown.Count - 1 - i);
             }
+            // Top-docked panes stack from the last child up: the first shown level goes last.
+            for (var i = 0; i < shown.Count; i++) _detailArea.Controls.SetChildIndex(shown[i].HostPanel, shown.Count - 1 - i);
             _detailArea.Height = shown.Count * 160;
             _detailArea.Visible = shown.Count > 0;
         }
@@ -1108,11 +1109,8 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>Rebuilds the shown rows from the source: filter, then sort; keeps the focused row when it is still there.</summary>
         public override void RefreshData()
         {
-            if (_updateCount > 0)
-            {
-                _dirty = true;
-                return;
-            }
+            // BeginUpdate holds the painting only: the rows are read now, the grid and its details redrawn at EndUpdate.
+            _dirty = _updateCount > 0;
             var focusedRow = GetRow(_focused);
             var oldCount = _rows.Count;
             var rows = _list == null ? new List<object>() : _list.Cast<object>().ToList();
@@ -1121,6 +1119,7 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 rows = rows.Where(r => filters.All(c => Matches(r, c))).ToList();
             }
+            rows = FindRows(rows);
             if (SortInfo.Count > 0) rows = SortRows(rows);
             _rows = GroupRows(rows);
             _selected.RemoveWhere(h => h >= _rows.Count);
@@ -1139,7 +1138,7 @@ namespace DevExpress.XtraGrid.Views.Base
             SetFocused(focus, focusedRow != GetRow(focus) || focus != _focused);
             if (oldCount != _rows.Count) RowCountChanged?.Invoke(this, EventArgs.Empty);
             UpdateSortGlyphs();
-            GridControl?.UpdateDetails();
+            if (!_dirty) GridControl?.UpdateDetails();
         }
 
         private bool Matches(object row, GridColumn column)
@@ -1179,6 +1178,7 @@ namespace DevExpress.XtraGrid.Views.Base
         internal void OnFilterChanged()
         {
             RefreshData();
+            UpdateFilterPanel();
             ColumnFilterChanged?.Invoke(this, EventArgs.Empty);
         }
 
@@ -1258,6 +1258,11 @@ namespace DevExpress.XtraGrid.Views.Base
                 // A click opens a choice cell for editing; other cells edit on a key press.
                 if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && _grid.Columns[e.ColumnIndex] is DataGridViewComboBoxColumn && !_grid.Columns[e.ColumnIndex].ReadOnly) _grid.BeginEdit(true);
             };
+            _grid.CellContentClick += (s, e) =>
+            {
+                // A check box writes its value as it is ticked (Mono's grid marks the cell dirty only when it ends).
+                if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && _grid.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn && _grid.IsCurrentCellInEditMode) _grid.EndEdit();
+            };
             _grid.CellDoubleClick += (s, e) =>
             {
                 if (e.RowIndex >= 0) RaiseDoubleClick(GridMouseArgs(_grid.PointToClient(Control.MousePosition), MouseButtons.Left, 2));
@@ -1266,6 +1271,7 @@ namespace DevExpress.XtraGrid.Views.Base
             host.Controls.Add(_caption);
             BuildGroupRows(host);
             ApplyAppearance(_grid);
+            BuildFilterUi(host);
             BuildGridColumns();
         }
 
@@ -1425,7 +1431,7 @@ namespace DevExpress.XtraGrid.Views.Base
         private void Grid_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
             var column = _grid.Columns[e.ColumnIndex].Tag as GridColumn;
-            if (column == null || e.Button != MouseButtons.Left || !column.OptionsColumn.AllowSort) return;
+            if (column == null || e.Button != MouseButtons.Left || !column.OptionsColumn.AllowSort || InFilterButton(e)) return;
             var current = SortInfo.FirstOrDefault(i => i.Column == column);
             SortInfo.Clear();
             SortInfo.Add(new GridColumnSortInfo(column, current != null && current.SortOrder == ColumnSortOrder.Ascending ? ColumnSortOrder.Descending : ColumnSortOrder.Ascending));
@@ -1466,6 +1472,12 @@ namespace DevExpress.XtraGrid.Views.Base
                 var handle = HandleAt(hit.RowIndex);
                 _keptSelection = OptionsSelection.MultiSelect && hit.RowIndex >= 0 && _grid.Rows[hit.RowIndex].Selected ? _selected.ToList() : new List<int>();
                 if (hit.RowIndex >= 0 && handle != _focused) SetFocused(handle, true);
+            }
+            else if (e.Button == MouseButtons.Left && e.X < 18 && GridControl != null && GridControl.HasDetails(this))
+            {
+                // The expand button drawn at the left of the row header (Grid_RowPostPaint).
+                var hit = CalcHitInfo(args.Location);
+                if (hit.HitTest == GridHitTest.RowIndicator && IsValidRowHandle(hit.RowHandle)) SetMasterRowExpanded(hit.RowHandle, !GetMasterRowExpanded(hit.RowHandle));
             }
             GridControl?.RaiseMouseDown(args);
         }
