@@ -1,4 +1,4 @@
-// Stand-in for the DevExpress WinForms suite (DevExpress.XtraEditors): editors built on the plain WinForms
+// Stand-in for the DevExpress WinForms suite (DevExpress.XtraEditors): editors that host the plain WinForms
 // control that does the same work. Each editor holds an EditValue, raises EditValueChanging (user input, can be
 // cancelled) and EditValueChanged, and raises the same events on its Properties item. Written from the callers
 // in this code base.
@@ -30,13 +30,74 @@ namespace DevExpress.XtraEditors
         void AttachProperties(RepositoryItem item);
     }
 
-    /// <summary>Any editor control: its value, and the handlers that turn typed input into that value.</summary>
-    public interface BaseEdit
+    /// <summary>
+    /// Any editor control: its value, and the handlers that turn typed input into that value. The plain WinForms
+    /// control that does the work fills it; that control's text, back colour, focus, keys and clicks are the editor's.
+    /// </summary>
+    public abstract class BaseEdit : Control
     {
-        string Name { get; set; }
-        object EditValue { get; set; }
-        ControlBindingsCollection DataBindings { get; }
-        event ConvertEditValueEventHandler ParseEditValue;
+        private Control _inner;
+
+        protected BaseEdit()
+        {
+            SetStyle(ControlStyles.Selectable, false);
+        }
+
+        public abstract object EditValue { get; set; }
+        public abstract event ConvertEditValueEventHandler ParseEditValue;
+
+        /// <summary>Puts the working control in, filling the editor, and passes its events on as the editor's.</summary>
+        internal void Host(Control inner)
+        {
+            _inner = inner;
+            Size = inner.Size;
+            inner.Dock = DockStyle.Fill;
+            Controls.Add(inner);
+            // A control that sizes itself (a one-line text box, a combo, a date picker) gives the editor its height.
+            inner.SizeChanged += (s, e) => { if (inner.Height != Height) Height = inner.Height; };
+            inner.TextChanged += (s, e) => OnTextChanged(e);
+            inner.KeyDown += (s, e) => OnKeyDown(e);
+            inner.KeyPress += (s, e) => OnKeyPress(e);
+            inner.KeyUp += (s, e) => OnKeyUp(e);
+            inner.Click += (s, e) => OnClick(e);
+            inner.DoubleClick += (s, e) => OnDoubleClick(e);
+            inner.MouseDown += (s, e) => OnMouseDown(e);
+            inner.MouseUp += (s, e) => OnMouseUp(e);
+            inner.GotFocus += (s, e) => OnGotFocus(e);
+            inner.LostFocus += (s, e) => OnLostFocus(e);
+        }
+
+        public override string Text
+        {
+            get { return _inner != null ? _inner.Text : base.Text; }
+            set { if (_inner != null) _inner.Text = value; else base.Text = value; }
+        }
+
+        public override Color BackColor
+        {
+            get { return base.BackColor; }
+            set { base.BackColor = value; if (_inner != null) _inner.BackColor = value; }
+        }
+
+        public new bool Focus() { return _inner != null ? _inner.Focus() : base.Focus(); }
+
+        protected override void Select(bool directed, bool forward)
+        {
+            if (_inner != null) _inner.Select();
+            else base.Select(directed, forward);
+        }
+
+        /// <summary>The focus given to the editor goes on to the hosted control, which raises GotFocus for it.</summary>
+        protected override void OnGotFocus(EventArgs e)
+        {
+            if (_inner != null && !_inner.Focused) _inner.Focus();
+            else base.OnGotFocus(e);
+        }
+
+        protected override void OnLostFocus(EventArgs e)
+        {
+            if (_inner == null || !_inner.Focused) base.OnLostFocus(e);
+        }
     }
 
     internal static class EditorCore
@@ -66,9 +127,9 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>Text editor on a TextBox; EditValue is the text the user typed, or the value set in code.</summary>
-    public partial class TextEdit : TextBox, IDxEditor, BaseEdit
+    public partial class TextEdit : BaseEdit, IDxEditor
     {
-        public event ConvertEditValueEventHandler ParseEditValue
+        public override event ConvertEditValueEventHandler ParseEditValue
         {
             add { PropertiesItem.ParseEditValue += value; }
             remove { PropertiesItem.ParseEditValue -= value; }
@@ -78,9 +139,11 @@ namespace DevExpress.XtraEditors
         private object _editValue;
         private bool _syncing;
         private readonly List<Button> _buttons = new List<Button>();
+        internal readonly TextBox Box = new TextBox();
 
         public TextEdit()
         {
+            Host(Box);
             AttachProperties(CreateProperties());
         }
 
@@ -97,7 +160,7 @@ namespace DevExpress.XtraEditors
         public event ChangingEventHandler EditValueChanging;
 
         [Bindable(true)]
-        public object EditValue
+        public override object EditValue
         {
             get { return _editValue; }
             set { SetEditValue(value, false); }
@@ -115,8 +178,8 @@ namespace DevExpress.XtraEditors
 
         internal virtual void ApplyProperties()
         {
-            ReadOnly = _properties.ReadOnly;
-            if (_properties is RepositoryItemTextEdit text && text.MaxLength > 0) MaxLength = text.MaxLength;
+            Box.ReadOnly = _properties.ReadOnly;
+            if (_properties is RepositoryItemTextEdit text && text.MaxLength > 0) Box.MaxLength = text.MaxLength;
             if (_properties.Appearance.Options.UseForeColor) ForeColor = _properties.Appearance.ForeColor;
             if (_properties.Appearance.Options.UseBackColor) BackColor = _properties.Appearance.BackColor;
             if (_properties is RepositoryItemButtonEdit buttonEdit) BuildButtons(buttonEdit);
@@ -125,7 +188,7 @@ namespace DevExpress.XtraEditors
         /// <summary>Extra editor buttons (not the drop-down arrow) sit at the right edge and raise ButtonClick.</summary>
         private void BuildButtons(RepositoryItemButtonEdit item)
         {
-            foreach (var b in _buttons) Controls.Remove(b);
+            foreach (var b in _buttons) Box.Controls.Remove(b);
             _buttons.Clear();
             foreach (var editorButton in item.Buttons)
             {
@@ -134,7 +197,7 @@ namespace DevExpress.XtraEditors
                 var b = new Button { Text = editorButton.DisplayCaption, Dock = DockStyle.Right, Width = 22, Enabled = editorButton.Enabled, Cursor = Cursors.Default };
                 b.Click += (s, e) => item.RaiseButtonClick(this, captured);
                 _buttons.Add(b);
-                Controls.Add(b);
+                Box.Controls.Add(b);
             }
         }
 
@@ -158,7 +221,7 @@ namespace DevExpress.XtraEditors
         private void ShowValue()
         {
             _syncing = true;
-            try { base.Text = Convert.ToString(_editValue, CultureInfo.CurrentCulture); }
+            try { Box.Text = Convert.ToString(_editValue, CultureInfo.CurrentCulture); }
             finally { _syncing = false; }
         }
 
@@ -173,6 +236,26 @@ namespace DevExpress.XtraEditors
             base.OnKeyUp(e);
             _properties.RaiseKeyUp(this, e);
         }
+
+        public string SelectedText
+        {
+            get { return Box.SelectedText; }
+            set { Box.SelectedText = value; }
+        }
+
+        public int SelectionStart
+        {
+            get { return Box.SelectionStart; }
+            set { Box.SelectionStart = value; }
+        }
+
+        public bool ReadOnly
+        {
+            get { return Box.ReadOnly; }
+            set { Box.ReadOnly = value; }
+        }
+
+        public void Select(int start, int length) { Box.Select(start, length); }
     }
 
     public partial class ButtonEdit : TextEdit
@@ -187,9 +270,9 @@ namespace DevExpress.XtraEditors
     {
         public MemoEdit()
         {
-            Multiline = true;
-            AcceptsReturn = true;
-            ScrollBars = ScrollBars.Vertical;
+            Box.Multiline = true;
+            Box.AcceptsReturn = true;
+            Box.ScrollBars = ScrollBars.Vertical;
         }
 
         internal override RepositoryItem CreateProperties() { return new RepositoryItemMemoEdit(); }
@@ -202,8 +285,8 @@ namespace DevExpress.XtraEditors
             base.ApplyProperties();
             if (PropertiesItem is RepositoryItemMemoEdit memo)
             {
-                WordWrap = memo.WordWrap;
-                ScrollBars = memo.ScrollBars;
+                Box.WordWrap = memo.WordWrap;
+                Box.ScrollBars = memo.ScrollBars;
             }
         }
     }
@@ -218,9 +301,9 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>Check box; EditValue is a bool.</summary>
-    public partial class CheckEdit : CheckBox, IDxEditor, BaseEdit
+    public partial class CheckEdit : BaseEdit, IDxEditor
     {
-        public event ConvertEditValueEventHandler ParseEditValue
+        public override event ConvertEditValueEventHandler ParseEditValue
         {
             add { PropertiesItem.ParseEditValue += value; }
             remove { PropertiesItem.ParseEditValue -= value; }
@@ -229,9 +312,12 @@ namespace DevExpress.XtraEditors
         private RepositoryItem _properties;
         private object _editValue = false;
         private bool _syncing;
+        internal readonly CheckBox Box = new CheckBox();
 
         public CheckEdit()
         {
+            Host(Box);
+            Box.CheckedChanged += (s, e) => OnCheckedChanged(e);
             AttachProperties(new RepositoryItemCheckEdit());
         }
 
@@ -246,7 +332,7 @@ namespace DevExpress.XtraEditors
         public event ChangingEventHandler EditValueChanging;
 
         [Bindable(true)]
-        public object EditValue
+        public override object EditValue
         {
             get { return _editValue; }
             set { SetEditValue(value is DBNull ? null : value, false); }
@@ -262,7 +348,7 @@ namespace DevExpress.XtraEditors
 
         private void PropertiesItemChanged(object sender, EventArgs e)
         {
-            AutoCheck = !_properties.ReadOnly;
+            Box.AutoCheck = !_properties.ReadOnly;
             if (_properties is RepositoryItemCheckEdit check) Text = check.Caption;
             if (_properties.Appearance.Options.UseBackColor) BackColor = _properties.Appearance.BackColor;
             if (_properties.Appearance.Options.UseFont) Font = _properties.Appearance.Font;
@@ -284,23 +370,31 @@ namespace DevExpress.XtraEditors
         private void ShowValue()
         {
             _syncing = true;
-            try { Checked = _editValue != null && Convert.ToBoolean(_editValue, CultureInfo.InvariantCulture); }
+            try { Box.Checked = _editValue != null && Convert.ToBoolean(_editValue, CultureInfo.InvariantCulture); }
             finally { _syncing = false; }
         }
 
-        protected override void OnCheckedChanged(EventArgs e)
+        public bool Checked
+        {
+            get { return Box.Checked; }
+            set { Box.Checked = value; }
+        }
+
+        public event EventHandler CheckedChanged;
+
+        protected virtual void OnCheckedChanged(EventArgs e)
         {
             if (!_syncing) SetEditValue(Checked, true);
-            base.OnCheckedChanged(e);
+            CheckedChanged?.Invoke(this, e);
         }
     }
 
     /// <summary>
     /// Drop-down editors on a ComboBox. The list shows (text, value) entries; EditValue is the chosen entry's value.
     /// </summary>
-    public abstract class PopupBaseEdit : ComboBox, IDxEditor, BaseEdit
+    public abstract class PopupBaseEdit : BaseEdit, IDxEditor
     {
-        public event ConvertEditValueEventHandler ParseEditValue
+        public override event ConvertEditValueEventHandler ParseEditValue
         {
             add { PropertiesItem.ParseEditValue += value; }
             remove { PropertiesItem.ParseEditValue -= value; }
@@ -310,6 +404,16 @@ namespace DevExpress.XtraEditors
         private object _editValue;
         private bool _syncing;
         private List<KeyValuePair<string, object>> _entries = new List<KeyValuePair<string, object>>();
+        internal readonly ComboBox Box = new ComboBox();
+
+        protected PopupBaseEdit()
+        {
+            Host(Box);
+            Box.SelectedIndexChanged += (s, e) =>
+            {
+                if (!_syncing && SelectedIndex >= 0 && SelectedIndex < _entries.Count) SetEditValue(_entries[SelectedIndex].Value, true);
+            };
+        }
 
         private sealed class Entry
         {
@@ -326,7 +430,7 @@ namespace DevExpress.XtraEditors
         public event ChangingEventHandler EditValueChanging;
 
         [Bindable(true)]
-        public object EditValue
+        public override object EditValue
         {
             get { return _editValue; }
             set { SetEditValue(value is DBNull ? null : value, false); }
@@ -348,13 +452,13 @@ namespace DevExpress.XtraEditors
 
         private void PropertiesItemChanged(object sender, EventArgs e)
         {
-            DropDownStyle = AllowsTyping ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
+            Box.DropDownStyle = AllowsTyping ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
             _syncing = true;
             try
             {
                 _entries = GetEntries();
-                Items.Clear();
-                foreach (var entry in _entries) Items.Add(new Entry(entry.Key));
+                Box.Items.Clear();
+                foreach (var entry in _entries) Box.Items.Add(new Entry(entry.Key));
             }
             finally { _syncing = false; }
             ShowValue();
@@ -379,16 +483,22 @@ namespace DevExpress.XtraEditors
             try
             {
                 var index = _entries.FindIndex(en => ImageComboBoxItemCollection.ValuesEqual(en.Value, _editValue));
-                if (SelectedIndex != index) SelectedIndex = index;
+                if (Box.SelectedIndex != index) Box.SelectedIndex = index;
                 if (index < 0 && AllowsTyping) Text = Convert.ToString(_editValue, CultureInfo.CurrentCulture);
             }
             finally { _syncing = false; }
         }
 
-        protected override void OnSelectedIndexChanged(EventArgs e)
+        public int SelectedIndex
         {
-            base.OnSelectedIndexChanged(e);
-            if (!_syncing && SelectedIndex >= 0 && SelectedIndex < _entries.Count) SetEditValue(_entries[SelectedIndex].Value, true);
+            get { return Box.SelectedIndex; }
+            set { Box.SelectedIndex = value; }
+        }
+
+        public string SelectedText
+        {
+            get { return Box.SelectedText; }
+            set { Box.SelectedText = value; }
         }
 
         protected override void OnTextChanged(EventArgs e)
@@ -467,9 +577,9 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>Date picker; EditValue is a DateTime, or null which shows an empty box.</summary>
-    public class DateEdit : DateTimePicker, IDxEditor, BaseEdit
+    public class DateEdit : BaseEdit, IDxEditor
     {
-        public event ConvertEditValueEventHandler ParseEditValue
+        public override event ConvertEditValueEventHandler ParseEditValue
         {
             add { PropertiesItem.ParseEditValue += value; }
             remove { PropertiesItem.ParseEditValue -= value; }
@@ -479,9 +589,13 @@ namespace DevExpress.XtraEditors
         private object _editValue;
         private bool _syncing;
 
+        internal readonly DateTimePicker Box = new DateTimePicker();
+
         public DateEdit()
         {
-            Format = DateTimePickerFormat.Short;
+            Host(Box);
+            Box.ValueChanged += (s, e) => { if (!_syncing) SetEditValue(Box.Value, true); };
+            Box.Format = DateTimePickerFormat.Short;
             AttachProperties(new RepositoryItemDateEdit());
             ShowValue();
         }
@@ -497,7 +611,7 @@ namespace DevExpress.XtraEditors
         public event ChangingEventHandler EditValueChanging;
 
         [Bindable(true)]
-        public object EditValue
+        public override object EditValue
         {
             get { return _editValue; }
             set { SetEditValue(value is DBNull ? null : value, false); }
@@ -521,8 +635,8 @@ namespace DevExpress.XtraEditors
         {
             var props = Properties;
             if (props == null) return;
-            if (props.MinValue >= DateTimePicker.MinimumDateTime && props.MinValue <= DateTimePicker.MaximumDateTime) MinDate = props.MinValue;
-            if (props.MaxValue >= DateTimePicker.MinimumDateTime && props.MaxValue <= DateTimePicker.MaximumDateTime) MaxDate = props.MaxValue;
+            if (props.MinValue >= DateTimePicker.MinimumDateTime && props.MinValue <= DateTimePicker.MaximumDateTime) Box.MinDate = props.MinValue;
+            if (props.MaxValue >= DateTimePicker.MinimumDateTime && props.MaxValue <= DateTimePicker.MaximumDateTime) Box.MaxDate = props.MaxValue;
         }
 
         private void SetEditValue(object value, bool byUser)
@@ -545,31 +659,25 @@ namespace DevExpress.XtraEditors
             {
                 if (_editValue is DateTime d)
                 {
-                    Format = DateTimePickerFormat.Short;
-                    if (d < MinDate) d = MinDate;
-                    if (d > MaxDate) d = MaxDate;
-                    Value = d;
+                    Box.Format = DateTimePickerFormat.Short;
+                    if (d < Box.MinDate) d = Box.MinDate;
+                    if (d > Box.MaxDate) d = Box.MaxDate;
+                    Box.Value = d;
                 }
                 else
                 {
-                    Format = DateTimePickerFormat.Custom;
-                    CustomFormat = " ";
+                    Box.Format = DateTimePickerFormat.Custom;
+                    Box.CustomFormat = " ";
                 }
             }
             finally { _syncing = false; }
         }
-
-        protected override void OnValueChanged(EventArgs eventargs)
-        {
-            base.OnValueChanged(eventargs);
-            if (!_syncing) SetEditValue(Value, true);
-        }
     }
 
     /// <summary>Number editor on a NumericUpDown; EditValue is a decimal.</summary>
-    public abstract partial class BaseSpinEdit : NumericUpDown, IDxEditor, BaseEdit
+    public abstract partial class BaseSpinEdit : BaseEdit, IDxEditor
     {
-        public event ConvertEditValueEventHandler ParseEditValue
+        public override event ConvertEditValueEventHandler ParseEditValue
         {
             add { PropertiesItem.ParseEditValue += value; }
             remove { PropertiesItem.ParseEditValue -= value; }
@@ -579,10 +687,20 @@ namespace DevExpress.XtraEditors
         private object _editValue = 0m;
         private bool _syncing;
 
+        internal readonly NumericUpDown Box = new NumericUpDown();
+
         protected BaseSpinEdit()
         {
-            Minimum = -1000000000000m;
-            Maximum = 1000000000000m;
+            Host(Box);
+            Box.ValueChanged += (s, e) => { if (!_syncing) SetEditValue(Box.Value, true); };
+            Box.Minimum = -1000000000000m;
+            Box.Maximum = 1000000000000m;
+        }
+
+        public decimal Value
+        {
+            get { return Box.Value; }
+            set { Box.Value = value; }
         }
 
         public RepositoryItem PropertiesItem { get { return _properties; } }
@@ -593,7 +711,7 @@ namespace DevExpress.XtraEditors
         public event ChangingEventHandler EditValueChanging;
 
         [Bindable(true)]
-        public object EditValue
+        public override object EditValue
         {
             get { return _editValue; }
             set { SetEditValue(value is DBNull ? null : value, false); }
@@ -609,14 +727,14 @@ namespace DevExpress.XtraEditors
 
         private void PropertiesItemChanged(object sender, EventArgs e)
         {
-            ReadOnly = _properties.ReadOnly;
+            Box.ReadOnly = _properties.ReadOnly;
             var spin = _properties as RepositoryItemSpinEdit;
             if (spin != null && (spin.MinValue != 0m || spin.MaxValue != 0m))
             {
-                Minimum = spin.MinValue;
-                Maximum = Math.Max(spin.MinValue, spin.MaxValue);
+                Box.Minimum = spin.MinValue;
+                Box.Maximum = Math.Max(spin.MinValue, spin.MaxValue);
             }
-            DecimalPlaces = DecimalsFromFormat(2);
+            Box.DecimalPlaces = DecimalsFromFormat(2);
             ShowValue();
         }
 
@@ -653,15 +771,9 @@ namespace DevExpress.XtraEditors
             try
             {
                 var number = _editValue == null ? 0m : Convert.ToDecimal(_editValue, CultureInfo.CurrentCulture);
-                Value = Math.Min(Maximum, Math.Max(Minimum, number));
+                Box.Value = Math.Min(Box.Maximum, Math.Max(Box.Minimum, number));
             }
             finally { _syncing = false; }
-        }
-
-        protected override void OnValueChanged(EventArgs e)
-        {
-            base.OnValueChanged(e);
-            if (!_syncing) SetEditValue(Value, true);
         }
     }
 
@@ -688,9 +800,9 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A set of radio buttons laid out in Properties.Columns columns; EditValue is the checked item's value.</summary>
-    public class RadioGroup : Panel, IDxEditor, BaseEdit
+    public class RadioGroup : BaseEdit, IDxEditor
     {
-        public event ConvertEditValueEventHandler ParseEditValue
+        public override event ConvertEditValueEventHandler ParseEditValue
         {
             add { PropertiesItem.ParseEditValue += value; }
             remove { PropertiesItem.ParseEditValue -= value; }
@@ -706,6 +818,8 @@ namespace DevExpress.XtraEditors
             AttachProperties(new RepositoryItemRadioGroup());
         }
 
+        protected override Size DefaultSize { get { return new Size(200, 100); } }
+
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public RepositoryItemRadioGroup Properties { get { return _properties as RepositoryItemRadioGroup; } }
 
@@ -718,7 +832,7 @@ namespace DevExpress.XtraEditors
         public event EventHandler SelectedIndexChanged;
 
         [Bindable(true)]
-        public object EditValue
+        public override object EditValue
         {
             get { return _editValue; }
             set { SetEditValue(value is DBNull ? null : value, false); }

@@ -295,8 +295,8 @@ namespace DevExpress.XtraEditors
     {
         public TimeEdit()
         {
-            Format = DateTimePickerFormat.Time;
-            ShowUpDown = true;
+            Box.Format = DateTimePickerFormat.Time;
+            Box.ShowUpDown = true;
         }
     }
 

@@ -499,7 +499,7 @@ namespace IxnoRio.Library.Manager.View
                     {
                         LayoutControlItem lci = bli as LayoutControlItem;
                         string bindField = field.FieldName;
-                        Control con = (Control)(lci.Control as BaseEdit);
+                        Control con = lci.Control as BaseEdit;
                         con.DataBindings.Clear();
                         con.DataBindings.Add(new Binding("EditValue", dataLayout.DataSource, bindField, true));
                     }

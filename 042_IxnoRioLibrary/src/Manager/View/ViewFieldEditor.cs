@@ -131,7 +131,7 @@ namespace IxnoRio.Library.Manager.View {
 				item.Width = Width;
 			}
 			BaseEdit anEditor = this.GetEditor();
-			item.Control = (System.Windows.Forms.Control)anEditor;
+			item.Control = anEditor;
 			DataLayoutControl dataLayoutControl = parentLayout as DataLayoutControl;
 			// Binding only happens when the layout is a DataLayoutControl that already has a data
 			// source.
