@@ -269,8 +269,10 @@ namespace DevExpress.XtraGrid
             {
                 var detail = child.LevelTemplate as ColumnView;
                 if (detail == null) continue;
+                var list = ResolveDetailList(row, child.RelationName, detail);
+                if (list == null) continue;
                 var host = detail.HostPanel;
-                detail.SetDetailSource(ResolveDetailList(row, child.RelationName, detail), columnView, child.RelationName);
+                detail.SetDetailSource(list, columnView, child.RelationName);
                 shown.Add(detail);
                 CollectDetails(detail, shown);
             }
@@ -285,7 +287,8 @@ namespace DevExpress.XtraGrid
 
         /// <summary>
         /// The child rows of a master row for a relation: a DataRelation of that name, a list property of that
-        /// name, else the list property whose items carry the most of the detail view's fields.
+        /// name, else the list property whose items carry the most of the detail view's fields (more than half of
+        /// them); null when the row has no such relation.
         /// </summary>
         internal static IEnumerable ResolveDetailList(object row, string relationName, ColumnView detail)
         {
@@ -298,7 +301,7 @@ namespace DevExpress.XtraGrid
             var named = string.IsNullOrEmpty(relationName) ? null : props.Find(relationName, false);
             if (named != null && IsListType(named.PropertyType)) return named.GetValue(row) as IEnumerable;
             PropertyDescriptor best = null;
-            var bestScore = 0;
+            var bestScore = detail.Columns.Count(c => !string.IsNullOrEmpty(c.FieldName)) / 2;
             foreach (PropertyDescriptor prop in props)
             {
                 if (!IsListType(prop.PropertyType)) continue;
