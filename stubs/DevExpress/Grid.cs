@@ -1253,6 +1253,14 @@ namespace DevExpress.XtraGrid.Views.Base
             _grid.RowHeaderMouseDoubleClick += (s, e) => SetMasterRowExpanded(HandleAt(e.RowIndex), !GetMasterRowExpanded(HandleAt(e.RowIndex)));
             _grid.RowPostPaint += Grid_RowPostPaint;
             _grid.Enter += (s, e) => GridControl?.OnViewEntered(this);
+            // Mono gives the focus back to no control when a dialog over the form ends (it only enables the form
+            // again), so the rows are painted again after the code that showed the dialog, with the values they
+            // hold then.
+            _grid.HandleCreated += (s, e) =>
+            {
+                var form = _grid.FindForm();
+                if (form != null) form.EnabledChanged += (fs, fe) => { if (form.Enabled && _grid.IsHandleCreated) _grid.BeginInvoke((Action)_grid.Invalidate); };
+            };
             _grid.KeyDown += Grid_KeyDown;
             _grid.MouseDown += Grid_MouseDown;
             _grid.MouseUp += Grid_MouseUp;
