@@ -1013,6 +1013,7 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>Ends the cell edit of the shown grid and writes the value.</summary>
         public bool PostEditor()
         {
+            HidePopupEditor();
             if (_grid != null && _grid.IsCurrentCellInEditMode) return _grid.EndEdit();
             return true;
         }
@@ -1268,7 +1269,10 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 // A click opens a choice cell for editing; other cells edit on a key press.
                 if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && _grid.Columns[e.ColumnIndex] is DataGridViewComboBoxColumn && !_grid.Columns[e.ColumnIndex].ReadOnly) _grid.BeginEdit(true);
+                else if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && (_grid.Columns[e.ColumnIndex].Tag as GridColumn)?.ColumnEdit is RepositoryItemPopupContainerEdit) ShowPopupEditor(e.ColumnIndex, e.RowIndex);
             };
+            _grid.CurrentCellChanged += (s, e) => HidePopupEditor();
+            _grid.Scroll += (s, e) => HidePopupEditor();
             _grid.CellContentClick += (s, e) =>
             {
                 // A check box writes its value as it is ticked (Mono's grid marks the cell dirty only when it ends).
@@ -1409,6 +1413,45 @@ namespace DevExpress.XtraGrid.Views.Base
             if (item != null) item.RaiseEditValueChanged(editor);
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(handle, column, newValue));
             RowUpdated?.Invoke(this, new RowObjectEventArgs(handle, row));
+        }
+
+        /// <summary>The popup container editor shown over a cell, and that cell (column, row).</summary>
+        private PopupContainerEdit _popupEditor;
+        private Point _popupCell;
+
+        /// <summary>
+        /// A popup container cell: its editor is put over the cell (its own buttons raise ButtonClick) and drops its
+        /// popup down; the value it closes with goes into the cell as a typed value does.
+        /// </summary>
+        private void ShowPopupEditor(int columnIndex, int rowIndex)
+        {
+            var column = (GridColumn)_grid.Columns[columnIndex].Tag;
+            var row = GetRow(HandleAt(rowIndex));
+            if (row == null) return;
+            var editor = (PopupContainerEdit)InplaceEditor(column, CellValue(row, column.FieldName));
+            if (editor.Parent != _grid)
+            {
+                editor.Closed += (s, e) =>
+                {
+                    if (!_grid.Columns[_popupCell.X].ReadOnly) Grid_CellValuePushed(_grid, new DataGridViewCellValueEventArgs(_popupCell.X, _popupCell.Y) { Value = editor.EditValue });
+                    _grid.InvalidateRow(_popupCell.Y);
+                };
+                _grid.Controls.Add(editor);
+            }
+            _popupEditor = editor;
+            _popupCell = new Point(columnIndex, rowIndex);
+            editor.Bounds = _grid.GetCellDisplayRectangle(columnIndex, rowIndex, false);
+            editor.Visible = true;
+            editor.ShowPopup();
+        }
+
+        private void HidePopupEditor()
+        {
+            var editor = _popupEditor;
+            _popupEditor = null;
+            if (editor == null) return;
+            editor.ClosePopup();
+            editor.Visible = false;
         }
 
         /// <summary>The editor that stands for the cell being edited, holding its new value (the sender of the item's events).</summary>

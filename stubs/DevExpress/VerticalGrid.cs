@@ -349,6 +349,8 @@ namespace DevExpress.XtraVerticalGrid
         }
 
         /// <summary>Lays the visible rows out again (captions, then values of the shown records).</summary>
+        private void RowEditChanged(object sender, EventArgs e) { RebuildRows(); }
+
         internal void RebuildRows()
         {
             if (_initializing) return;
@@ -421,6 +423,12 @@ namespace DevExpress.XtraVerticalGrid
 
         private DataGridViewCell ValueCell(RowProperties cell, int record)
         {
+            // Items added to a row's editor later (e.g. a combo filled after the data source) show as well.
+            if (cell.RowEdit != null)
+            {
+                cell.RowEdit.PropertiesChanged -= RowEditChanged;
+                cell.RowEdit.PropertiesChanged += RowEditChanged;
+            }
             var value = ReadCell(cell, record);
             var prop = PropertyOf(cell, GetRecordObject(record));
             var type = prop?.PropertyType;

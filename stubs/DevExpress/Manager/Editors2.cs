@@ -231,6 +231,13 @@ namespace DevExpress.XtraEditors
         public event CloseUpEventHandler CloseUp;
         public event ClosedEventHandler Closed;
 
+        /// <summary>A click in the editor drops the popup down, as its drop-down button would.</summary>
+        protected override void OnClick(EventArgs e)
+        {
+            base.OnClick(e);
+            ShowPopup();
+        }
+
         public void ShowPopup()
         {
             var control = Properties.PopupControl;

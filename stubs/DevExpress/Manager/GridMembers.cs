@@ -115,7 +115,14 @@ namespace DevExpress.XtraGrid.Views.Base
     {
         public object DataSource => _dataSource;
         public bool ActiveFilterEnabled { get; set; } = true;
-        public GridColumn FocusedColumn { get; set; }
+        private GridColumn _focusedColumn;
+
+        /// <summary>The column of the current cell while the view is shown.</summary>
+        public GridColumn FocusedColumn
+        {
+            get { return _grid?.CurrentCell != null ? _grid.Columns[_grid.CurrentCell.ColumnIndex].Tag as GridColumn : _focusedColumn; }
+            set { _focusedColumn = value; }
+        }
         public event MouseEventHandler MouseDown;
         public event MouseEventHandler MouseUp;
         public event ValidateRowEventHandler ValidateRow;
