@@ -364,6 +364,12 @@ namespace DevExpress.XtraGrid.Views.Base
             e.Graphics.DrawLine(SystemPens.ControlText, box.Left + 2, box.Top + 4, box.Right - 2, box.Top + 4);
             if (!_expandedGroups.Contains(group.Path)) e.Graphics.DrawLine(SystemPens.ControlText, box.Left + 4, box.Top + 2, box.Left + 4, box.Bottom - 2);
             var text = GetGroupRowDisplayText(group.Handle) + " (" + (group.Last - group.First + 1) + ")";
+            // The group summaries not shown in a column's group footer go in the group row.
+            foreach (var item in (this as GridView)?.GroupSummary.OfType<GridGroupSummaryItem>().Where(i => i.ShowInGroupColumnFooter == null) ?? Enumerable.Empty<GridGroupSummaryItem>())
+            {
+                var value = GetGroupSummaryValue(group.Handle, item);
+                text += "  " + (string.IsNullOrEmpty(item.DisplayFormat) ? item.SummaryType + "=" + value : string.Format(item.DisplayFormat, value));
+            }
             using (var bold = new Font(_grid.Font, FontStyle.Bold))
             {
                 e.Graphics.DrawString(text, bold, selected ? SystemBrushes.HighlightText : SystemBrushes.ControlText, box.Right + 6, bounds.Top + (bounds.Height - bold.Height) / 2);

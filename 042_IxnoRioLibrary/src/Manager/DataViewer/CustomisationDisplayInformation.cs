@@ -156,7 +156,8 @@ namespace IxnoRio.Library.Manager.DataViewer
         }
 
         /// <summary>Shows these settings on the view: caption, heights, preview column, and each
-        /// column's caption, position, width, grouping and sort order.</summary>
+        /// column's caption, position, width, grouping, sort order and its footer, group header and
+        /// group footer summaries (a group footer summary shows under its column).</summary>
         public void UpdateViewDisplay()
         {
             if (View == null) return;
@@ -168,6 +169,7 @@ namespace IxnoRio.Library.Manager.DataViewer
                 View.PreviewFieldName = PreviewColumnFieldName;
                 View.OptionsView.ShowPreview = !string.IsNullOrEmpty(PreviewColumnFieldName);
                 View.ClearSorting();
+                View.GroupSummary.Clear();
                 foreach (CustomisationColumnItem item in ColumnListItems)
                 {
                     GridColumn column = item.OwnerColumn ?? View.Columns.FirstOrDefault(c => c.FieldName == item.FieldName);
@@ -181,12 +183,27 @@ namespace IxnoRio.Library.Manager.DataViewer
                     column.SortOrder = item.SortOrder;
                     if (item.SortOrder != DevExpress.Data.ColumnSortOrder.None)
                         View.SortInfo.Add(new GridColumnSortInfo(column, item.SortOrder));
+                    column.SummaryItem.FieldName = item.FieldName;
+                    column.SummaryItem.SummaryType = SummaryTypeOf(item, item.SummaryFooterFormatDetails);
+                    column.SummaryItem.DisplayFormat = item.SummaryFooterFormatDetails?.FormatString();
+                    if (SummaryTypeOf(item, item.GroupHeaderFormatDetails) != DevExpress.Data.SummaryItemType.None)
+                        View.GroupSummary.Add(new DevExpress.XtraGrid.GridGroupSummaryItem(item.GroupHeaderFormatDetails.DetailType, item.FieldName, null, item.GroupHeaderFormatDetails.FormatString()));
+                    if (SummaryTypeOf(item, item.GroupFooterFormatDetails) != DevExpress.Data.SummaryItemType.None)
+                        View.GroupSummary.Add(new DevExpress.XtraGrid.GridGroupSummaryItem(item.GroupFooterFormatDetails.DetailType, item.FieldName, column, item.GroupFooterFormatDetails.FormatString()));
                 }
             }
             finally
             {
                 View.EndUpdate();
             }
+        }
+
+        /// <summary>The summary type of one of the column's summaries (None when it has none); its
+        /// format text names the column, so the details are given the column first.</summary>
+        private static DevExpress.Data.SummaryItemType SummaryTypeOf(CustomisationColumnItem item, CustomisationColumnItem.FormatDetails details)
+        {
+            details?.SetParentInfo(item);
+            return details?.DetailType ?? DevExpress.Data.SummaryItemType.None;
         }
 
         /// <summary>Takes a calculated column out of this display (and its view); false for others.</summary>
