@@ -48,6 +48,21 @@ namespace IxnoRio.Manager.Tests
         }
 
         [Fact]
+        public void GroupedDataViewerHoldsTheGroupSummariesOfTheDisplay()
+        {
+            using (var form = Open(out GridView view))
+            {
+                var info = (CustomisationDisplayInformation)typeof(FormDataViewer).GetField("_custData", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                info.ColumnListItems.FindByFieldName("City").GroupIndex = 0;
+                info.ColumnListItems.FindByFieldName("Age").GroupFooterFormatDetails = new CustomisationColumnItem.FormatDetails { DetailType = DevExpress.Data.SummaryItemType.Sum };
+                info.UpdateViewDisplay();
+                var grouped = DVFactory.GetFactoryInstance.GetWorkerGrouped("Grouped", Guid.Empty, view.DataSource, view, info);
+                var leeds = ((DataTable)grouped.DataSource).Select("City = 'Leeds'").Single();
+                Assert.Equal(61m, Convert.ToDecimal(leeds["SumOfAge"]));
+            }
+        }
+
+        [Fact]
         public void FilteredDataHoldsOnlyTheRowsThatPass()
         {
             using (var form = Open(out GridView view))
