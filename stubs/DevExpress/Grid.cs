@@ -723,7 +723,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public ShowFilterPanelMode ShowFilterPanelMode { get; set; }
         public bool EnableAppearanceOddRow { get; set; }
         public bool EnableAppearanceEvenRow { get; set; }
-        public bool ShowFooter { get; set; }
         public bool ColumnAutoWidth { get; set; } = true;
     }
 
@@ -1285,6 +1284,7 @@ namespace DevExpress.XtraGrid.Views.Base
             host.Controls.Add(_grid);
             host.Controls.Add(_caption);
             BuildGroupRows(host);
+            BuildFooter(host);
             ApplyAppearance(_grid);
             BuildFilterUi(host);
             BuildGridColumns();

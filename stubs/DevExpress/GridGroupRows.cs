@@ -51,6 +51,7 @@ namespace DevExpress.XtraGrid.Views.Base
         private readonly HashSet<string> _expandedGroups = new HashSet<string>();
         private List<int> _shown;
         private Panel _groupPanel;
+        private Panel _footer;
         private GridColumn _draggedColumn;
 
         private List<GridColumn> GroupingColumns()
@@ -240,10 +241,21 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             var group = Group(rowHandle);
             if (group == null || item == null) return null;
-            if (item.SummaryType == SummaryItemType.Count) return group.Last - group.First + 1;
-            var values = Enumerable.Range(group.First, group.Last - group.First + 1).Select(h => GetRowCellValue(h, item.FieldName)).Where(v => v != null && !(v is DBNull)).ToList();
+            return Summary(item.SummaryType, item.FieldName, group.First, group.Last);
+        }
+
+        /// <summary>A column's total summary over the view's data rows (those that pass the filter).</summary>
+        internal object ColumnSummary(GridColumnSummaryItem item, GridColumn column)
+        {
+            return Summary(item.SummaryType, item.FieldName ?? column.FieldName, 0, DataRowCount - 1);
+        }
+
+        private object Summary(SummaryItemType type, string fieldName, int first, int last)
+        {
+            if (type == SummaryItemType.Count) return last - first + 1;
+            var values = Enumerable.Range(first, Math.Max(0, last - first + 1)).Select(h => GetRowCellValue(h, fieldName)).Where(v => v != null && !(v is DBNull)).ToList();
             if (values.Count == 0) return null;
-            switch (item.SummaryType)
+            switch (type)
             {
                 case SummaryItemType.Sum: return values.Sum(v => Convert.ToDecimal(v, CultureInfo.CurrentCulture));
                 case SummaryItemType.Average: return values.Average(v => Convert.ToDecimal(v, CultureInfo.CurrentCulture));
@@ -308,6 +320,25 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (column == null || !_groupPanel.Visible || column.GroupIndex >= 0 || !column.OptionsColumn.AllowGroup) return;
                 if (_groupPanel.RectangleToScreen(_groupPanel.ClientRectangle).Contains(_grid.PointToScreen(e.Location))) column.GroupIndex = GroupingColumns().Count;
             };
+        }
+
+        /// <summary>The footer under the grid: each column's total summary under the column, while the view shows its footer.</summary>
+        private void BuildFooter(Panel host)
+        {
+            _footer = new Panel { Dock = DockStyle.Bottom, Height = 22, BackColor = SystemColors.Control, Visible = false };
+            _footer.Paint += (s, e) =>
+            {
+                foreach (DataGridViewColumn gridColumn in _grid.Columns)
+                {
+                    var column = gridColumn.Tag as GridColumn;
+                    if (column == null || column.SummaryItem.SummaryType == SummaryItemType.None) continue;
+                    var bounds = _grid.GetColumnDisplayRectangle(gridColumn.Index, true);
+                    e.Graphics.DrawString(column.SummaryItem.GetDisplayText(column.SummaryItem.SummaryValue, false), _grid.Font, SystemBrushes.ControlText, bounds.Left + 2, 4);
+                }
+            };
+            host.Controls.Add(_footer);
+            if (this is GridView view) view.OptionsView.ShowFooterChanged = () => _footer.Visible = view.OptionsView.ShowFooter;
+            _grid.Paint += (s, e) => _footer.Invalidate();
         }
 
         /// <summary>Shows the panel when the view asks for it.</summary>
@@ -384,8 +415,20 @@ namespace DevExpress.XtraGrid.Views.Grid
     public partial class GridOptionsView
     {
         private bool _showGroupPanel = true;
+        private bool _showFooter;
 
         internal Action ShowGroupPanelChanged;
+        internal Action ShowFooterChanged;
+
+        public bool ShowFooter
+        {
+            get { return _showFooter; }
+            set
+            {
+                _showFooter = value;
+                ShowFooterChanged?.Invoke();
+            }
+        }
 
         public bool ShowGroupPanel
         {

@@ -29,7 +29,18 @@ namespace DevExpress.XtraGrid.Columns
     {
         public ColumnGroupInterval GroupInterval { get; set; }
         public ColumnSortOrder SortOrder { get; set; }
-        public GridColumnSummaryItem SummaryItem { get; } = new GridColumnSummaryItem();
+        private GridColumnSummaryItem _summaryItem;
+
+        /// <summary>The column's total summary: the first of its Summary items, else one of its own.</summary>
+        public GridColumnSummaryItem SummaryItem
+        {
+            get
+            {
+                var item = Summary.OfType<GridColumnSummaryItem>().FirstOrDefault() ?? _summaryItem ?? (_summaryItem = new GridColumnSummaryItem());
+                item.Column = this;
+                return item;
+            }
+        }
 
         /// <summary>The type of the column's values in the bound source (object when unbound or unknown).</summary>
         public Type ColumnType

@@ -764,8 +764,11 @@ namespace DevExpress.XtraGrid
 
     public partial class GridColumnSummaryItem
     {
-        /// <summary>The summary of the column's shown rows (set when the footer is worked out).</summary>
-        public object SummaryValue { get; internal set; }
+        /// <summary>The column this is the total summary of.</summary>
+        internal DevExpress.XtraGrid.Columns.GridColumn Column { get; set; }
+
+        /// <summary>The summary of the column's shown rows.</summary>
+        public object SummaryValue => Column?.View?.ColumnSummary(this, Column);
 
         public string GetDisplayText(object value, bool isExport)
         {
