@@ -269,8 +269,10 @@ namespace DevExpress.XtraGrid
             {
                 var detail = child.LevelTemplate as ColumnView;
                 if (detail == null) continue;
+                var list = ResolveDetailList(row, child.RelationName, detail);
+                if (list == null) continue;
                 var host = detail.HostPanel;
-                detail.SetDetailSource(ResolveDetailList(row, child.RelationName, detail), columnView, child.RelationName);
+                detail.SetDetailSource(list, columnView, child.RelationName);
                 shown.Add(detail);
                 CollectDetails(detail, shown);
             }
@@ -285,7 +287,8 @@ namespace DevExpress.XtraGrid
 
         /// <summary>
         /// The child rows of a master row for a relation: a DataRelation of that name, a list property of that
-        /// name, else the list property whose items carry the most of the detail view's fields.
+        /// name, else the list property whose items carry the most of the detail view's fields (more than half of
+        /// them); null when the row has no such relation.
         /// </summary>
         internal static IEnumerable ResolveDetailList(object row, string relationName, ColumnView detail)
         {
@@ -298,7 +301,7 @@ namespace DevExpress.XtraGrid
             var named = string.IsNullOrEmpty(relationName) ? null : props.Find(relationName, false);
             if (named != null && IsListType(named.PropertyType)) return named.GetValue(row) as IEnumerable;
             PropertyDescriptor best = null;
-            var bestScore = 0;
+            var bestScore = detail.Columns.Count(c => !string.IsNullOrEmpty(c.FieldName)) / 2;
             foreach (PropertyDescriptor prop in props)
             {
                 if (!IsListType(prop.PropertyType)) continue;
@@ -720,7 +723,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public ShowFilterPanelMode ShowFilterPanelMode { get; set; }
         public bool EnableAppearanceOddRow { get; set; }
         public bool EnableAppearanceEvenRow { get; set; }
-        public bool ShowFooter { get; set; }
         public bool ColumnAutoWidth { get; set; } = true;
     }
 
@@ -1010,6 +1012,7 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>Ends the cell edit of the shown grid and writes the value.</summary>
         public bool PostEditor()
         {
+            HidePopupEditor();
             if (_grid != null && _grid.IsCurrentCellInEditMode) return _grid.EndEdit();
             return true;
         }
@@ -1250,6 +1253,14 @@ namespace DevExpress.XtraGrid.Views.Base
             _grid.RowHeaderMouseDoubleClick += (s, e) => SetMasterRowExpanded(HandleAt(e.RowIndex), !GetMasterRowExpanded(HandleAt(e.RowIndex)));
             _grid.RowPostPaint += Grid_RowPostPaint;
             _grid.Enter += (s, e) => GridControl?.OnViewEntered(this);
+            // Mono gives the focus back to no control when a dialog over the form ends (it only enables the form
+            // again), so the rows are painted again after the code that showed the dialog, with the values they
+            // hold then.
+            _grid.HandleCreated += (s, e) =>
+            {
+                var form = _grid.FindForm();
+                if (form != null) form.EnabledChanged += (fs, fe) => { if (form.Enabled && _grid.IsHandleCreated) _grid.BeginInvoke((Action)_grid.Invalidate); };
+            };
             _grid.KeyDown += Grid_KeyDown;
             _grid.MouseDown += Grid_MouseDown;
             _grid.MouseUp += Grid_MouseUp;
@@ -1257,7 +1268,10 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 // A click opens a choice cell for editing; other cells edit on a key press.
                 if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && _grid.Columns[e.ColumnIndex] is DataGridViewComboBoxColumn && !_grid.Columns[e.ColumnIndex].ReadOnly) _grid.BeginEdit(true);
+                else if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && (_grid.Columns[e.ColumnIndex].Tag as GridColumn)?.ColumnEdit is RepositoryItemPopupContainerEdit) ShowPopupEditor(e.ColumnIndex, e.RowIndex);
             };
+            _grid.CurrentCellChanged += (s, e) => HidePopupEditor();
+            _grid.Scroll += (s, e) => HidePopupEditor();
             _grid.CellContentClick += (s, e) =>
             {
                 // A check box writes its value as it is ticked (Mono's grid marks the cell dirty only when it ends).
@@ -1270,6 +1284,7 @@ namespace DevExpress.XtraGrid.Views.Base
             host.Controls.Add(_grid);
             host.Controls.Add(_caption);
             BuildGroupRows(host);
+            BuildFooter(host);
             ApplyAppearance(_grid);
             BuildFilterUi(host);
             BuildGridColumns();
@@ -1398,6 +1413,45 @@ namespace DevExpress.XtraGrid.Views.Base
             if (item != null) item.RaiseEditValueChanged(editor);
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(handle, column, newValue));
             RowUpdated?.Invoke(this, new RowObjectEventArgs(handle, row));
+        }
+
+        /// <summary>The popup container editor shown over a cell, and that cell (column, row).</summary>
+        private PopupContainerEdit _popupEditor;
+        private Point _popupCell;
+
+        /// <summary>
+        /// A popup container cell: its editor is put over the cell (its own buttons raise ButtonClick) and drops its
+        /// popup down; the value it closes with goes into the cell as a typed value does.
+        /// </summary>
+        private void ShowPopupEditor(int columnIndex, int rowIndex)
+        {
+            var column = (GridColumn)_grid.Columns[columnIndex].Tag;
+            var row = GetRow(HandleAt(rowIndex));
+            if (row == null) return;
+            var editor = (PopupContainerEdit)InplaceEditor(column, CellValue(row, column.FieldName));
+            if (editor.Parent != _grid)
+            {
+                editor.Closed += (s, e) =>
+                {
+                    if (!_grid.Columns[_popupCell.X].ReadOnly) Grid_CellValuePushed(_grid, new DataGridViewCellValueEventArgs(_popupCell.X, _popupCell.Y) { Value = editor.EditValue });
+                    _grid.InvalidateRow(_popupCell.Y);
+                };
+                _grid.Controls.Add(editor);
+            }
+            _popupEditor = editor;
+            _popupCell = new Point(columnIndex, rowIndex);
+            editor.Bounds = _grid.GetCellDisplayRectangle(columnIndex, rowIndex, false);
+            editor.Visible = true;
+            editor.ShowPopup();
+        }
+
+        private void HidePopupEditor()
+        {
+            var editor = _popupEditor;
+            _popupEditor = null;
+            if (editor == null) return;
+            editor.ClosePopup();
+            editor.Visible = false;
         }
 
         /// <summary>The editor that stands for the cell being edited, holding its new value (the sender of the item's events).</summary>

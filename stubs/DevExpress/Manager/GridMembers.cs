@@ -29,7 +29,18 @@ namespace DevExpress.XtraGrid.Columns
     {
         public ColumnGroupInterval GroupInterval { get; set; }
         public ColumnSortOrder SortOrder { get; set; }
-        public GridColumnSummaryItem SummaryItem { get; } = new GridColumnSummaryItem();
+        private GridColumnSummaryItem _summaryItem;
+
+        /// <summary>The column's total summary: the first of its Summary items, else one of its own.</summary>
+        public GridColumnSummaryItem SummaryItem
+        {
+            get
+            {
+                var item = Summary.OfType<GridColumnSummaryItem>().FirstOrDefault() ?? _summaryItem ?? (_summaryItem = new GridColumnSummaryItem());
+                item.Column = this;
+                return item;
+            }
+        }
 
         /// <summary>The type of the column's values in the bound source (object when unbound or unknown).</summary>
         public Type ColumnType
@@ -115,7 +126,14 @@ namespace DevExpress.XtraGrid.Views.Base
     {
         public object DataSource => _dataSource;
         public bool ActiveFilterEnabled { get; set; } = true;
-        public GridColumn FocusedColumn { get; set; }
+        private GridColumn _focusedColumn;
+
+        /// <summary>The column of the current cell while the view is shown.</summary>
+        public GridColumn FocusedColumn
+        {
+            get { return _grid?.CurrentCell != null ? _grid.Columns[_grid.CurrentCell.ColumnIndex].Tag as GridColumn : _focusedColumn; }
+            set { _focusedColumn = value; }
+        }
         public event MouseEventHandler MouseDown;
         public event MouseEventHandler MouseUp;
         public event ValidateRowEventHandler ValidateRow;
