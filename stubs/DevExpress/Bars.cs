@@ -480,7 +480,8 @@ namespace DevExpress.XtraBars
             };
             _editors.Add(editor);
             panel.Controls.Add(editor);
-            if (_edit is RepositoryItemButtonEdit buttons && !(editor is TextEdit))
+            // A text editor draws its own buttons; a spin editor's button is its own up/down arrows.
+            if (_edit is RepositoryItemButtonEdit buttons && !(editor is TextEdit) && !(editor is BaseSpinEdit))
             {
                 foreach (var b in buttons.Buttons.Where(b => !b.IsBuiltIn && b.Visible))
                 {

@@ -686,13 +686,44 @@ namespace DevExpress.XtraEditors
         private RepositoryItem _properties;
         private object _editValue = 0m;
         private bool _syncing;
+        private bool _typing;
 
-        internal readonly NumericUpDown Box = new NumericUpDown();
+        internal readonly SpinBox Box = new SpinBox();
+
+        /// <summary>
+        /// Mono's NumericUpDown keeps ChangingText set when a value is shown with the text already there, and then
+        /// takes the next typed text for its own: that text was never read, neither on leaving nor by Value. .NET
+        /// clears the flag once the text is set.
+        /// </summary>
+        internal sealed class SpinBox : NumericUpDown
+        {
+            protected override void UpdateEditText()
+            {
+                base.UpdateEditText();
+                ChangingText = false;
+            }
+
+            /// <summary>Shows a value set in code in place of any text typed and not yet read.</summary>
+            internal void Show(decimal value)
+            {
+                UserEdit = false;
+                Value = value;
+                UpdateEditText();
+            }
+        }
 
         protected BaseSpinEdit()
         {
             Host(Box);
             Box.ValueChanged += (s, e) => { if (!_syncing) SetEditValue(Box.Value, true); };
+            // A number typed is the EditValue at once; the box keeps the text as typed until it is left.
+            Box.TextChanged += (s, e) =>
+            {
+                if (_syncing || !decimal.TryParse(Box.Text, NumberStyles.Number, CultureInfo.CurrentCulture, out var typed)) return;
+                _typing = true;
+                try { SetEditValue(Math.Min(Box.Maximum, Math.Max(Box.Minimum, typed)), true); }
+                finally { _typing = false; }
+            };
             Box.Minimum = -1000000000000m;
             Box.Maximum = 1000000000000m;
         }
@@ -738,7 +769,7 @@ namespace DevExpress.XtraEditors
             ShowValue();
         }
 
-        /// <summary>Digits after the point from a format such as "n0", "d" or "c2"; otherwise the fallback.</summary>
+        /// <summary>Digits after the point from a format such as "n0", "d", "c2", "#0" or "###0.00"; otherwise the fallback.</summary>
         private int DecimalsFromFormat(int fallback)
         {
             var format = _properties.DisplayFormat.FormatString ?? string.Empty;
@@ -748,6 +779,7 @@ namespace DevExpress.XtraEditors
                 if (f.Length == 0) continue;
                 if (f == "d" || f == "D" || f == "0" || f == "N00") return 0;
                 if (f.Length > 1 && char.IsLetter(f[0]) && int.TryParse(f.Substring(1), out var digits)) return Math.Min(digits, 10);
+                if (f[0] == '#' || f[0] == '0') return f.IndexOf('.') < 0 ? 0 : f.Length - f.IndexOf('.') - 1;
             }
             return fallback;
         }
@@ -767,11 +799,12 @@ namespace DevExpress.XtraEditors
 
         private void ShowValue()
         {
+            if (_typing) return;
             _syncing = true;
             try
             {
                 var number = _editValue == null ? 0m : Convert.ToDecimal(_editValue, CultureInfo.CurrentCulture);
-                Box.Value = Math.Min(Box.Maximum, Math.Max(Box.Minimum, number));
+                Box.Show(Math.Min(Box.Maximum, Math.Max(Box.Minimum, number)));
             }
             finally { _syncing = false; }
         }
