@@ -41,6 +41,8 @@ namespace DevExpress.XtraEditors
         protected BaseEdit()
         {
             SetStyle(ControlStyles.Selectable, false);
+            // A radio group, which hosts no single control, takes a transparent back colour from its appearance.
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
         }
 
         public abstract object EditValue { get; set; }
