@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.Windows.Forms;
 using IxnoRio.Library.Error;
+using IxnoRio.Library.Util.FileRelated;
 
 namespace IxnoRio.CommissionLink
 {
@@ -18,6 +19,9 @@ namespace IxnoRio.CommissionLink
 
             // Setup Error Details
             PlumErrorPublish.SetupErrorDetails(Application.ProductName, Application.ProductVersion);
+
+            // The per-user folders the settings files are written to (a new account has none of them).
+            new FolderFunctions().CheckFolders();
 
             // Trace output goes to the CommissionLinkLog file of this run.
             Trace.AutoFlush = true;
