@@ -340,6 +340,9 @@ namespace DevExpress.XtraBars
 
             protected override bool ProcessDialogKey(Keys keyData) { return !EditorFocused(keyData) && base.ProcessDialogKey(keyData); }
 
+            // Mono's date editor keeps a part being typed until it loses the focus, so a press on an item takes the focus first and its handler reads the typed value.
+            protected override void OnMouseDown(MouseEventArgs mea) { if (ContainsFocus) Focus(); base.OnMouseDown(mea); }
+
             private bool EditorFocused(Keys keyData)
             {
                 return keyData != Keys.Escape && Items.OfType<ToolStripControlHost>().Any(h => h.Control.ContainsFocus);
@@ -468,8 +471,9 @@ namespace DevExpress.XtraBars
             }
             var editor = _edit.CreateEditor();
             editor.Enter += (s, e) => OnEditorEntered(editor);
-            // Mono's date editor takes no focus from a click, and in a menu the keys go to the focused control.
-            editor.MouseDown += (s, e) => editor.Focus();
+            // Mono's date editor takes no focus from a click, and in a menu the keys go to the focused control. The editor's
+            // own Focus leaves a focused box as it is, so a second click keeps the date part it selects.
+            editor.MouseDown += (s, e) => ((BaseEdit)editor).Focus();
             editor.Width = (int)panel.Tag;
             editor.Margin = new Padding(1);
             var dx = (IDxEditor)editor;
