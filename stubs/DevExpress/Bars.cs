@@ -343,6 +343,17 @@ namespace DevExpress.XtraBars
             // Mono's date editor keeps a part being typed until it loses the focus, so a press on an item takes the focus first and its handler reads the typed value.
             protected override void OnMouseDown(MouseEventArgs mea) { if (ContainsFocus) Focus(); base.OnMouseDown(mea); }
 
+            private static ToolStripDropDown _openMenu;
+
+            // Mono leaves a menu open when a click on another bar closes only its open sub menu, so opening a menu closes the one open before.
+            protected override void OnOpened(EventArgs e)
+            {
+                base.OnOpened(e);
+                if (OwnerItem?.Owner is ToolStripDropDown) return;
+                if (_openMenu != this) _openMenu?.Close();
+                _openMenu = this;
+            }
+
             private bool EditorFocused(Keys keyData)
             {
                 return keyData != Keys.Escape && Items.OfType<ToolStripControlHost>().Any(h => h.Control.ContainsFocus);
