@@ -303,8 +303,10 @@ namespace IxnoRio.CommissionLink
             ComStatementCommands.UpdateConfiguration((IxnoRio.CommissionLink.Core.ConfigurationCore)_configurationList[0].TenetConfiguration);
             ComStatementCommands.UpdateConfiguration((IxnoRio.CommissionLink.Core.ConfigurationCore)_configurationList[0].TransactConfiguration);
             
-            // Close the window.
+            // Close the window; OK ends the modal dialog (Mono does not end it when the form is
+            // only hidden).
             Visible = false;
+            DialogResult = DialogResult.OK;
 
         }
 
@@ -313,8 +315,10 @@ namespace IxnoRio.CommissionLink
         private void Exit()
         {
 
-            // Close the window.
+            // Close the window; Cancel ends the modal dialog (Mono does not end it when the form
+            // is only hidden).
             Visible = false;
+            DialogResult = DialogResult.Cancel;
 
         }
 

@@ -55,8 +55,14 @@ namespace DevExpress.XtraEditors
             Size = inner.Size;
             inner.Dock = DockStyle.Fill;
             Controls.Add(inner);
-            // A control that sizes itself (a one-line text box, a combo, a date picker) gives the editor its height.
-            inner.SizeChanged += (s, e) => { if (inner.Height != Height) Height = inner.Height; };
+            // A control that sizes itself (a one-line text box, a combo, a date picker) gives the editor its height;
+            // a multi-line box, which Mono gives back its one-line height when shown, takes the editor's.
+            inner.SizeChanged += (s, e) =>
+            {
+                if (inner.Height == Height) return;
+                if (inner is TextBoxBase box && box.Multiline) inner.Height = Height;
+                else Height = inner.Height;
+            };
             inner.TextChanged += (s, e) => OnTextChanged(e);
             inner.KeyDown += (s, e) => OnKeyDown(e);
             inner.KeyPress += (s, e) => OnKeyPress(e);

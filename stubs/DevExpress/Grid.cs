@@ -445,8 +445,13 @@ namespace DevExpress.XtraGrid.Columns
 
         public new void Add(GridColumnSortInfo item)
         {
-            RemoveAll(i => i.Column == item.Column);
-            base.Add(item);
+            SetSortOrder(item.Column, item.SortOrder);
+        }
+
+        internal void SetSortOrder(GridColumn column, ColumnSortOrder sortOrder)
+        {
+            RemoveAll(i => i.Column == column);
+            if (sortOrder != ColumnSortOrder.None) base.Add(new GridColumnSortInfo(column, sortOrder));
             _view.RefreshData();
         }
     }
@@ -965,6 +970,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 try { _grid.Rows[gridRow].Selected = selected; }
                 finally { _syncing = false; }
             }
+            SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(selected ? DevExpress.Data.CollectionChangeAction.Add : DevExpress.Data.CollectionChangeAction.Remove, rowHandle));
         }
 
         public bool GetMasterRowExpanded(int rowHandle)
@@ -1480,6 +1486,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (_syncing) return;
             _selected.Clear();
             foreach (DataGridViewRow row in _grid.SelectedRows) _selected.Add(HandleAt(row.Index));
+            SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(DevExpress.Data.CollectionChangeAction.Refresh, GridControl.InvalidRowHandle));
         }
 
         private void Grid_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)

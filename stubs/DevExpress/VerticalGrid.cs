@@ -300,6 +300,13 @@ namespace DevExpress.XtraVerticalGrid
             CloseEditor();
         }
 
+        /// <summary>Shows the records' current values again, as a repaint does where the cells are drawn from the data.</summary>
+        public override void Refresh()
+        {
+            RebuildRows();
+            base.Refresh();
+        }
+
         public void BeginInit() { _initializing = true; }
 
         public void EndInit()

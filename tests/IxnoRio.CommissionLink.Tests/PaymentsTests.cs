@@ -350,6 +350,8 @@ namespace IxnoRio.CommissionLink.Tests
                 Call(form, "FormConfiguration_Load", form, EventArgs.Empty);
                 Field<System.ComponentModel.BindingList<Configuration>>(form, "_configurationList")[0].GenericReasonWid = "RW01";
                 Call(form, "SaveAndExit");
+                // The result ends the modal dialog; hidden alone it stays open under Mono.
+                Assert.Equal(DialogResult.OK, form.DialogResult);
             }
 
             Assert.Equal("RW01", ComStatementCommands.SelectConfiguration(Provider.Generic).ReasonWid);

@@ -75,5 +75,17 @@ namespace IxnoRio.Manager.Tests
                 Assert.All(filtered.Rows.Cast<DataRow>(), r => Assert.Equal("Leeds", r["City"]));
             }
         }
+
+        [Fact]
+        public void FormatEditorListsEachSummaryTypeOnceAtEveryOpening()
+        {
+            using (var editor = new UserControlCustomFormatEditor())
+            {
+                editor.SetupData(new CustomisationColumnItem.FormatDetails());
+                editor.SetupData(new CustomisationColumnItem.FormatDetails());
+                var types = (DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox)typeof(UserControlCustomFormatEditor).GetField("reposImageComboType", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(editor);
+                Assert.Equal(Enum.GetValues(typeof(DevExpress.Data.SummaryItemType)).Length, types.Items.Count);
+            }
+        }
     }
 }

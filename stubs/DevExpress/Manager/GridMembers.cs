@@ -28,8 +28,19 @@ namespace DevExpress.XtraGrid.Columns
     public partial class GridColumn
     {
         public ColumnGroupInterval GroupInterval { get; set; }
-        public ColumnSortOrder SortOrder { get; set; }
+        private ColumnSortOrder _sortOrder;
         private GridColumnSummaryItem _summaryItem;
+
+        /// <summary>The column's entry in its view's SortInfo (None without one); setting it sorts the view.</summary>
+        public ColumnSortOrder SortOrder
+        {
+            get { return View == null ? _sortOrder : View.SortInfo.FirstOrDefault(i => i.Column == this)?.SortOrder ?? ColumnSortOrder.None; }
+            set
+            {
+                _sortOrder = value;
+                View?.SortInfo.SetSortOrder(this, value);
+            }
+        }
 
         /// <summary>The column's total summary: the first of its Summary items, else one of its own.</summary>
         public GridColumnSummaryItem SummaryItem

@@ -27,8 +27,10 @@ namespace IxnoRio.Library.Manager.DataViewer
             _items = new[] { formatDetails };
 
             vGridControlEditor.DataSource = _items;
-            // AddEnum appends, so SetupData is meant to run once per control.
+            // AddEnum appends and SetupData runs at each opening, so the lists are cleared first.
+            reposImageComboType.Items.Clear();
             reposImageComboType.Items.AddEnum(typeof(DevExpress.Data.SummaryItemType));
+            reposImageComboFormatType.Items.Clear();
             reposImageComboFormatType.Items.AddEnum(typeof(CustomisationColumnItem.FormatDetails.TextFormatType));
         }
 
