@@ -52,7 +52,7 @@ namespace IxnoRio.Library.Csv
 
             // When HasHeaders is set, the first row read becomes HeaderLine and is not added as a
             // data row.
-            string[] line = _reader.ReadLine();
+            string[] line = HasHeaders ? _reader.ReadLine() : new string[0];
             if (HasHeaders)
                 HeaderLine = string.Join(Delim.ToString(), line);
 
@@ -136,8 +136,8 @@ namespace IxnoRio.Library.Csv
             List<string> ret = new List<string>();
             foreach (string s in line)
             {
-                // Fields are wrapped as they are; embedded quotes are not doubled.
-                string newString = "\"" + s + "\"";
+                // Fields are wrapped in quotes; embedded quotes are doubled.
+                string newString = "\"" + s?.Replace("\"", "\"\"") + "\"";
                 ret.Add(newString);
             }
 
