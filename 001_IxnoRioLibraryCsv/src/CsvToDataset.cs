@@ -11,11 +11,11 @@ namespace IxnoRio.Library.Csv
 
         public DataSet LoadCsv(string myFileName, bool hasHeaders, bool hasQuotes, char delim)
         {
-            StreamReader SR = new StreamReader(myFileName);
-            // Without quoting, 'a' is passed as the quote character.
-            char quote = hasQuotes ? '"' : 'a';
+            using StreamReader SR = new StreamReader(myFileName);
+            // Without quoting, '\0' is passed as the quote character.
+            char quote = hasQuotes ? '"' : '\0';
 
-            // The StreamReader is handed to CsvReader and is not disposed here.
+            // The StreamReader is handed to CsvReader and is disposed when this method leaves.
             CsvReader myReader = new CsvReader(SR, hasHeaders, delim, quote, '\0', '#', true, int.MaxValue);
 
             System.Data.DataTable table1 = new System.Data.DataTable();
