@@ -279,6 +279,7 @@ namespace IxnoRio.CommissionLink.EmergencyDelete
             this.simpleButtonClearNote.Size = new System.Drawing.Size(111, 20);
             this.simpleButtonClearNote.TabIndex = 18;
             this.simpleButtonClearNote.Text = "Clear &Note";
+            this.simpleButtonClearNote.Click += new System.EventHandler(this.simpleButtonClearNote_Click);
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(627, 722);

@@ -40,6 +40,11 @@ namespace IxnoRio.CommissionLink.EmergencyDelete
             textBoxMessage.Clear();
         }
 
+        private void simpleButtonClearNote_Click(object sender, EventArgs e)
+        {
+            textBoxNote.Clear();
+        }
+
         private void checkEditDelete_CheckedChanged(object sender, EventArgs e)
         {
             // Anything other than a ticked CheckEdit, including a null sender, leaves the button
