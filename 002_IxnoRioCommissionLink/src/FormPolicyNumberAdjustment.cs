@@ -241,14 +241,14 @@ namespace IxnoRio.CommissionLink
 		{
 			var originalText = comboBoxEditOriginal.Text;
 
-			// Both counts are limited to 0–25 by the spin editors and must not together exceed the
-			// sample's length. For example, trimming 2 and 2 from "XXABCDEFGHIJKLYY" leaves
+			// Both counts are limited to 0–25 by the spin editors; trimming more than the sample's
+			// length leaves it empty. For example, trimming 2 and 2 from "XXABCDEFGHIJKLYY" leaves
 			// "ABCDEFGHIJKL".
 			var removeFirstWords = Convert.ToInt32(spinEditFirstDigits.Value);
-			originalText = originalText.Substring(removeFirstWords);
+			originalText = originalText.Substring(Math.Min(removeFirstWords, originalText.Length));
 
 			var removeLastWords = Convert.ToInt32(spinEditLastDigits.Value);
-			originalText = originalText.Substring(0, originalText.Length - removeLastWords);
+			originalText = originalText.Substring(0, originalText.Length - Math.Min(removeLastWords, originalText.Length));
 
 			string pattern = comboBoxEditPattern.Text;
             // "<Blank>" is matched in any letter case and means no text. An empty pattern with an
@@ -262,7 +262,16 @@ namespace IxnoRio.CommissionLink
 
             // With the default "(\w{10})(\w{2})" and "$1-$2", "ABCDEFGHIJKL" becomes
             // "ABCDEFGHIJ-KL".
-            string adjustedText = Regex.Replace(originalText, pattern, replacement);
+            string adjustedText;
+            try
+            {
+                adjustedText = Regex.Replace(originalText, pattern, replacement);
+            }
+            catch (ArgumentException ex)
+            {
+                MessageBox.Show("The pattern is not a valid regular expression. " + ex.Message);
+                return;
+            }
 			textEditAdjusted.Text = adjustedText;
 		}
 
