@@ -114,6 +114,9 @@ namespace IxnoRio.CommissionLink
             {
                 _components.Dispose();
             }
+            // The timer started at load is not in _components; it stops with the form.
+            if (disposing)
+                _timer1.Dispose();
             base.Dispose(disposing);
         }
 
@@ -364,6 +367,7 @@ namespace IxnoRio.CommissionLink
 
         private void PlumSplash_Load(object sender, System.EventArgs e)
         {
+            _timer1.Enabled = true;
         }
 
         private void pictureBox1_Click(object sender, System.EventArgs e)

@@ -28,8 +28,8 @@ namespace IxnoRio.CommissionLink
             Trace.Listeners.Add(new LogFileTraceListener());
             Trace.WriteLine("Application Started " + Application.ProductVersion);
 
-            // The splash's own timer is never enabled, so it is shown while the main form is
-            // built and closed here.
+            // The splash is shown while the main form is built and closed here, whether or not
+            // its own timer has faded it out by then.
             var splash = new PlumSplash();
             splash.Show();
             Application.DoEvents();
