@@ -45,6 +45,9 @@ namespace IxnoRio.CommissionLink.Renewals
             SetReasonData();
             FillComboBoxType();
             SetTypeData();
+            // Mono raises the closing events as soon as Save or Delete sets the dialog result, before
+            // the click handler can set it back to None, so incomplete values cancel the close here.
+            FormClosing += (sender, e) => e.Cancel = (DialogResult == DialogResult.OK || DialogResult == DialogResult.Yes) && !CheckValues();
         }
         public DataSet Providers
         {
@@ -113,10 +116,11 @@ namespace IxnoRio.CommissionLink.Renewals
             _returnValues.ProviderWID = (lookUpEditProvider.EditValue).ToString();
             _returnValues.ProviderName = GetProviderNameFromProviderWid(lookUpEditProvider.EditValue.ToString());
             _returnValues.RenewalPolicyNumber = textBoxRenewalPolicyNumber.Text;
-            _returnValues.ReasonWID = lookUpEditReason.EditValue.ToString();
-            _returnValues.ReasonName = GetReasonNameFromReasonWID(lookUpEditReason.EditValue.ToString());
-            _returnValues.TypeWID = lookUpEditType.EditValue.ToString();
-            _returnValues.TypeName = GetTypeNameFromTypeWID(lookUpEditType.EditValue.ToString());
+            // No reason or type chosen is stored as "none", the lists' (None) entry.
+            _returnValues.ReasonWID = (lookUpEditReason.EditValue ?? "none").ToString();
+            _returnValues.ReasonName = GetReasonNameFromReasonWID((lookUpEditReason.EditValue ?? "none").ToString());
+            _returnValues.TypeWID = (lookUpEditType.EditValue ?? "none").ToString();
+            _returnValues.TypeName = GetTypeNameFromTypeWID((lookUpEditType.EditValue ?? "none").ToString());
             // Stored as the text "True" or "False".
             _returnValues.Network = Convert.ToString(checkBoxNetwork.Checked);
             if (_isEditing)
@@ -196,6 +200,7 @@ namespace IxnoRio.CommissionLink.Renewals
             }
             else
             {
+                DialogResult = DialogResult.None;
                 lookUpEditProvider.Focus();
             }
         }
@@ -211,7 +216,10 @@ namespace IxnoRio.CommissionLink.Renewals
                 PerformFillValueTask();
             }
             else
+            {
+                DialogResult = DialogResult.None;
                 lookUpEditProvider.Focus();
+            }
         }
 
         /// <summary>
