@@ -262,7 +262,7 @@ namespace IxnoRio.CommissionLink.Renewals
 
             var testProviderWidPolicyNumberKey = returnRenewalValues.ProviderWIDPolicyNumberKey;
 
-            if (_providerList.Select(lp => lp.ProviderWIDPolicyNumberKey).Any(
+            if (_providerList.Select(lp => lp.ProviderWIDPolicyNumberKey).Where(lp => !lp.Equals(key)).Any(
                 listProvider =>
                     listProvider.Equals(testProviderWidPolicyNumberKey)))
             {  // Same Provider Wid & Policy Number in Text File.
@@ -317,6 +317,7 @@ namespace IxnoRio.CommissionLink.Renewals
         {
             var key = returnRenewalValues.ProviderWIDPolicyNumberKey;
             DeleteText(key);
+            _editIndex = 0;
             ClearListLookupProviders();
             PopulateCollectionWithProviderRenewal();
         }
