@@ -21,16 +21,16 @@ namespace IxnoRio.CommissionLink.StatementsFormImports.LoadProducts
         }
 
         /// <summary>
-        /// Matching ignores case. A file needs at least 26 characters in its name before it is
-        /// accepted.
+        /// Matching ignores case. A file needs at least the eight-character prefix in its name
+        /// before it is accepted.
         /// </summary>
         public override bool ProviderNameDragAndDrop(string sourceFileFullPath)
         {
             bool found = false;
             string fileName = Path.GetFileName(sourceFileFullPath);
-            // Names shorter than 26 characters are rejected before the prefix is read. This also
+            // Names shorter than the prefix are rejected before the prefix is read. This
             // keeps Substring(0, 8) in range.
-            if (fileName.Length < 26)
+            if (fileName.Length < 8)
                 return found;
             string extension = Path.GetExtension(fileName).ToLower();
             // "generic2" does not match the "generic_" prefix, so these files never reach
