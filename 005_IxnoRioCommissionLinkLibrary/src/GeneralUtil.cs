@@ -47,7 +47,7 @@ namespace IxnoRio.CommissionLink.Library
             doc.LoadXml(xmlText);
 
             // Save the xml data to a file.
-            doc.Save("SSML.xml");
+            doc.Save(Path.Combine(filePath, filename));
         }
     }
 }
