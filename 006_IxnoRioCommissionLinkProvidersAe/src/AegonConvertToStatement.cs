@@ -119,9 +119,9 @@ namespace IxnoRio.CommissionLink.Providers.Aegon {
 
         statementItem.Client = clientName;
 
-        // A null amount throws here, for example a payment line with both values null or a file
-        // type matching neither code leaving it null; an empty amount adds nothing.
-        if (!statementItem.FeeOrPayment.Equals(String.Empty))
+        // A null, empty or blank amount adds nothing, for example a payment line with both values
+        // null or a file type matching neither code leaving it null.
+        if (!string.IsNullOrWhiteSpace(statementItem.FeeOrPayment))
           totalStatementAmt += Convert.ToDecimal(statementItem.FeeOrPayment);
       }
 
