@@ -68,9 +68,9 @@ namespace IxnoRio.CommissionLink.Providers.CanadaLife
             var stringValues = IoUtil.GetSplitValue(Path.GetFileNameWithoutExtension(_sourceFilePath), '_');
 
             _source.ProviderName = ProviderName;
-            // Takes the first ten characters of today's date in the current culture's format, so
-            // the result depends on the machine's date settings.
-            _source.StatementDate = DateTime.Today.ToString().Substring(0, 10);
+            // Takes today's short date in the current culture's format, so the result depends on
+            // the machine's date settings.
+            _source.StatementDate = DateTime.Today.ToShortDateString();
 
             // The second argument tells the reader the first row is a header, so it is not turned
             // into an item.
