@@ -136,7 +136,7 @@ namespace IxnoRio.CommissionLink.Providers.CanadaLife
         {
             decimal result = decimal.Zero;
 
-            if (!Value.Equals(string.Empty))
+            if (!Value.Trim().Equals(string.Empty))
             {
                 result = Convert.ToDecimal(Value);
             }
