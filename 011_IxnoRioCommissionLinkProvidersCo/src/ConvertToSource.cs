@@ -33,9 +33,11 @@ namespace IxnoRio.CommissionLink.Providers.Cofunds {
             detailLine = reader.ReadLine();
             int zero_based_index = 0;
             while (detailLine != null) {
-                // An empty line has no first character and makes Substring throw, so blank lines,
-                // including a trailing one inside the text, stop the import.
-                if (detailLine.Substring(0,1).ToUpper().Equals("D")) {
+                // An empty line has no first character, so blank lines, including a trailing one
+                // inside the text, are skipped.
+                if (detailLine.Length == 0) {
+                    // nothing to process
+                } else if (detailLine.Substring(0,1).ToUpper().Equals("D")) {
                     if (isDTIPMI) {
                         testCofundsFile(detailLine);
                     }
