@@ -130,7 +130,11 @@ namespace IxnoRio.CommissionLink.Providers.EasyLink
                         policy.PolicyAgencyReference = document.Information.AgencyReference;
 
                         // The comlines object always exists, but its comln array is null when no
-                        // comln element is present, and the loop would then throw.
+                        // comln element is present, and the policy is then kept with no lines.
+                        if (p.comlines.comln == null)
+                        {
+                            continue;
+                        }
                         foreach (var c in p.comlines.comln)
                         {
                             Source.CommissionLine commissionLine = new Source.CommissionLine();
