@@ -64,7 +64,7 @@ namespace IxnoRio.CommissionLink.Providers.EasyLink
         /// </summary>
         public override decimal GetAmount()
         {
-            return Convert.ToDecimal(CommissionAmount);
+            return Convert.ToDecimal(CommissionAmount, CultureInfo.InvariantCulture);
         }
 
         /// <summary>
