@@ -92,14 +92,14 @@ namespace IxnoRio.CommissionLink.Providers.EasyLink3
             // amount is used only when the commission amount is null or empty. If both are missing
             // the result is zero.
             if (!string.IsNullOrEmpty(this.CommissionPaymentRemunerationAmount)) {
-                // Convert.ToDecimal on a string parses with the current thread culture, so a value
-                // such as "1234.56" depends on the culture's decimal separator. A non-numeric
+                // The amount is parsed with the invariant culture, so a value such as "1234.56"
+                // always uses a dot decimal separator. A non-numeric
                 // string throws FormatException.
-                decAmount = Convert.ToDecimal(this.CommissionPaymentRemunerationAmount);
+                decAmount = Convert.ToDecimal(this.CommissionPaymentRemunerationAmount, CultureInfo.InvariantCulture);
             }
             else if (!string.IsNullOrEmpty(this.AdviserChargePaymentAmount))
             {
-                decAmount = Convert.ToDecimal(this.AdviserChargePaymentAmount);
+                decAmount = Convert.ToDecimal(this.AdviserChargePaymentAmount, CultureInfo.InvariantCulture);
             }
             return decAmount;
         }
