@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace IxnoRio.CommissionLink.Providers.EasyLink4
 {
@@ -154,13 +155,13 @@ namespace IxnoRio.CommissionLink.Providers.EasyLink4
                 // GetAmount; e.g. items of 10.50 and 4.25 give 14.75.
                 if (!string.IsNullOrEmpty(sourceStatement.CommissionPaymentRemunerationItemAmount))
                 {
-                    // Convert.ToDecimal uses the current culture, so the decimal separator must
-                    // match it; text that is not a number throws FormatException.
-                    statementTotal = statementTotal + Convert.ToDecimal(sourceStatement.CommissionPaymentRemunerationItemAmount);
+                    // Convert.ToDecimal uses the invariant culture, so the decimal separator is a
+                    // dot; text that is not a number throws FormatException.
+                    statementTotal = statementTotal + Convert.ToDecimal(sourceStatement.CommissionPaymentRemunerationItemAmount, CultureInfo.InvariantCulture);
                 }
                 else if (!string.IsNullOrEmpty(sourceStatement.AdviserChargePaymentRemunerationItemAmount))
                 {
-                    statementTotal = statementTotal + Convert.ToDecimal(sourceStatement.AdviserChargePaymentRemunerationItemAmount);
+                    statementTotal = statementTotal + Convert.ToDecimal(sourceStatement.AdviserChargePaymentRemunerationItemAmount, CultureInfo.InvariantCulture);
                 }
             }
             statement.StatementTotal = statementTotal;
