@@ -62,11 +62,11 @@ namespace IxnoRio.CommissionLink.Providers.EasyLink4
             decimal amount = default(decimal);
             if (!string.IsNullOrEmpty(this.CommissionPaymentRemunerationAmount))
             {
-                amount = Convert.ToDecimal(this.CommissionPaymentRemunerationAmount);
+                amount = Convert.ToDecimal(this.CommissionPaymentRemunerationAmount, CultureInfo.InvariantCulture);
             }
             else if (!string.IsNullOrEmpty(this.AdviserChargePaymentAmount))
             {
-                amount = Convert.ToDecimal(this.AdviserChargePaymentAmount);
+                amount = Convert.ToDecimal(this.AdviserChargePaymentAmount, CultureInfo.InvariantCulture);
             }
             return amount;
         }
