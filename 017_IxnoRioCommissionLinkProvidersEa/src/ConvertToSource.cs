@@ -253,7 +253,8 @@ namespace IxnoRio.CommissionLink.Providers.EasyLinkOrigo
                                 
 
                                 if (c.Policyholders.Policyholder[0].SchemeMember != null
-                                    && !string.IsNullOrEmpty(c.Policyholders.Policyholder[0].SchemeMember.Name.FamilyName))
+                                    && (!string.IsNullOrEmpty(c.Policyholders.Policyholder[0].SchemeMember.Name.FamilyName)
+                                        || c.Policyholders.Policyholder[0].Person == null))
                                 {
                                     statement.PolicyHolderName = c.Policyholders.Policyholder[0].SchemeMember.Name.FamilyName;
                                     statement.SchemeMemberNumber = c.Policyholders.Policyholder[0].SchemeMember.SchemeMemberNumber;
