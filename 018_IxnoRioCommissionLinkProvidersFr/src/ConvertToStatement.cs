@@ -54,11 +54,11 @@ namespace IxnoRio.CommissionLink.Providers.FriendsProvident
                     // CommissionType.
                     statementItem.CommissionType = cg.CommissionType;
 
-                    // Empty amounts are left out of the total, but Convert.ToDecimal uses the
-                    // current culture, so a comma decimal setting reads "1.31" differently.
+                    // Empty amounts are left out of the total; amounts are read with the
+                    // invariant culture, so "1.31" reads the same under any decimal setting.
                     if (!(p.CommissionAmount.Equals(String.Empty)))
                     {
-                        statementTotal += Convert.ToDecimal(p.CommissionAmount);
+                        statementTotal += Convert.ToDecimal(p.CommissionAmount, CultureInfo.InvariantCulture);
                     }
 
                     statement.Items.Add(statementItem);
