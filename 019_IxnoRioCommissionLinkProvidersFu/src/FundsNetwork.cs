@@ -69,9 +69,9 @@ namespace IxnoRio.CommissionLink.Providers.FundsNetwork
 								// Example: DateGenerated "A/B" and TimeGenerated "C:D" give
 								// "FNA/BTC:D", which the two Replace calls reduce to "FNABTCD".
 								source.UniqueFileIdentifier = "FN" + source.DateGenerated + "T" + source.TimeGenerated;
+								source.UniqueFileIdentifier = source.UniqueFileIdentifier.Replace("/", String.Empty);
+								source.UniqueFileIdentifier = source.UniqueFileIdentifier.Replace(":", String.Empty);
 							}
-							source.UniqueFileIdentifier = source.UniqueFileIdentifier.Replace("/", String.Empty);
-							source.UniqueFileIdentifier = source.UniqueFileIdentifier.Replace(":", String.Empty);
 						}
 						// A missing date leaves the identifier empty, and the whole file is
 						// rejected before any statement is built.
@@ -389,10 +389,9 @@ namespace IxnoRio.CommissionLink.Providers.FundsNetwork
 				SourceFileKey = source.UniqueFileIdentifier
 			};
 
-			// One statement is created per row, and each one converts the whole source. Every
-			// entry in the array therefore carries all rows as items, and all of them share one
-			// SourceFile.
-			int quantity = source.Statements.Count;
+			// One statement is created when the file has rows, and it carries all rows as items
+			// and uses the SourceFile built above.
+			int quantity = source.Statements.Count > 0 ? 1 : 0;
 			this._statements = new StatementCore[quantity];
 			for (int cou = 0; cou < quantity; cou++)
 			{
