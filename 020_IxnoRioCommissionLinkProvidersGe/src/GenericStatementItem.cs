@@ -36,6 +36,10 @@ namespace IxnoRio.CommissionLink.Providers.Generic
         {
 
             // Empty or null text converts to zero; other text is read with the current culture.
+            if (string.IsNullOrEmpty(CommissionAmount))
+            {
+                return 0m;
+            }
             return Convert.ToDecimal(CommissionAmount);
 
         }
