@@ -205,13 +205,17 @@ namespace IxnoRio.CommissionLink.Providers.InPartnership
 
         private string RemoveReplacementCharactersFromCurrency(string amountValue)
         {
-            string result = null;
+            string result = amountValue;
+            if (string.IsNullOrEmpty(amountValue))
+            {
+                return amountValue;
+            }
             char[] charArr = amountValue.ToCharArray();
             if (charArr[0].Equals('\uFFFD'))
             {
                 result = amountValue.Substring(1);
             }
-            if (charArr[0].Equals('-') && charArr[1].Equals('\uFFFD'))
+            if (charArr.Length > 1 && charArr[0].Equals('-') && charArr[1].Equals('\uFFFD'))
             {
                 result = amountValue.Substring(2);
                 result = "-" + result;
