@@ -46,9 +46,9 @@ namespace IxnoRio.CommissionLink.Providers.Investec
 
 			_source.UniqueOriginalReference = GetOriginalReference(candidateUniqueOriginalReference);
 			_source.ProviderName = ProviderName;
-			// Takes the first ten characters of today's date in the current culture, so the result
-			// depends on the machine's date format.
-			_source.StatementDate = DateTime.Today.ToString(CultureInfo.CurrentCulture).Substring(0, 10);
+			// Today's date as dd/MM/yyyy, a form that CommonUtil.GetDateTime reads the same under
+			// any machine date format.
+			_source.StatementDate = DateTime.Today.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
 
 			if (string.IsNullOrEmpty (_source.UniqueOriginalReference))
 				throw new ApplicationException ("Source File Unique Original Reference is not Specified.");
