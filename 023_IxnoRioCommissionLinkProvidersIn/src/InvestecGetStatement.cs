@@ -126,8 +126,10 @@ namespace IxnoRio.CommissionLink.Providers.Investec
 			}
 
 			StatementXmlText = CCC.Util.Serialize(_DDD_statements[0]);
-			// Serialises only the first item as a sample; a file with no rows throws here.
-			StatementItemXmlText = CCC.Util.Serialize(_DDD_statements[0].Items[0]);
+			// Serialises only the first item as a sample; a file with no rows leaves this empty.
+			StatementItemXmlText = _DDD_statements[0].Items.Count > 0
+				? CCC.Util.Serialize(_DDD_statements[0].Items[0])
+				: string.Empty;
 		}
 
 		private string GetSourceFileXsltText()
