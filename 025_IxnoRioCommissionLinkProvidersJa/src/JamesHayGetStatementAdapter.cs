@@ -25,6 +25,8 @@ namespace IxnoRio.CommissionLink.Providers.JamesHay
 			// Uses the constructor without a startup path, which is enough because test mode never
 			// reads the stylesheets.
 			JamesHayGetStatement aJamesHay = new JamesHayGetStatement(fullFilePath) as JamesHayGetStatement;
+			aJamesHay.IsSecure = IsSecure;
+			aJamesHay.TextFromSecureFile = TextFromSecureFile;
 			// This IS_TEST is the true constant declared in this class.
 			aJamesHay.Execute(IS_TEST);
 
