@@ -74,12 +74,12 @@ namespace IxnoRio.CommissionLink.Providers.NoviaFinancial
         }
 
         /// <summary>
-        /// Requires dd/MM/yyyy HH:mm:ss; a value in the file's own form, e.g. 2015-10-02T13:33:00,
-        /// does not match this pattern and throws FormatException.
+        /// Accepts dd/MM/yyyy HH:mm:ss or the file's own form, e.g. 2015-10-02T13:33:00;
+        /// any other form throws FormatException.
         /// </summary>
         public override DateTime GetStatementItemDate()
         {
-            return DateTime.ParseExact(CommissionTransactionDate, "dd/MM/yyyy HH:mm:ss", new System.Globalization.DateTimeFormatInfo());
+            return DateTime.ParseExact(CommissionTransactionDate, new[] { "dd/MM/yyyy HH:mm:ss", "yyyy-MM-dd'T'HH:mm:ss" }, new System.Globalization.DateTimeFormatInfo(), System.Globalization.DateTimeStyles.None);
         }
 
         public override string DisplayClientName
