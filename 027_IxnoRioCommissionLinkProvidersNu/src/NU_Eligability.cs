@@ -72,9 +72,9 @@ namespace IxnoRio.CommissionLink.Providers.NucleusFinancial
 
             _source.ProviderName = providerName;
             // The statement date is the load day, not a date taken from the file, and is written
-            // in the current culture's format; the statement conversion parses it back as
-            // "dd/MM/yyyy HH:mm:ss", so the two formats must match.
-            _source.SourceDate = DateTime.Today.ToString();
+            // as "dd/MM/yyyy HH:mm:ss" in the invariant culture; the statement conversion parses it
+            // back with that format, so the two formats must match.
+            _source.SourceDate = DateTime.Today.ToString("dd/MM/yyyy HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture);
 
             using (var reader = new IxnoRio.Library.Csv.CsvReader(stringReader, false))
             {
