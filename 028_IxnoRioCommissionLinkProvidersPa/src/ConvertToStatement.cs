@@ -69,9 +69,9 @@ namespace IxnoRio.CommissionLink.Providers.Parmenion
                 statementItem.AdviserCode = sourceItem.AdviserCode;
                 statementItem.CommissionDetails = sourceItem.CommissionDetails;
 
-                // Convert.ToDecimal uses the current culture. An amount that is not a number, such
-                // as "12,50" under a dot-decimal culture, throws and stops the whole statement.
-                statementTotal += System.Convert.ToDecimal(statementItem.PaymentAmount);
+                // Convert.ToDecimal uses the invariant culture, to match the dot decimals in the CSV.
+                // An amount that is not a number throws and stops the whole statement.
+                statementTotal += System.Convert.ToDecimal(statementItem.PaymentAmount, System.Globalization.CultureInfo.InvariantCulture);
             }
 
             statement.StatementTotal = statementTotal;
