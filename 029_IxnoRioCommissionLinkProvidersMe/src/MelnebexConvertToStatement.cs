@@ -68,11 +68,11 @@ namespace IxnoRio.CommissionLink.Providers.Melnebex
         statementItem.AdviserFsaNumber = sourceItem.AdviserFsaNumber;
         statementItem.AdviserName = sourceItem.AdviserName;
         statementItem.AdviserPostcode = sourceItem.AdviserPostcode;
-        // A blank payment date becomes today's date in the current culture; GetStatementItemDate
-        // later needs the form dd/MM/yyyy HH:mm:ss.
+        // A blank payment date becomes today's date in the form dd/MM/yyyy HH:mm:ss, which
+        // GetStatementItemDate later needs.
         statementItem.PaymentDate = !string.IsNullOrWhiteSpace(sourceItem.PaymentDate)
                                       ? sourceItem.PaymentDate.Trim()
-                                      : DateTime.Today.ToString(CultureInfo.CurrentCulture);
+                                      : DateTime.Today.ToString("dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture);
         statementItem.CommissionType = sourceItem.CommissionType;
         if (!string.IsNullOrEmpty(sourceItem.Amount))
         {
