@@ -31,12 +31,16 @@ namespace IxnoRio.CommissionLink.Providers.Skandia
 		public SkandiaStatementItem( SkandiaStatement statement ) : base( statement ){}
 
 		/// <summary>
-		/// Throws when Commission is empty or not a number, though the statement total skips empty
-		/// values.
+		/// Returns zero when Commission is empty, as the statement total skips empty values; throws
+		/// when it is not a number.
 		/// </summary>
 		public override decimal GetAmount()
 		{
-			return Convert.ToDecimal( this.Commission );
+			if ( string.IsNullOrEmpty( this.Commission ) )
+			{
+				return 0m;
+			}
+			return Convert.ToDecimal( this.Commission , CultureInfo.InvariantCulture );
 		}
 
 		/// <summary>
