@@ -362,21 +362,19 @@ namespace IxnoRio.CommissionLink.Providers.Tenet
                 // Check PostedDate 
                 if (!string.IsNullOrEmpty(srcStatement.PostedDate) && !srcStatement.PostedDate.Equals("-"))
                 {
-                    // Only a whitespace-only value reaches this branch. Other values are cut to
-                    // their first 10 characters, so a value shorter than 10 throws
-                    // ArgumentOutOfRangeException.
+                    // Only a whitespace-only value reaches this branch. Other values longer than
+                    // 10 characters are cut to their first 10; shorter values are kept as they are.
                     if (srcStatement.PostedDate.Trim().Equals(string.Empty))
-                        dstStatementItem.PostedDate = DateTime.Today.ToString().Substring(0, 10);
+                        dstStatementItem.PostedDate = DateTime.Today.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
                     else
-                        dstStatementItem.PostedDate = srcStatement.PostedDate.Substring(0, 10);
+                        dstStatementItem.PostedDate = srcStatement.PostedDate.Length > 10 ? srcStatement.PostedDate.Substring(0, 10) : srcStatement.PostedDate;
 
                 }
                 else
                 {
-                    // Init rows always arrive here because their PostedDate is "-". The text of
-                    // today's date follows the current culture and is cut to 10 characters, while
-                    // GetStatementItemDate expects "dd/MM/yyyy".
-                    dstStatementItem.PostedDate = DateTime.Today.ToString().Substring(0, 10);
+                    // Init rows always arrive here because their PostedDate is "-". Today's date
+                    // is written as "dd/MM/yyyy", the format GetStatementItemDate expects.
+                    dstStatementItem.PostedDate = DateTime.Today.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
                 }
 
                 dstStatementItem.ItemNumber = srcStatement.ItemNumber;
@@ -406,8 +404,8 @@ namespace IxnoRio.CommissionLink.Providers.Tenet
                         {
                             // The total is added before the item is assigned, so an unparseable
                             // amount adds nothing and the item is stored as "0". A value like
-                            // "12.50" adds 12.50, parsed with the current culture.
-                            statementTotal += Convert.ToDecimal(srcStatement.NetPayment_Transaction.Trim());
+                            // "12.50" adds 12.50, parsed with the invariant culture.
+                            statementTotal += Convert.ToDecimal(srcStatement.NetPayment_Transaction.Trim(), CultureInfo.InvariantCulture);
                             dstStatementItem.NetPayment_Transaction = srcStatement.NetPayment_Transaction.Trim();
                         }
                         catch (FormatException exp)
