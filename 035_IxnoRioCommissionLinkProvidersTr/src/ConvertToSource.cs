@@ -33,12 +33,12 @@ namespace IxnoRio.CommissionLink.Providers.Transact
 					// columns.
 					if (!string.IsNullOrEmpty(row[0]))
 					{
-						// The sort key joins AccountReference, PortfolioNumber, Category and
+						// The sort key joins AccountReference, Category, PortfolioNumber and
 						// ExtraInfo so rows for the same account and category sit next to each
 						// other, which GetSource relies on to merge them. The running row count at
 						// the end keeps keys distinct, since SortedList.Add throws on a duplicate
 						// key.
-						string key = row[3] + row[1] + row[7] + row[8] + count;
+						string key = row[3] + row[7] + row[1] + row[8] + count;
 						Source.StatementItem statementItem = new Source.StatementItem();
 						statementItem.InvestorName = row[0];
 						statementItem.PortfolioNumber = row[1];
