@@ -163,8 +163,8 @@ namespace IxnoRio.Common.GeneralSystems.FilterStructures
         /// </summary>
         public void SetPresetShowAll()
         {
-            // This goes through ResetFilter(), so BranchWids is cleared as well.
-            ResetFilter();
+            // This goes through ResetFilter(false), so BranchWids is kept.
+            ResetFilter(false);
         }
 
 
