@@ -473,9 +473,9 @@ namespace IxnoRio.Common.GeneralSystems.FilterStructures
 			get
 			{
 				FilterFieldItemDateBetween ffD = this[PROP_ReceiptStatusDate] as FilterFieldItemDateBetween;
-				// The getters read FromValue.Value and ToValue.Value, so an empty end of the range
-				// throws instead of falling back to the min or max date.
-				if (ffD != null)
+				// The getters check FromValue and ToValue, so an empty end of the range falls back
+				// to the min or max date.
+				if (ffD != null && ffD.Value.FromValue.HasValue)
 				{
 					return ffD.Value.FromValue.Value;
 				}
@@ -497,7 +497,7 @@ namespace IxnoRio.Common.GeneralSystems.FilterStructures
 			get
 			{
 				FilterFieldItemDateBetween ffD = this[PROP_ReceiptStatusDate] as FilterFieldItemDateBetween;
-				if (ffD != null)
+				if (ffD != null && ffD.Value.ToValue.HasValue)
 				{
 					return ffD.Value.ToValue.Value;
 				}
