@@ -138,7 +138,7 @@ namespace IxnoRio.Common.GeneralSystems.FilterStructures
         /// </summary>
         public void SetPresetShowAll()
         {
-            ResetFilter();
+            ResetFilter(false);
         }
 
         #endregion
