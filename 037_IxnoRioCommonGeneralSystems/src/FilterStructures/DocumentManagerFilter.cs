@@ -350,7 +350,7 @@ namespace IxnoRio.Common.GeneralSystems.FilterStructures
         string[] ISecurityFilterBasic.BranchWids
         {
             // The interface view splits the comma-joined branch string into an array, e.g. "a,b"
-            // gives {"a","b"}. A null branch string makes the split throw.
+            // gives {"a","b"}. A null branch string gives an empty array.
             get { return SplitString(); }
             // Joins the array back with commas so both views share the same stored value;
             // string.Join throws on a null array.
@@ -358,7 +358,8 @@ namespace IxnoRio.Common.GeneralSystems.FilterStructures
         }
         private string[] SplitString()
         {
-            return BranchWids.Split(',');
+            string branchWids = BranchWids;
+            return branchWids == null ? new string[0] : branchWids.Split(',');
         }
         #endregion
     }
