@@ -1348,6 +1348,14 @@ WHERE     (tblPolicyExpectedSchedule800a.t800aPaymentCodeWID IN (@@@@))";
             #endregion
 
             #region public methods
+            public override void ClearValue()
+            {
+                if (OptionCanClear)
+                {
+                    Value = false;
+                }
+            }
+
             public override bool HasValue()
             {
                 return true;
