@@ -53,7 +53,7 @@ namespace IxnoRio.Common.GeneralSystems.FilterStructures
             // Client - contains the name of the client (displayText) and the wid
             ct = this.AddItem(new FilterFieldItemTextButton(PROP_ClientWid, "Client Name", FilterFieldItemTextButton.ButtonOption.CBSingle));
             // This button clears its dependency that way the button is aware of the current value
-            ((FilterFieldItemTextButton)ct).RelatedItemsChildren = new string[] { PROP_CprWid };
+            ((FilterFieldItemTextButton)ct).RelatedItemsChildren = new string[] { PROP_PolicyCprWid };
             ct.SqlTableName = mainCommonPolicyTableName;
 
             // Client - This is the hidden field we use to hold the policy selection
