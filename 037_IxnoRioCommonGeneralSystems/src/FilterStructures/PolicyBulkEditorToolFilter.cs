@@ -266,11 +266,13 @@ namespace IxnoRio.Common.GeneralSystems.FilterStructures
         }
 
         /// <summary>
-        /// Throws when no branch is set, because BranchWids is then null. An empty string gives one
-        /// empty element.
+        /// Returns an empty array when no branch is set, because BranchWids is then null. An empty
+        /// string gives one empty element.
         /// </summary>
         private string[] SplitString()
         {
+            if (this.BranchWids == null)
+            { return new string[0]; }
             return this.BranchWids.Split(new Char[] { ',' });
         }
 
