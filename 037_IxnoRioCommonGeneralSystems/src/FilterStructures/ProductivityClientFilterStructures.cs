@@ -273,7 +273,7 @@ namespace IxnoRio.Common.GeneralSystems.FilterStructures
             // Manager can select branch 
             FilterFieldItemAbs lTmpItem = AddItem(new FilterFieldItemCheckedComboList(LookupListsAvailable.LookupLists.Branch, PROP_BranchWids, "Branch"));
 
-            lTmpItem.BasicOperator = FilterFieldItemAbs.SimpleOperator.Equals;
+            lTmpItem.BasicOperator = FilterFieldItemAbs.SimpleOperator.In;
             lTmpItem.SqlFieldName = PROP_BranchWids;
             lTmpItem.SqlTableName = "tblCB_Common812a";
            
