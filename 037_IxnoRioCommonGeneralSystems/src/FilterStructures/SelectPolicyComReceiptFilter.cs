@@ -17,8 +17,7 @@ namespace IxnoRio.Common.GeneralSystems.FilterStructures
 		public SelectPolicyComReceiptFilter()
 		{
 			// Starts empty rather than null so BranchWidsQueryInFormat can call ToArray straight
-			// away. ResetFilter(true) sets this back to null, so after a full reset that call
-			// throws until a new list is assigned.
+			// away. ResetFilter(true) sets this back to an empty list as well.
 			BranchWids = new List<string>();
 		}
 
@@ -158,9 +157,9 @@ namespace IxnoRio.Common.GeneralSystems.FilterStructures
 
 			if (clearSecure)
 			{
-				// This is null, not an empty list, so BranchWidsQueryInFormat fails after a full
-				// reset until BranchWids is assigned again.
-				this.BranchWids = null;
+				// This is an empty list, not null, so BranchWidsQueryInFormat still works after a
+				// full reset.
+				this.BranchWids = new List<string>();
 				this.ConsultantSecondaryClients = false;
 				this.ConsultantWid = null;
 			}
