@@ -272,6 +272,11 @@ namespace IxnoRio.SolneRix.MockDomainObjects
 				newRow.aaPK_Wid = newData.GenerateKey();
 				newRow.aaClientReferenceWid = newClientWid;
 				newData.CopyRow(columns, sourceRow, newRow);
+				if (swapClients)
+				{
+					newRow[ColumnNames.AmountSelf] = sourceRow[ColumnNames.AmountPartner];
+					newRow[ColumnNames.AmountPartner] = sourceRow[ColumnNames.AmountSelf];
+				}
 				newData.AddTypedDataRow(newRow);
 			}
 
