@@ -158,7 +158,7 @@ namespace IxnoRio.SolneRix.MockDomainObjects {
 
             string[] copyColumns = new string[] {"Wid", "ClientReferenceWid", "WhoWid"};
 
-            for (int i = 0; i < sourceTable.Rows.Count; i++)
+            for (int i = 0; i < sourceTable.DefaultView.Count && i < destTable.DefaultView.Count; i++)
             {
                 BankTaxRetirementTypedDataTable.TypedDataRow sourceRow;
                 BankTaxRetirementTypedDataTable.TypedDataRow destRow;
