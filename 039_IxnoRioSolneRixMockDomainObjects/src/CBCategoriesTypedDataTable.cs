@@ -250,10 +250,10 @@ namespace IxnoRio.SolneRix.MockDomainObjects {
             // it, including the else branch.
             if (!swapClients)
                 skipColumns = new string[] { ColumnNames.PK_Wid, ColumnNames.ClientReferenceWid,
-                                            ColumnNames.CBCommonWid};
+                                            ColumnNames.CBCommonWid, ColumnNames.CreatedDate, ColumnNames.LastModifiedDate};
             else
                 skipColumns = new string[] { ColumnNames.PK_Wid, ColumnNames.ClientReferenceWid,
-                                            ColumnNames.CBCommonWid, ColumnNames.WhoWid};
+                                            ColumnNames.CBCommonWid, ColumnNames.WhoWid, ColumnNames.CreatedDate, ColumnNames.LastModifiedDate};
 
             // A source row whose WhoWid is DBNull makes the aaWhoWid read below throw
             // StrongTypingException, which ends the whole copy.
