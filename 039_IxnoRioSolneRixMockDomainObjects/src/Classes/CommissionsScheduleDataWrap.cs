@@ -246,9 +246,8 @@ namespace IxnoRio.SolneRix.MockDomainObjects.Classes
                 errorStr = string.IsNullOrEmpty(this.CprPolicyWid) ? "Policy" : "";
                 this.SetColumnError("CprPolicyWid", errorStr);
 
-                // When commission import is off, the provider, network and practice errors are not
-                // reset, so errors from an earlier check stay until ClearAll or a check with the
-                // option turned off.
+                // When commission import is off, the provider, network and practice errors are
+                // cleared, since those fields are not required then.
                 if (!this.OptionIgnoreCommissionsInfoForImport)
                 {
                     errorStr = string.IsNullOrEmpty(this.CprPolicyProviderWid) ? "Provider" : "";
@@ -259,6 +258,12 @@ namespace IxnoRio.SolneRix.MockDomainObjects.Classes
 
                     errorStr = string.IsNullOrEmpty(this.CommissionPracticeWid) ? "Practice" : "";
                     this.SetColumnError("CommissionPracticeWid", errorStr);
+                }
+                else
+                {
+                    this.SetColumnError("CprPolicyProviderWid", "");
+                    this.SetColumnError("CommissionNetworkWid", "");
+                    this.SetColumnError("CommissionPracticeWid", "");
                 }
             }
 
@@ -713,8 +718,9 @@ namespace IxnoRio.SolneRix.MockDomainObjects.Classes
 
             public EarnerData Copy()
             {
-                // EarnerOptionValue is not copied, so a copy always has zero for it.
+                // Every stored field, including EarnerOptionValue, is copied.
                 EarnerData item = new EarnerData();
+                item.EarnerOptionValue = this.EarnerOptionValue;
                 item.EarnerAmount = this.EarnerAmount;
                 item.EarnerName = this.EarnerName;
                 item.EarnerPercent = this.EarnerPercent;
