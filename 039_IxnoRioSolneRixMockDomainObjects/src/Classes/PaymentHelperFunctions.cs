@@ -779,9 +779,6 @@ namespace IxnoRio.SolneRix.MockDomainObjects.Classes
                     effectiveEndDate = AddIntervalToDate(effectiveEndDate, frequencyWid, -1);
                 if (effectiveEndDate > paymentPeriodEndDate)
                     effectiveEndDate = AddIntervalToDate(effectiveEndDate, frequencyWid, -1);
-                // The second day removed shifts the end before the boundary, so the later
-                // inclusive count does not include the interval finishing exactly on it.
-                effectiveEndDate = effectiveEndDate.AddDays(-1);
                 
                 // catch any of the cases where the filter range is not part of the effecttive range
                 if (effectiveStartDate > effectiveEndDate)
