@@ -73,7 +73,7 @@ namespace IxnoRio.SolneRix.MockDomainObjects.Classes
             //build from error hashtable
             foreach (string key in this._myErrors.Keys)
             {
-                string error = this._myErrors[key].ToString();
+                string error = (string)this._myErrors[key];
                 if (!string.IsNullOrEmpty(error))
                 {
                     this._errorList = this._errorList + error + ", ";
@@ -142,7 +142,7 @@ namespace IxnoRio.SolneRix.MockDomainObjects.Classes
             {
                 if (this._myErrors.ContainsKey(columnName))
                 {
-                    return this._myErrors[columnName].ToString();
+                    return (string)this._myErrors[columnName] ?? "";
                 }
                 else
                 {
