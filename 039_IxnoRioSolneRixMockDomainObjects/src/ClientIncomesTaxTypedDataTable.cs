@@ -320,9 +320,8 @@ namespace IxnoRio.SolneRix.MockDomainObjects
             // list from the figures.
             string[] primaryClientOnlyColumns = { ColumnNames.PK_Wid, ColumnNames.ClientReferenceWid, ColumnNames.WhoWid_RO };
 
-            // The loop counts source rows but indexes both views, which relies on the Rows count
-            // matching the number of rows the view shows.
-            for (int n = 0; n < sourceTable.Rows.Count; ++n)
+            // The loop counts the rows the source view shows and indexes both views by that count.
+            for (int n = 0; n < sourceTable.DefaultView.Count; ++n)
             {
                 TypedDataRow sourceRow = (TypedDataRow)sourceTable.DefaultView[n].Row;
                 TypedDataRow destRow = (TypedDataRow)destTable.DefaultView[n].Row;
