@@ -204,10 +204,10 @@ namespace IxnoRio.SolneRix.MockDomainObjects
             // There may be periods on either side of the Earner Range that are covered by weighting/start/end
             // but for which we do not need create earner periods (if this range is for only one earner)
             bool createEarnerPeriod = true;
-            // Rows are matched by LinkedRangeWid, not by earner range, so any existing row for the
-            // linked range switches the whole loop to updating. Updated rows keep their Wid,
+            // Rows are matched by TargetEarnerRangeWid, so any existing row for this earner
+            // range switches the whole loop to updating. Updated rows keep their Wid,
             // TargetEarnerRangeWid and RangePeriodWid, and only Amount is rewritten.
-            DataRow[] findExistingRows = earnerPeriodTable.Select("LinkedRangeWid='" + earnerRangeRow.aaLinkedRangeWid + "'");
+            DataRow[] findExistingRows = earnerPeriodTable.Select("TargetEarnerRangeWid='" + earnerRangeRow.aaPK_Wid + "'");
             if (null != findExistingRows && findExistingRows.Length != 0)
             {
                 createEarnerPeriod = false;
@@ -232,7 +232,7 @@ namespace IxnoRio.SolneRix.MockDomainObjects
                 else
                 {
                     // We are updating existing Earner Period rows of the Earner Range (with two TargetEarnerRows, the first might be shorter than the second)
-                    string findString = "LinkedRangeWid='" + earnerRangeRow.aaLinkedRangeWid + "' AND PeriodId=" + currPeriodOrdinal;
+                    string findString = "TargetEarnerRangeWid='" + earnerRangeRow.aaPK_Wid + "' AND PeriodId=" + currPeriodOrdinal;
                     // The lookup uses the loop ordinal, not periodRow.aaPeriodId, so existing rows
                     // must be numbered 1, 2, 3 in view order. If none matches, indexing the empty
                     // result throws IndexOutOfRangeException.
@@ -318,9 +318,9 @@ namespace IxnoRio.SolneRix.MockDomainObjects
             string selectEarnerPeriodString = "TargetEarnerRangeWid='" + targetEarnerWid + "'";
 
             // The comparison is exact on decimals, so even a one-unit gap is reported. With no
-            // period rows for the range, Compute returns DBNull and Convert.ToDecimal throws
-            // InvalidCastException.
-            if (Convert.ToDecimal(dtEarnerPeriodTable.Compute("SUM(Amount)", selectEarnerPeriodString)) != rangeTotalAmount)
+            // period rows for the range, Compute returns DBNull and the mismatch is reported.
+            object periodAmountSum = dtEarnerPeriodTable.Compute("SUM(Amount)", selectEarnerPeriodString);
+            if (DBNull.Value == periodAmountSum || Convert.ToDecimal(periodAmountSum) != rangeTotalAmount)
             {
                 rowEarnerRange.RowError = "The Earner Range Total does not match the sum of the Earner Period amounts.";
             }
