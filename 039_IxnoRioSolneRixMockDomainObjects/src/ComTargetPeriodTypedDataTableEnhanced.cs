@@ -151,10 +151,11 @@ namespace IxnoRio.SolneRix.MockDomainObjects {
             string strFilter = "ParentRangeWid='" + EscapeFilterValue(myRangeRow.aaPK_Wid) + "'";
             string strSort = "PeriodId";
             DataView dvDefWeight = new DataView(dtResult, strFilter, strSort, DataViewRowState.CurrentRows);
-            // At least one row was added, so Count is not zero. Math.Round on decimal rounds
-            // halves to even. Three periods get 33.3, 33.3 and the rest, 33.4. Sixteen periods get
-            // 6.2 each (from 6.25), and the last gets 7.0.
-            decimal weightToAssign = Math.Round((decimal)100 / dvDefWeight.Count, defaultNumDecimalPlaces);
+            // At least one row was added, so Count is not zero. The share is rounded down, so the
+            // other rows never total more than 100. Three periods get 33.3, 33.3 and the rest, 33.4.
+            // Sixteen periods get 6.2 each (from 6.25), and the last gets 7.0.
+            decimal weightScale = (decimal)Math.Pow(10, defaultNumDecimalPlaces);
+            decimal weightToAssign = Math.Floor((decimal)100 / dvDefWeight.Count * weightScale) / weightScale;
             decimal allocatedWeightSoFar;
             allocatedWeightSoFar = 0;
             for (int i = 0; i < dvDefWeight.Count; i++) {
@@ -164,8 +165,8 @@ namespace IxnoRio.SolneRix.MockDomainObjects {
                     allocatedWeightSoFar += weightToAssign;
                 } else { // the last row
                     // The last row takes the remainder so the total is exactly 100. The rounding
-                    // error grows with the count: 150 periods get 0.7 each, and the last gets
-                    // −4.3.
+                    // error grows with the count: 150 periods get 0.6 each, and the last gets
+                    // 10.6.
                     rowTemp.aaDefaultWeight = (decimal)100 - allocatedWeightSoFar;
                 }
             }
@@ -181,8 +182,12 @@ namespace IxnoRio.SolneRix.MockDomainObjects {
             string strSort = "PeriodId";
             DataView dvPeriod = new DataView(dtPeriodTable, strFilter, strSort, DataViewRowState.CurrentRows);
             ComTargetPeriodTypedDataTable.TypedDataRow rowTemp;
-            for (int i = 0; i < dvPeriod.Count; i++) {
-                rowTemp = dvPeriod[i].Row as ComTargetPeriodTypedDataTable.TypedDataRow;
+            DataRow[] periodRows = new DataRow[dvPeriod.Count];
+            for (int i = 0; i < periodRows.Length; i++) {
+                periodRows[i] = dvPeriod[i].Row;
+            }
+            for (int i = 0; i < periodRows.Length; i++) {
+                rowTemp = periodRows[i] as ComTargetPeriodTypedDataTable.TypedDataRow;
                 rowTemp.aaPeriodId = i + 1;
                 rowTemp.EndEdit();
             }
