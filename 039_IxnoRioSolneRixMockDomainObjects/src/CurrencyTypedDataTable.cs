@@ -326,7 +326,7 @@ namespace IxnoRio.SolneRix.MockDomainObjects {
 			// _table.FinstatCode
             r = new BrokenRule();
             r.RuleName = CurrencyTypedDataTable.ColumnNames.FinstatCode;
-            r.ColumnName = CurrencyTypedDataTable.ColumnNames.ISOCode;
+            r.ColumnName = CurrencyTypedDataTable.ColumnNames.FinstatCode;
             chkBool = BrokenRule.CheckRuleLength(r, row, r.ColumnName, 3, true);
             list.Add(r, chkBool);
 
