@@ -1014,7 +1014,7 @@ namespace IxnoRio.SolneRix.MockDomainObjects {
                 // permanently skipped. The message is kept on the row's RowError. Whatever failed
                 // in UpdatePartyValue or UpdateDateValues reaches callers as ApplicationException,
                 // with the original as InnerException. For example, the
-                // ArgumentOutOfRangeException from a negative span in calculateNonAllDayDates
+                // InvalidCastException from a DBNull AllDay in UpdateDateValues
                 // arrives this way.
                 throw new ApplicationException(ex.Message, ex);
             }
@@ -1208,12 +1208,12 @@ namespace IxnoRio.SolneRix.MockDomainObjects {
                     // Duration.
                     noOfDays = period.Days;
                     // Every TimeSpan component carries the span's sign. If end is before start and
-                    // the span has a non-zero hour or minute part, Hours or Minutes is negative
-                    // and this constructor throws ArgumentOutOfRangeException. A span of exactly
-                    // minus one day gives NoOfDays -1 and Duration 1900-01-01 00:00 instead. This
+                    // the span has a non-zero hour or minute part, Hours or Minutes is negative,
+                    // so their magnitudes are used here and only NoOfDays keeps the sign. A span of exactly
+                    // minus one day gives NoOfDays -1 and Duration 1900-01-01 00:00. This
                     // runs on every qualifying Add or Change whether or not ValidateRow has been
                     // called.
-                    duration = new DateTime(1900, 1, 1, period.Hours, period.Minutes, 0);
+                    duration = new DateTime(1900, 1, 1, Math.Abs(period.Hours), Math.Abs(period.Minutes), 0);
                 }
             }
 
