@@ -104,6 +104,13 @@ namespace IxnoRio.SolneRix.MockDomainObjects {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override global::System.Data.DataTable Clone() {
+            DocumentManagerTypedDataTableEnhanced cln = ((DocumentManagerTypedDataTableEnhanced)(base.Clone()));
+            cln.InitVars();
+            return cln;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitClass() {
             // The column name, not the member name, is what InitVars and ColumnNames refer to
             // later.
