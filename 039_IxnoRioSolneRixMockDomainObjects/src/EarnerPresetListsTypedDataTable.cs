@@ -55,7 +55,7 @@ namespace IxnoRio.SolneRix.MockDomainObjects
 
 			brokenRule = new IxnoRio.Library.MockDomainObject.BrokenRule();
 			brokenRule.RuleName = "XMLContent";
-			brokenRule.ColumnName = ColumnNames.ModeId;
+			brokenRule.ColumnName = ColumnNames.XMLContent;
 			brokenRule.CaptionColumnName = "List of Earners";
 			check = IxnoRio.Library.MockDomainObject.BrokenRule.CheckIsRequired(brokenRule, ColumnNames.XMLContent, row);
 			retval.Add(brokenRule, check);
