@@ -427,6 +427,9 @@ namespace IxnoRio.SolneRix.MockDomainObjects {
                 row.aaCurrencyValue = (double)currencyValue;
                 row.EndEdit();
             }
+            else if (row.IsaaCurrencyValueNull() == false) {
+                currencyValue = (decimal)row.aaCurrencyValue;
+            }
 
             if (row.IsaaTradeAmountNull() == false) {
                 tradeAmount = (decimal)row.aaTradeAmount;
