@@ -111,6 +111,14 @@ namespace IxnoRio.SolneRix.MockDomainObjects {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override System.Data.DataTable Clone()
+        {
+            FundHistoryTypedDataTableEnhanced cln = ((FundHistoryTypedDataTableEnhanced)(base.Clone()));
+            cln.InitVars();
+            return cln;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitClass()
         {
             this.columnCalculatedValueOfTransaction = new System.Data.DataColumn("CalculatedValueOfTransaction", typeof(decimal), null, global::System.Data.MappingType.Element);
