@@ -611,7 +611,7 @@ namespace IxnoRio.SolneRix.MockDomainObjects
 			this.Columns["BasicGross"].DefaultValue=0;
 			this.Columns["BenefitGross"].DefaultValue=0;
 			// This default is worked out once, when the table is built, not for each row. A table
-			// created before 4 April keeps giving new rows the earlier tax year's Wid even after
+			// created before 6 April keeps giving new rows the earlier tax year's Wid even after
 			// the date passes.
 			this.Columns["TaxYearWid"].DefaultValue = this.GetCurrentTaxYearWID();
 
@@ -690,17 +690,17 @@ namespace IxnoRio.SolneRix.MockDomainObjects
 		//	get the Wid for the correct tax year determined by todays date
 		private string GetCurrentTaxYearWID()
 		{
-			// The tax year changes on 4 April. Any date before 4 April in the calendar year
+			// The tax year changes on 6 April. Any date before 6 April in the calendar year
 			// belongs to the tax year that began in the previous calendar year. DateTime.Today is
 			// the local date, so the boundary follows the machine's clock and time zone.
 			DateTime today = DateTime.Today;
 			int year = today.Year;
 
 			//	if we are prior to the tax year start date
-			if (today.Month < 4 || (today.Month == 4 && today.Day < 4))
+			if (today.Month < 4 || (today.Month == 4 && today.Day < 6))
 				year--;
 
-			// For example, 3 April 2024 gives year 2023 and "605_999999_000002023", while 4 April
+			// For example, 5 April 2024 gives year 2023 and "605_999999_000002023", while 6 April
 			// 2024 gives "605_999999_000002024". A four-digit year makes the Wid exactly 20
 			// characters, which is the length limit checked for TaxYearWid in ValidateRow.
 			return "605_999999_00000" + year.ToString();
