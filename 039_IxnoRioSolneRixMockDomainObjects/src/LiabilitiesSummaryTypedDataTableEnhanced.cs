@@ -135,6 +135,14 @@ namespace IxnoRio.SolneRix.MockDomainObjects
         {
             return new LiabilitiesSummaryTypedDataTableEnhanced();
         }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override DataTable Clone()
+        {
+            LiabilitiesSummaryTypedDataTableEnhanced cln = ((LiabilitiesSummaryTypedDataTableEnhanced)(base.Clone()));
+            cln.InitVars();
+            return cln;
+        }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitClass()
