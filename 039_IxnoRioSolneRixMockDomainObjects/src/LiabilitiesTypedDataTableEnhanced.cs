@@ -42,7 +42,7 @@ namespace IxnoRio.SolneRix.MockDomainObjects
 
             // The destination needs at least as many rows as the source, since both views share
             // index i.
-            for (int i = 0; i < sourceData.Rows.Count; i++)
+            for (int i = 0; i < sourceData.DefaultView.Count; i++)
             {
                 var sourceRow = ((TypedDataRow) sourceData.DefaultView[i].Row);
                 var destinationRow = ((TypedDataRow) destinationData.DefaultView[i].Row);
