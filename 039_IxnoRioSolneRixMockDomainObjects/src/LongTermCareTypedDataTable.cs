@@ -452,19 +452,19 @@ namespace IxnoRio.SolneRix.MockDomainObjects {
             // pass ProposedValue is DBNull, which is not equal to string.Empty, so the nesting
             // stops after one level.
             if ((e.Column.ColumnName == ColumnNames.MinFailureBeforePayment)) {
-                if (e.ProposedValue.Equals(string.Empty)) {
+                if (string.Empty.Equals(e.ProposedValue)) {
                     e.Row[ColumnNames.MinFailureBeforePayment] = System.DBNull.Value;
                 }
             }
             
             if ((e.Column.ColumnName == ColumnNames.Conditions)) {
-                if (e.ProposedValue.Equals(string.Empty)) {
+                if (string.Empty.Equals(e.ProposedValue)) {
                     e.Row[ColumnNames.Conditions] = System.DBNull.Value;
                 }
             }
             
             if ((e.Column.ColumnName == ColumnNames.BasisOnDeath)) {
-                if (e.ProposedValue.Equals(string.Empty)) {
+                if (string.Empty.Equals(e.ProposedValue)) {
                     e.Row[ColumnNames.BasisOnDeath] = System.DBNull.Value;
                 }
             }
