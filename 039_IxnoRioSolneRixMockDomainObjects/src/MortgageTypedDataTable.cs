@@ -1276,14 +1276,14 @@ namespace IxnoRio.SolneRix.MockDomainObjects {
 		           // string in any other string column, such as MortgageDetails or TenantDetails,
 		           // is stored as an empty string. The column name is tested first, and &&
 		           // short-circuits, so ProposedValue is only read for these two columns.
-		           if (e.Column.ColumnName == "RedemptionPenalty" && e.ProposedValue.Equals(string.Empty)) {
+		           if (e.Column.ColumnName == "RedemptionPenalty" && string.Empty.Equals(e.ProposedValue)) {
 		                // This assignment raises ColumnChanged again, re-entering this method with
 		                // DBNull as the proposed value. DBNull does not equal string.Empty, so the
 		                // nested call falls straight through to the base and the re-entry stops
 		                // after one level.
 		                e.Row["RedemptionPenalty"] = System.DBNull.Value;
 		            }
-		            if (e.Column.ColumnName == "SecurityPropertyDetails" && e.ProposedValue.Equals(string.Empty)) {
+		            if (e.Column.ColumnName == "SecurityPropertyDetails" && string.Empty.Equals(e.ProposedValue)) {
 		                e.Row["SecurityPropertyDetails"] = System.DBNull.Value;
 		          }
          	
