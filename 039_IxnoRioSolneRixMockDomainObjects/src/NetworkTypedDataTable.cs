@@ -275,8 +275,8 @@ namespace IxnoRio.SolneRix.MockDomainObjects
                 {
                     // Rows are matched by Wid, not by reference, so selectedRow may come from
                     // another table with the same Wid. A row marked Deleted but not yet accepted
-                    // makes this read throw DeletedRowInaccessibleException.
-                    if (row.aaPK_Wid != selectedRow.aaPK_Wid)
+                    // is skipped, since its Wid cannot be read.
+                    if (row.RowState != DataRowState.Deleted && row.aaPK_Wid != selectedRow.aaPK_Wid)
                     {
                         // Each row is committed on its own, so row change events fire for every
                         // row touched, including rows that were already false.
