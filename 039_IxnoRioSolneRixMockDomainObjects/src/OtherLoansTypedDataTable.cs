@@ -208,6 +208,14 @@ namespace IxnoRio.SolneRix.MockDomainObjects
         }
 
         [DebuggerNonUserCode()]
+        public override DataTable Clone()
+        {
+            OtherLoansTypedDataTable cln = ((OtherLoansTypedDataTable)(base.Clone()));
+            cln.InitVars();
+            return cln;
+        }
+
+        [DebuggerNonUserCode()]
         private void InitClass()
         {
             // Names here must match InitVars and ColumnNames. The amounts are decimal, while
