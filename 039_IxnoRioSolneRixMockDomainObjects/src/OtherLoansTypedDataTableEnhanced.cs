@@ -93,6 +93,14 @@ namespace IxnoRio.SolneRix.MockDomainObjects
             var olTable = new OtherLoansTypedDataTableEnhanced();
             return olTable;
         }
+
+        [DebuggerNonUserCode()]
+        public override DataTable Clone()
+        {
+            var cln = ((OtherLoansTypedDataTableEnhanced)(base.Clone()));
+            cln.InitVars();
+            return cln;
+        }
         
         [DebuggerNonUserCode()]
         private void InitClass()
