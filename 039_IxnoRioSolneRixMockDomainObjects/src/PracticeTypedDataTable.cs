@@ -408,7 +408,7 @@ namespace IxnoRio.SolneRix.MockDomainObjects {
 				{
 					// Rows are matched by Wid, not by reference. Wid is unique and non-null, so
 					// only the row carrying the selected Wid keeps its flag.
-					if(typedRow.aaPK_Wid != selectedRow.aaPK_Wid)
+					if(typedRow.RowState != DataRowState.Deleted && typedRow.aaPK_Wid != selectedRow.aaPK_Wid)
 					{
 						// Each cleared row is edited and committed on its own before the loop
 						// moves to the next row.
