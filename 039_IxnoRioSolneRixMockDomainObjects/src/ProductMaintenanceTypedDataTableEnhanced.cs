@@ -71,6 +71,14 @@ namespace IxnoRio.SolneRix.MockDomainObjects
         }
 
         [System.Diagnostics.DebuggerNonUserCode()]
+        public override DataTable Clone()
+        {
+            ProductMaintenanceTypedDataTableEnhanced cln = ((ProductMaintenanceTypedDataTableEnhanced)(base.Clone()));
+            cln.InitVars();
+            return cln;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode()]
         private void InitClass()
         {
             this.columnIsSelected = new DataColumn("IsSelected", typeof(bool), null, System.Data.MappingType.Element);
