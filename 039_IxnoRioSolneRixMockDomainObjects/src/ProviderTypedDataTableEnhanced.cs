@@ -107,6 +107,14 @@ namespace IxnoRio.SolneRix.MockDomainObjects
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override DataTable Clone()
+        {
+            ProviderTypedDataTableEnhanced cln = ((ProviderTypedDataTableEnhanced)(base.Clone()));
+            cln.InitVars();
+            return cln;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitClass()
         {
             this.columnAddress = new global::System.Data.DataColumn("Address", typeof(string), null, global::System.Data.MappingType.Element);
