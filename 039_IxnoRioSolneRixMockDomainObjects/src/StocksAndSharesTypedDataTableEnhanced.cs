@@ -201,6 +201,13 @@ namespace IxnoRio.SolneRix.MockDomainObjects {
         protected override DataTable CreateInstance() {
             return new StocksAndSharesTypedDataTableEnhanced();
         }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override DataTable Clone() {
+            StocksAndSharesTypedDataTableEnhanced cln = ((StocksAndSharesTypedDataTableEnhanced)(base.Clone()));
+            cln.InitVars();
+            return cln;
+        }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitClass() {
