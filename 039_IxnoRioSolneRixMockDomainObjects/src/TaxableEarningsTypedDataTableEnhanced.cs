@@ -209,9 +209,9 @@ namespace IxnoRio.SolneRix.MockDomainObjects
 				dc.DefaultValue = DBNull.Value;
 				// Each amount counts only when its Is...Pensionable flag is true, otherwise it
 				// contributes 0. For example, BasicGross 30000 (pensionable) and BonusGross 5000
-				// (not pensionable) give 30000. Unlike GrossEarnings, amounts are not wrapped in
-				// ISNULL.
-				dc.Expression = "(IIF([IsBasicPensionable], [BasicGross], 0)) + (IIF([IsBonusPensionable], [BonusGross], 0)) + (IIF([IsBenefitPensionable], [BenefitGross], 0))";
+				// (not pensionable) give 30000. As in GrossEarnings, each null amount is counted
+				// as 0.
+				dc.Expression = "(IIF([IsBasicPensionable], ISNULL([BasicGross],0), 0)) + (IIF([IsBonusPensionable], ISNULL([BonusGross],0), 0)) + (IIF([IsBenefitPensionable], ISNULL([BenefitGross],0), 0))";
 				dc.ReadOnly = true;
             }
 
