@@ -213,6 +213,10 @@ namespace IxnoRio.SolneRix.MockDomainObjects.TypedDataSets {
                 //Copy ArrearsProfile
                 foreach (ArrearsProfileTypedDataTable.TypedDataRow copyArrearsProfilRows in sourceData.ArrearsProfileTypedDataTable.Rows)
                 {
+                    if (!copyArrearsRows.aaPK_Wid.Equals(copyArrearsProfilRows[sourceData.ArrearsProfileTypedDataTable.aaArrearsWid]))
+                    {
+                        continue;
+                    }
                     ArrearsProfileTypedDataTable.TypedDataRow copyArrearsProfilTypedDataRow = newData.ArrearsProfileTypedDataTable.NewTypedDataRow();
                     copyArrearsProfilTypedDataRow.aaPK_Wid = newData.ArrearsProfileTypedDataTable.GenerateKey();
                     copyArrearsProfilTypedDataRow.aaArrearsWid = newKey;
