@@ -507,12 +507,14 @@ namespace IxnoRio.SolneRix.MockDomainObjects.TypedDataSets {
             // Append "(COPY)" to the end of the surname.
             //
             int maxLength = (50 - "(COPY)".Length);
-            // Self's surname is read without a null check, unlike the partner's below.
-            if ((selfRowOut.aaSurname.Length <= maxLength)) {
-                selfRowOut.aaSurname = (selfRowOut.aaSurname + "(COPY)");
-            }
-            else {
-                selfRowOut.aaSurname = (selfRowOut.aaSurname.Substring(0, maxLength) + "(COPY)");
+            // Self's surname is read only when it is set, like the partner's below.
+            if ((selfRowOut.IsaaSurnameNull() == false)) {
+                if ((selfRowOut.aaSurname.Length <= maxLength)) {
+                    selfRowOut.aaSurname = (selfRowOut.aaSurname + "(COPY)");
+                }
+                else {
+                    selfRowOut.aaSurname = (selfRowOut.aaSurname.Substring(0, maxLength) + "(COPY)");
+                }
             }
             if ((partnerRowOut.IsaaSurnameNull() == false)) {
                 if ((partnerRowOut.aaSurname.Length <= maxLength)) {
