@@ -190,7 +190,7 @@ namespace IxnoRio.Library.Manager
 
         /// <summary>
         /// With no file, the save dialog runs first and, if it gives a name, this method recurses
-        /// with that file. With a file, the dialog handler receives it directly.
+        /// with that file. With a file, the save handlers receive it directly.
         /// </summary>
         public static void SaveAs(object source, ref FileEventArgs file)
         {
@@ -208,9 +208,9 @@ namespace IxnoRio.Library.Manager
             }
             else
             {
-                if (OnShowFileSaveDialog != null)
+                if (OnSaveFileAs != null)
                 {
-                    OnShowFileSaveDialog(source, ref file);
+                    OnSaveFileAs(source, ref file);
                 }
             }
         }
