@@ -816,27 +816,37 @@ namespace IxnoRio.Library.Manager.BulkEditing
                             _bulkManager._gridView.BeginSort();
                         }
 
-                        foreach (int rowIndex in selectedRowIndex)
+                        try
                         {
-                            // The new value is worked out before CanChange is asked. CanChange
-                            // gets the operator input rather than this per-row result, so an
-                            // override that needs the computed value has to work it out again.
-                            object newValue = _bulkManager.GetNewValue(rowIndex, columnName, operatorValue, newValueParam);
+                            List<KeyValuePair<int, object>> changes = new List<KeyValuePair<int, object>>();
 
-                            if (_bulkManager.CanChange(rowIndex, columnName, newValueParam))
+                            foreach (int rowIndex in selectedRowIndex)
+                            {
+                                // The new value is worked out before CanChange is asked. CanChange
+                                // gets the operator input rather than this per-row result, so an
+                                // override that needs the computed value has to work it out again.
+                                object newValue = _bulkManager.GetNewValue(rowIndex, columnName, operatorValue, newValueParam);
+
+                                if (_bulkManager.CanChange(rowIndex, columnName, newValueParam))
+                                { changes.Add(new KeyValuePair<int, object>(rowIndex, newValue)); }
+                            }
+
+                            foreach (KeyValuePair<int, object> change in changes)
                             {
                                 // UpdateCell swallows its own errors, so a cell that rejects the
                                 // value does not stop the other rows. This counter still goes up
                                 // for that row.
-                                UpdateCell(rowIndex, columnName, newValue);
+                                UpdateCell(change.Key, columnName, change.Value);
                                 updates++;
                             }
                         }
-
-                        if (_bulkManager._bulkSourceMode == BulkSourceMode.GridView)
+                        finally
                         {
-                            _bulkManager._gridView.EndDataUpdate();
-                            _bulkManager._gridView.EndSort();
+                            if (_bulkManager._bulkSourceMode == BulkSourceMode.GridView)
+                            {
+                                _bulkManager._gridView.EndDataUpdate();
+                                _bulkManager._gridView.EndSort();
+                            }
                         }
                     }
 
