@@ -71,8 +71,9 @@ namespace IxnoRio.Library.Manager.DataViewer
             }
 
             // Swaps the main view to the chosen child view; this needs that join name to have
-            // matched a child in UpdateChildrenViews, or the main view becomes null.
-            if (!string.IsNullOrEmpty(_dictionaryEntity.DefaultDataViewChildEntityJoinName))
+            // matched a child in UpdateChildrenViews, or the main view is left as it is.
+            if (!string.IsNullOrEmpty(_dictionaryEntity.DefaultDataViewChildEntityJoinName)
+                && _modifiedMainView != null)
             {
                 newView.GridControl.MainView = _modifiedMainView;
             }
