@@ -213,6 +213,12 @@ namespace DevExpress.XtraGrid.Views.Base
             return Group(rowHandle)?.Level ?? (_shown == null ? 0 : GroupingColumns().Count);
         }
 
+        /// <summary>The group row that holds the row; InvalidRowHandle for a row at the top level.</summary>
+        public int GetParentRowHandle(int rowHandle)
+        {
+            return _groups.FirstOrDefault(g => g.Children.Contains(rowHandle))?.Handle ?? GridControl.InvalidRowHandle;
+        }
+
         public int GetChildRowCount(int rowHandle)
         {
             return Group(rowHandle)?.Children.Count ?? 0;

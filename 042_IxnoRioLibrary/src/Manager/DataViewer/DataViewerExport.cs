@@ -206,17 +206,25 @@ namespace IxnoRio.Library.Manager.DataViewer
                             // there is nothing to write.
                             if (lastGroupRowHandle != Int32.MinValue && _view.GroupSummary.Count > 0)
                             {
-                                myLine = GetGroupSummaryFooterText(lastGroupRowHandle, deliminator, quotePart);
-                                // The check uses the current row, not the group row, so the footer
-                                // follows the selection state of the group's last row.
-                                if (!IsLineSelected(exportSelectedOnly, selectedRows, rowHandle))
+                                // Every open group at or below the next row's level is closed,
+                                // innermost first.
+                                int closeLevel = visibleRowIndex == rowCount - 1 ? 0 : _view.GetRowLevel(nextVisibleRowHandle);
+                                int footerGroupHandle = isGroupRow ? rowHandle : _view.GetParentRowHandle(rowHandle);
+                                while (_view.IsGroupRow(footerGroupHandle) && _view.GetRowLevel(footerGroupHandle) >= closeLevel)
                                 {
-                                    myLine = string.Empty;
-                                }
+                                    myLine = GetGroupSummaryFooterText(footerGroupHandle, deliminator, quotePart);
+                                    // The check uses the current row, not the group row, so the footer
+                                    // follows the selection state of the group's last row.
+                                    if (!IsLineSelected(exportSelectedOnly, selectedRows, rowHandle))
+                                    {
+                                        myLine = string.Empty;
+                                    }
 
-                                if (myLine.Length > 0)
-                                {
-                                    _sb.AppendLine(myLine);
+                                    if (myLine.Length > 0)
+                                    {
+                                        _sb.AppendLine(myLine);
+                                    }
+                                    footerGroupHandle = _view.GetParentRowHandle(footerGroupHandle);
                                 }
                             }
                         }
@@ -269,7 +277,7 @@ namespace IxnoRio.Library.Manager.DataViewer
 
             /// <summary>
             /// Builds one line from the display text of each visible column. Quotes inside values
-            /// are not doubled.
+            /// are doubled when quoting is used.
             /// </summary>
             private string GenerateDataRowLine(int rowHandle, string deliminator, string quotePart)
             {
@@ -283,6 +291,11 @@ namespace IxnoRio.Library.Manager.DataViewer
                         groupedCaption = string.Empty;
 
                         string dataFieldValueText = _view.GetRowCellDisplayText(rowHandle, column);
+
+                        if (quotePart.Length > 0)
+                        {
+                            dataFieldValueText = dataFieldValueText.Replace(QUOTES, QUOTES + QUOTES);
+                        }
 
                         groupedCaption = quotePart + dataFieldValueText + quotePart + deliminator;
                         
@@ -334,8 +347,8 @@ namespace IxnoRio.Library.Manager.DataViewer
                             if (groupSummaryItem.SummaryType != DevExpress.Data.SummaryItemType.None)
                             {
                                 // Raw value through ToString, not formatted display text. A null
-                                // value would throw here.
-                                displayText = summaryItemValue.ToString();
+                                // value gives empty text.
+                                displayText = Convert.ToString(summaryItemValue);
 
                                 hasData = true;
                             }
