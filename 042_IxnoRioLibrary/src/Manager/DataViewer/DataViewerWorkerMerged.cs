@@ -18,8 +18,7 @@ namespace IxnoRio.Library.Manager.DataViewer
     {
         private readonly GridView _existingView;
         /// <summary>
-        /// Stays 1 when the grid has no level nodes, which CreateView then uses to index
-        /// LevelTree.Nodes.
+        /// Stays 1 when the grid has no level nodes; CreateView then adds no child columns.
         /// </summary>
         private readonly int _childLevelNodeIndex = 1;
 
@@ -44,8 +43,10 @@ namespace IxnoRio.Library.Manager.DataViewer
 
                 var main = _existingView.GridControl.DataMember;
 
-                // IndexOf gives -1 when the data member names no table in the set.
+                // IndexOf gives -1 when the data member names no table in the set; the first
+                // table is used then.
                 tableNameParent = origDs.Tables.IndexOf(main);
+                if (tableNameParent < 0) tableNameParent = 0;
             }
             else if (origSource is DataTable)
             {
@@ -117,7 +118,10 @@ namespace IxnoRio.Library.Manager.DataViewer
 
 
             //get child view
-            var childView = _existingView.GridControl.LevelTree.Nodes[_childLevelNodeIndex].LevelTemplate as GridView;
+            var levelNodes = _existingView.GridControl.LevelTree.Nodes;
+            var childView = _childLevelNodeIndex < levelNodes.Count
+                ? levelNodes[_childLevelNodeIndex].LevelTemplate as GridView
+                : null;
 
             if (childView != null)
             {
