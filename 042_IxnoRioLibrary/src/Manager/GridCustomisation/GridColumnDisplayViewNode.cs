@@ -143,7 +143,7 @@ namespace IxnoRio.Library.Manager.GridCustomisation
             try
             {
                 // BeginUpdate batches grouping, column and sort changes into one repaint;
-                // EndUpdate is not reached if a step throws.
+                // EndUpdate runs in the finally block even if a step throws.
                 view.BeginUpdate();
 
                 // update grouped columns
@@ -156,13 +156,15 @@ namespace IxnoRio.Library.Manager.GridCustomisation
                 UpdateSortOrder(view);
                 // update row height
                 UpdateRowHeight(view);
-
-                view.EndUpdate();
             }
             catch (Exception exc)
             {
                 // rethrow error
                 throw exc;
+            }
+            finally
+            {
+                view.EndUpdate();
             }
         }
 
