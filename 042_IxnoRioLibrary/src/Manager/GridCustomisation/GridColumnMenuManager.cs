@@ -113,10 +113,11 @@ namespace IxnoRio.Library.Manager.GridCustomisation
                 {
                     // Copy the width option first, because UpdateGridSetting stamps the new stored
                     // node with the manager's OptionUseWidth.
-                    _displayManager.OptionUseWidth = _originalNodeData.OptionUseWidth;
+                    GridColumnDisplayViewNode nodeData = GetNodeData();
+                    _displayManager.OptionUseWidth = nodeData.OptionUseWidth;
                     // This replaces any stored entry for this view name with the current layout
                     // before the whole file is written.
-                    _displayManager.UpdateGridSetting(_originalNodeData.ViewName, _view);
+                    _displayManager.UpdateGridSetting(nodeData.ViewName, _view);
                     _displayManager.Save();
                 }
             }
@@ -136,8 +137,12 @@ namespace IxnoRio.Library.Manager.GridCustomisation
             // Check if a menu manager has been supplied at object instantiation time
             if (_displayManager != null)
             {
-                // Using a DisplayManager - ie. Supporting a layout XML file
-                _displayManager.ResetToOriginal(_originalNodeData.ViewName, _view);
+                // Using a DisplayManager - ie. Supporting a layout XML file; with no original
+                // layout there is nothing to reset to.
+                if (_originalNodeData != null)
+                {
+                    _displayManager.ResetToOriginal(_originalNodeData.ViewName, _view);
+                }
                 // ResetToOriginal drops the view's entry from the saved data, so saving here keeps
                 // the file in step and the next load shows the original layout.
                 if (_showSave)
@@ -275,6 +280,18 @@ namespace IxnoRio.Library.Manager.GridCustomisation
                 // view passed in.
                 menu.Show(hi.HitPoint);
             }
+        }
+
+        /// <summary>
+        /// Returns the stored layout, or one read from the current view (with no view name) when
+        /// none was supplied
+        /// </summary>
+        private GridColumnDisplayViewNode GetNodeData()
+        {
+            if (_originalNodeData != null) return _originalNodeData;
+            GridColumnDisplayViewNode node = new GridColumnDisplayViewNode();
+            node.CreateColumnDataFromView(_view);
+            return node;
         }
 
         /// <summary>
