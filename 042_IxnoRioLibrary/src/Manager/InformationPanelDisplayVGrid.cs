@@ -76,6 +76,7 @@ namespace IxnoRio.Library.Manager
         private void FillDisplayData(DataSet mainData)
         {
             // All values go into one row because the vertical grid shows each column as a row.
+            _displayData.Rows.Clear();
             DataRow metaDataRow = _displayData.NewRow();
             foreach (DataRow dr in mainData.Tables[0].Rows)
             {
