@@ -781,6 +781,20 @@ namespace DevExpress.XtraTreeList
         public bool ShowVertLines { get; set; } = true;
     }
 
+    public enum HitInfoType
+    {
+        None,
+        Cell,
+        Button
+    }
+
+    /// <summary>What lies under a point of a tree list: the node and whether the point is on its expand button.</summary>
+    public class TreeListHitInfo
+    {
+        public TreeListNode Node { get; internal set; }
+        public HitInfoType HitInfoType { get; internal set; }
+    }
+
     public class TreeListAppearanceCollection : BaseAppearanceCollection
     {
         public AppearanceObject Row { get; } = new AppearanceObject();
@@ -830,6 +844,14 @@ namespace DevExpress.XtraTreeList
         public TreeListNode FocusedNode => View.SelectedNode?.Tag as TreeListNode;
 
         public TreeListNode[] Selection => FocusedNode == null ? new TreeListNode[0] : new[] { FocusedNode };
+
+        public TreeListHitInfo CalcHitInfo(Point point)
+        {
+            var hit = View.HitTest(View.PointToClient(PointToScreen(point)));
+            var info = new TreeListHitInfo { Node = hit.Node?.Tag as TreeListNode };
+            if (info.Node != null) info.HitInfoType = hit.Location == TreeViewHitTestLocations.PlusMinus ? HitInfoType.Button : HitInfoType.Cell;
+            return info;
+        }
 
         internal EditorContainerHelper Helper => _helper ?? (_helper = CreateHelper());
 

@@ -61,7 +61,9 @@ namespace IxnoRio.Library.Manager.Menu
 
         private void TreeListCustom_Click(object sender, EventArgs e)
         {
-            if ((this.FocusedNode != null) && (this.FocusedNode is TreeListNodeCustom))
+            TreeListHitInfo hitInfo = this.CalcHitInfo(this.PointToClient(Control.MousePosition));
+            if ((hitInfo.Node != null) && (hitInfo.HitInfoType != HitInfoType.Button) && (hitInfo.Node == this.FocusedNode)
+                && (this.FocusedNode != null) && (this.FocusedNode is TreeListNodeCustom))
             {
                 TreeListNodeCustom c = (TreeListNodeCustom)this.Selection[0];
                 this.RunTreeClick(c);
