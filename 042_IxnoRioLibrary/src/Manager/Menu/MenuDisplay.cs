@@ -486,8 +486,8 @@ namespace IxnoRio.Library.Manager.Menu
                         myTile = new TileNavItem();
                         PopulateBasicTile(myTile, myCategoryDetail);
                         AddMenuItems(myTile, myCategoryDetail.ChildZoneScreenItems);
-                        // Sub-categories become tiles only when they have sub items. Sub items are
-                        // not checked for exclusion, and deeper categories are flattened into
+                        // Sub-categories become tiles only when they have sub items. Excluded
+                        // command sub items are skipped, and deeper categories are flattened into
                         // plain sub items.
                         if (myTile.SubItems.Count > 0)
                         {
@@ -520,6 +520,8 @@ namespace IxnoRio.Library.Manager.Menu
                 for (int i = 0; i < myMenuItems.Count; i++)
                 {
                     CoreMenuItem thisItem = myMenuItems[i];
+                    if (!(thisItem is CategoryMenuItem) && _myPrimaryMenu != null && _myPrimaryMenu.IsItemExcluded(thisItem.Key))
+                        continue;
                     TileNavSubItem mySubItem = new TileNavSubItem();
                     PopulateBasicTile(mySubItem, thisItem);
                     CommandMenuItem myCommandItem = thisItem as CommandMenuItem;
@@ -721,16 +723,17 @@ namespace IxnoRio.Library.Manager.Menu
                     ExtendedBarButtonItem barItemFinal = new ExtendedBarButtonItem(_rootBarManager);
                     barItemFinal.Caption = myScreenItem.Caption;
                     barItemFinal.ScreenItem = myScreenItem;
-                    // With no ToolTip, the hint comes from the command description; this cast
-                    // assumes the entry is a CommandMenuItem whose command is a Command, and
-                    // otherwise it throws.
+                    // With no ToolTip, the hint comes from the command description when the entry
+                    // is a CommandMenuItem whose command is a Command; otherwise there is no hint.
                     if (myScreenItem.ToolTip != null)
                     {
                         barItemFinal.Hint = myScreenItem.ToolTip;
                     }
                     else
                     {
-                        string hintText = ((Command)(((CommandMenuItem)myScreenItem).ItemCommand)).Description;
+                        CommandMenuItem myCommandItem = myScreenItem as CommandMenuItem;
+                        Command myCommand = myCommandItem != null ? myCommandItem.ItemCommand as Command : null;
+                        string hintText = myCommand != null ? myCommand.Description : null;
                         barItemFinal.Hint = hintText;
                     }
                     // Image order is: explicit image, then an index into the manager's images,
@@ -1168,7 +1171,8 @@ namespace IxnoRio.Library.Manager.Menu
                 }
                 else
                 {
-                    string hintText = ((Command)(childDetail.ItemCommand)).Description;
+                    Command myCommand = childDetail.ItemCommand as Command;
+                    string hintText = myCommand != null ? myCommand.Description : null;
                     newItem.Hint = hintText;
                 }
 
