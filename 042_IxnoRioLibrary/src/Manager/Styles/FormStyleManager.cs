@@ -498,6 +498,8 @@ namespace IxnoRio.Library.Manager.Styles
                 {
                     _lastButton[i].Down = false;
                 }
+
+                _lastButton[i] = null;
             }
 
             LoadCurrentStyleSettings();
@@ -804,8 +806,18 @@ namespace IxnoRio.Library.Manager.Styles
 
         private void barButtonCancelSettings_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // Reloading from _styleSettings brings back the last saved or opened values. It does
-            // not release buttons pressed since then.
+            // Reloading from _styleSettings brings back the last saved or opened values. Buttons
+            // pressed since then are released and forgotten first.
+            for (int i = 0; i < _lastButton.Length; i++)
+            {
+                if (_lastButton[i] != null)
+                {
+                    _lastButton[i].Down = false;
+                }
+
+                _lastButton[i] = null;
+            }
+
             LoadCurrentStyleSettings();  // Reload settings
         }
 
