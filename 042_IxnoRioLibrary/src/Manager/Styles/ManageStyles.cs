@@ -88,15 +88,15 @@ namespace IxnoRio.Library.Manager.Styles
 
         /// <summary>
         /// Stores the new master settings, applies their look and feel to the default
-        /// UserLookAndFeel, then raises the changed notification. LookAndFeelOption must name a
-        /// LookAndFeelStyle member or Enum.Parse throws. The shared instance keeps the settings it
+        /// UserLookAndFeel, then raises the changed notification. An empty LookAndFeelOption means
+        /// Flat; any other value must name a LookAndFeelStyle member or Enum.Parse throws. The shared instance keeps the settings it
         /// was built with, so the same settings object should be updated rather than replaced.
         /// </summary>
         public static void UpdateMasterStyleSettings(Util.ConfigurationSettings.ConfigStyles newMasterSettings)
         {
             _masterStyleSettings = newMasterSettings;
             var opt = _masterStyleSettings.LookAndFeelOption;
-            var style = (LookAndFeelStyle)Enum.Parse(typeof(LookAndFeelStyle), opt);
+            var style = opt == "" ? LookAndFeelStyle.Flat : (LookAndFeelStyle)Enum.Parse(typeof(LookAndFeelStyle), opt);
             ManageStyles.getManageStyles().UpdateDefaultLookAndFeel(_masterStyleSettings.UseXPTheme, style, _masterStyleSettings.SkinName);
 
             _masterStyleSettings.StylesHaveBeenChanged();
