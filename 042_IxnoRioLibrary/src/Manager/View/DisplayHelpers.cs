@@ -56,7 +56,7 @@ namespace IxnoRio.Library.Manager.View
 
             foreach (DataRowView drv in dv)
             {
-                if ((string)drv[i] == searchValue)
+                if (!(drv[i] is System.DBNull) && (string)drv[i] == searchValue)
                 {
                     foundInList = true;
                     break;
