@@ -138,7 +138,8 @@ namespace IxnoRio.Library.Manager.View
             if (this.OptionRowErrorOn && _errorsRowValidation.Count>0)
             {
                 bool performFinalCheck = true;
-                var dataRow = e.Row as DataRow;
+                var dataRowView = e.Row as DataRowView;
+                var dataRow = dataRowView != null ? dataRowView.Row : e.Row as DataRow;
                 if (dataRow != null)
                 {
                     // When the row already carries errors, such as a unique constraint, the
