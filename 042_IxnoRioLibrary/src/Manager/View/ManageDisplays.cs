@@ -350,9 +350,10 @@ namespace IxnoRio.Library.Manager.View
                 btn.Image = Properties.Resources.customization_16x16;
                 btn.UseCaption = btn.UseImage = true;
                 btn.Tag = "TOGGLEADVANCED";
-                // This removes the first existing header button before adding the toggle, and
-                // assumes at least one is present.
-                layout.Root.CustomHeaderButtons.RemoveAt(0); //remove the default
+                // This removes the first existing header button, if there is one, before adding
+                // the toggle.
+                if (layout.Root.CustomHeaderButtons.Count > 0)
+                    layout.Root.CustomHeaderButtons.RemoveAt(0); //remove the default
                 layout.Root.CustomHeaderButtons.Add(btn);
                 layout.Root.CustomButtonClick += Root_CustomButtonClick;
             }
@@ -388,7 +389,7 @@ namespace IxnoRio.Library.Manager.View
                 if (!string.IsNullOrEmpty(field.GroupName))
                 {
                     string tryName = "INTGROUP_" + field.GroupName;
-                    // If no group matches the field's GroupName, the field is not added to any
+                    // If no group matches the field's GroupName, the field goes into the root
                     // group.
                     lcg = (layout.Items.FindByName(tryName) as LayoutControlGroup);
                 }
@@ -404,7 +405,7 @@ namespace IxnoRio.Library.Manager.View
                     }
                 }
                 else
-                    layout.AddItem(layout.Root);
+                    layout.Root.AddItem(p);
 
                 field.ModifyRow(p);
 
@@ -806,7 +807,9 @@ namespace IxnoRio.Library.Manager.View
                         if (DoesHaveAdvancedMerge(vGrid))
                         {
                             //remove the bar, because we know it's the first one that was there
-                            OptionsEditor.AdvancedCategoryBarParent.ItemLinks.RemoveAt(0);
+                            if (OptionsEditor.AdvancedCategoryBarParent.ItemLinks.Count > 0
+                                && OptionsEditor.AdvancedCategoryBarParent.ItemLinks[0].Item.Tag == (object)vGrid)
+                                OptionsEditor.AdvancedCategoryBarParent.ItemLinks.RemoveAt(0);
                         }
                     }
 
