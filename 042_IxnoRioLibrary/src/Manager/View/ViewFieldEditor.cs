@@ -412,9 +412,8 @@ namespace IxnoRio.Library.Manager.View {
 		}
 
 		private void editor_ParseEditValue(object sender, ConvertEditValueEventArgs e) {
-			if (e.Value != null) {
-				// A DBNull set by an earlier handler is still non-null, so it becomes an empty
-				// string here.
+			if (e.Value != null && !(e.Value is DBNull)) {
+				// A DBNull set by an earlier handler is left as it is.
 				e.Value = e.Value.ToString().Trim();
 				e.Handled = true;
 			}
