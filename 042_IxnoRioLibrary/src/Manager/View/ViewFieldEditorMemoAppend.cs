@@ -21,6 +21,7 @@ namespace IxnoRio.Library.Manager.View
         private CommentEditorControl _commentControl = null;
         private RepositoryItemPopupContainerEdit _repositoryItem = null;
         private PopupContainerEdit _editor = null;
+        private bool _cancelClicked = false;
 
         public Size DefaultPopupFormSize { get; set; } = new Size(300,300);
 
@@ -102,7 +103,12 @@ namespace IxnoRio.Library.Manager.View
         {
             if (_editor != null)
             {
-                if (_editor.IsPopupOpen) { _editor.ClosePopup(); }
+                if (_editor.IsPopupOpen)
+                {
+                    _cancelClicked = true;
+                    try { _editor.ClosePopup(); }
+                    finally { _cancelClicked = false; }
+                }
 
                 if (_vGridControl != null)
                 {
@@ -270,7 +276,7 @@ namespace IxnoRio.Library.Manager.View
             _commentControl.TryUpdate();
             // The result value is only replaced when the text changed, so the stored field is not
             // rewritten for an unchanged comment.
-            if (_commentControl.CommentFull != _commentControl.CommentOriginal)
+            if (!_cancelClicked && _commentControl.CommentFull != _commentControl.CommentOriginal)
             {
                 // ok button can save directly, as this will not affect the stored data
                 e.Value = _commentControl.CommentFull;
