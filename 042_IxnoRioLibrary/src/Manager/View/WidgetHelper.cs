@@ -157,11 +157,10 @@ namespace IxnoRio.Library.Manager.View
             public bool DoesDocumentTagExist(string findTag)
             {
                 bool doesMatch = false;
-                // Every document in the current view needs a non-null Tag, because ToString is
-                // called on each; returns false when there are no documents.
+                // Documents without a Tag are skipped; returns false when there are no documents.
                 foreach (var view in documentManager1.View.Documents)
                 {
-                    if (view.Tag.ToString() == findTag)
+                    if (view.Tag != null && view.Tag.ToString() == findTag)
                     {
                         doesMatch = true;
                         break;
@@ -534,13 +533,13 @@ namespace IxnoRio.Library.Manager.View
             /// </summary>
             public void CloseDocumentByTag(string tagId)
             {
-                // Matching uses the tag's string form, and every document's Tag must be non-null.
+                // Matching uses the tag's string form, and documents without a Tag are skipped.
                 // The loop continues after a match, so every document with that tag is closed, not
                 // just the first.
                 for (int i = 0; i < documentManager1.View.Documents.Count; i++)
                 {
                     var testDoc = documentManager1.View.Documents[i];
-                    if (testDoc.Tag.ToString() == tagId)
+                    if (testDoc.Tag != null && testDoc.Tag.ToString() == tagId)
                     {
                         switch (DisplayMode)
                         {
