@@ -864,6 +864,7 @@ namespace IxnoRio.Library.Manager.VirtualDataRelated
                     // The check box value is unboxed to bool, and the grid is rebuilt with the new
                     // read-only setting.
                     _isReadOnly = (bool)item.EditValue;
+                    this._dataSource = UpdateData();
                     RefreshGrid(this._dataSource);
                 }
             }
