@@ -105,7 +105,7 @@ namespace IxnoRio.Library.Manager.VirtualDataRelated
                 advancedGrid.Columns[0].Width = displayStructure.RowHeaderColumnWidth;
                 // Grid column i takes the width of layout column i-1, because grid column 0 is the
                 // row header and not in the layout list.
-                for (int i = 1; i < displayStructure.Columns.Count; i++)
+                for (int i = 1; i <= displayStructure.Columns.Count; i++)
                 {
                     advancedGrid.Columns[i].Width = displayStructure.Columns[i - 1].Width;
                 }
