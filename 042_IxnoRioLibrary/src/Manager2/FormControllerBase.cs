@@ -315,7 +315,7 @@ namespace IxnoRio.Library.Manager2
     {
       if (_recordAddBehaviour != null)
       {
-        if (_optionsSecurity.AllowAdd)
+        if (_optionsSecurity == null || _optionsSecurity.AllowAdd)
         {
           // Pending changes are saved first. A validation or save failure stops the add.
           if (!PerformSave()) return; //Try to Save and return if fails
@@ -336,7 +336,7 @@ namespace IxnoRio.Library.Manager2
     {
       if (_recordEditBehaviour != null)
       {
-        if (_optionsSecurity.AllowEdit)
+        if (_optionsSecurity == null || _optionsSecurity.AllowEdit)
         {
           if (!PerformSave()) return; //Try to Save and return if fails
           // Stays null when there is no display manager, and the edit behaviour then receives
@@ -364,7 +364,7 @@ namespace IxnoRio.Library.Manager2
       if (_recordDeleteBehaviour != null)
       {
         // Unlike add and edit, delete does not save pending changes first.
-        if (_optionsSecurity.AllowDelete)
+        if (_optionsSecurity == null || _optionsSecurity.AllowDelete)
         {
           _recordDeleteBehaviour.Setup(DataBehaviour, CurrentObject());
           _recordDeleteBehaviour.RecordDelete();
