@@ -268,62 +268,62 @@ namespace IxnoRio.Library.Reporting
             // 
             // StyleFontSmaller
             // 
-            this.StyleFontSmaller.Font = new System.Drawing.Font("Times New Roman", 6F);
+            this.StyleFontSmaller.Font = new System.Drawing.Font("Arial", 6F);
             this.StyleFontSmaller.Name = "StyleFontSmaller";
             // 
             // StyleFontSmall
             // 
-            this.StyleFontSmall.Font = new System.Drawing.Font("Times New Roman", 8F);
+            this.StyleFontSmall.Font = new System.Drawing.Font("Arial", 8F);
             this.StyleFontSmall.Name = "StyleFontSmall";
             // 
             // StyleFontMedium
             // 
-            this.StyleFontMedium.Font = new System.Drawing.Font("Times New Roman", 9.75F);
+            this.StyleFontMedium.Font = new System.Drawing.Font("Arial", 9.75F);
             this.StyleFontMedium.Name = "StyleFontMedium";
             // 
             // StyleFontMediumBold
             // 
-            this.StyleFontMediumBold.Font = new System.Drawing.Font("Times New Roman", 9.75F, System.Drawing.FontStyle.Bold);
+            this.StyleFontMediumBold.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold);
             this.StyleFontMediumBold.Name = "StyleFontMediumBold";
             // 
             // StyleFontLarge
             // 
-            this.StyleFontLarge.Font = new System.Drawing.Font("Times New Roman", 12F);
+            this.StyleFontLarge.Font = new System.Drawing.Font("Arial", 12F);
             this.StyleFontLarge.Name = "StyleFontLarge";
             // 
             // StyleFontTitle
             // 
-            this.StyleFontTitle.Font = new System.Drawing.Font("Times New Roman", 16F, System.Drawing.FontStyle.Bold);
+            this.StyleFontTitle.Font = new System.Drawing.Font("Arial", 16F, System.Drawing.FontStyle.Bold);
             this.StyleFontTitle.Name = "StyleFontTitle";
             // 
             // StyleFontLargeBold
             // 
-            this.StyleFontLargeBold.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold);
+            this.StyleFontLargeBold.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold);
             this.StyleFontLargeBold.Name = "StyleFontLargeBold";
             // 
             // StyleFontLarger
             // 
-            this.StyleFontLarger.Font = new System.Drawing.Font("Times New Roman", 14F, System.Drawing.FontStyle.Bold);
+            this.StyleFontLarger.Font = new System.Drawing.Font("Arial", 14F, System.Drawing.FontStyle.Bold);
             this.StyleFontLarger.Name = "StyleFontLarger";
             // 
             // StyleFontMediumItalic
             // 
-            this.StyleFontMediumItalic.Font = new System.Drawing.Font("Times New Roman", 9.75F, System.Drawing.FontStyle.Italic);
+            this.StyleFontMediumItalic.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Italic);
             this.StyleFontMediumItalic.Name = "StyleFontMediumItalic";
             // 
             // StyleFontMediumBoldUnderLine
             // 
-            this.StyleFontMediumBoldUnderLine.Font = new System.Drawing.Font("Times New Roman", 9.75F, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline);
+            this.StyleFontMediumBoldUnderLine.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline);
             this.StyleFontMediumBoldUnderLine.Name = "StyleFontMediumBoldUnderLine";
             // 
             // StyleFontSmallBold
             // 
-            this.StyleFontSmallBold.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.StyleFontSmallBold.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.StyleFontSmallBold.Name = "StyleFontSmallBold";
             // 
             // StyleFontSmallItalic
             // 
-            this.StyleFontSmallItalic.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.StyleFontSmallItalic.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.StyleFontSmallItalic.Name = "StyleFontSmallItalic";
             // 
             // BaseSimpleReport
