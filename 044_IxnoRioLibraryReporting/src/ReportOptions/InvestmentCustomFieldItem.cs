@@ -230,7 +230,7 @@ namespace IxnoRio.Library.Reporting.ReportOptions
                     if (FormatType == FieldFormatType.Date | FormatType == FieldFormatType.Text)
                         textControl.Summary.Func = SummaryFunc.Min;
                     else
-                        textControl.Summary.Running = SummaryRunning.Report;
+                        textControl.Summary.Running = SummaryRunning.Group;
                     textControl.Summary.IgnoreNullValues = true;
                     textControl.Summary.FormatString = myFormatString;
                     if (!String.IsNullOrEmpty(TagOverride))
@@ -240,7 +240,7 @@ namespace IxnoRio.Library.Reporting.ReportOptions
                     // of gain/loss, invested and withdrawn.
                     if (this.BaseItem.Key == InvestmentReportCaptionOptions.FieldId.GrowthPercentage.ToString())
                     {
-                        textControl.Summary.Running = SummaryRunning.Report;
+                        textControl.Summary.Running = SummaryRunning.Group;
                         textControl.Summary.Func = SummaryFunc.Custom;
                         // Handlers are added each time this runs; running it twice on the same
                         // label adds each handler again.
