@@ -42,10 +42,11 @@ namespace IxnoRio.Library.Util.ConfigurationSettings
             try
             {
                 var reg = new RegistryTools();
-                reg.SaveValue(PLUM_LIBRARY_AREA_NAME, form.Name, "Left", form.Left);
-                reg.SaveValue(PLUM_LIBRARY_AREA_NAME, form.Name, "Top", form.Top);
-                reg.SaveValue(PLUM_LIBRARY_AREA_NAME, form.Name, "Height", form.Height);
-                reg.SaveValue(PLUM_LIBRARY_AREA_NAME, form.Name, "Width", form.Width);
+                var bounds = form.WindowState == FormWindowState.Minimized ? form.RestoreBounds : form.Bounds;
+                reg.SaveValue(PLUM_LIBRARY_AREA_NAME, form.Name, "Left", bounds.Left);
+                reg.SaveValue(PLUM_LIBRARY_AREA_NAME, form.Name, "Top", bounds.Top);
+                reg.SaveValue(PLUM_LIBRARY_AREA_NAME, form.Name, "Height", bounds.Height);
+                reg.SaveValue(PLUM_LIBRARY_AREA_NAME, form.Name, "Width", bounds.Width);
                 // Written as the enum, and read back later by parsing its name.
                 reg.SaveValue(PLUM_LIBRARY_AREA_NAME, form.Name, "WindowState", form.WindowState);
             }
