@@ -323,10 +323,11 @@ namespace IxnoRio.Library.Util.DataRelated
             string[] parentKeyArray = new string[originalChildKeyFields.Length];
 
             // Fix our column names to use the prefix:
+            originalChildKeyFields = (string[])originalChildKeyFields.Clone();
             for (int i = 0; i < originalChildKeyFields.Length; i++)
             {
-                // This rewrites the caller's array in place, so the same array passed twice gets a
-                // double prefix.
+                // This rewrites a copy of the caller's array, so the caller's array is left as
+                // passed.
                 originalChildKeyFields[i] = DataMergeFunctions.Default_ChildTableFieldPrefix + originalChildKeyFields[i];
             }
             dtChild2.BeginLoadData();
@@ -336,7 +337,7 @@ namespace IxnoRio.Library.Util.DataRelated
             DataRow[] originalRows = null;
             string strwhere = string.Empty;
 
-            string lastSearchValue = string.Empty;
+            string lastSearchValue = null;
             foreach (DataRow dr in dtChild2.Rows)
             {
                 // Loop through all the data fields and make sure we grab the key fields needed to look up
@@ -438,7 +439,7 @@ namespace IxnoRio.Library.Util.DataRelated
                                     string parentValue = dr[parentkeyCol].ToString();
                                     // Check your column constrariunts first, unique values can't be blank even if
                                     // length isn't exceeded:
-                                    if (dc.Unique || (dc.MaxLength >= parentValue.Length))
+                                    if (dc.Unique || (dc.MaxLength < 0) || (dc.MaxLength >= parentValue.Length))
                                     {
                                         // use string
                                         aNewRow[dc] = parentValue;
@@ -451,8 +452,8 @@ namespace IxnoRio.Library.Util.DataRelated
                                 }
                                 else
                                 {
-                                    // return 0
-                                    aNewRow[dc] = 0;
+                                    // return 0, or the default value of a value type
+                                    aNewRow[dc] = dc.DataType.IsValueType ? Activator.CreateInstance(dc.DataType) : (object)0;
                                 }
                             }
                         }
@@ -512,7 +513,7 @@ namespace IxnoRio.Library.Util.DataRelated
             string t_Value = joinFieldName;
             DataRow t_Row;
             DataRow[] originalRows = null;
-            string lastSearchValue = string.Empty;
+            string lastSearchValue = null;
             foreach (DataRow dr in dtChild2.Rows)
             {
                 string currentSearchValue = string.Empty;
@@ -587,11 +588,11 @@ namespace IxnoRio.Library.Util.DataRelated
                     currexpLen = changeme.Length;
                     // Get the position of the field we just fixed, we need this so we can do another
                     // search else everything is going to get recalcuated repeatedly.
-                    insertPos = changeme.IndexOf("]", insertPos, StringComparison.OrdinalIgnoreCase) + 1;
+                    insertPos = changeme.IndexOf("]", findstrt, StringComparison.OrdinalIgnoreCase) + 1;
 
-                    // Check if our current position is greater than really allowed, say recalc did not work
-                    // as intended
-                    if (insertPos > changeme.Length)
+                    // Check if no closing bracket was found, or our current position is greater than really
+                    // allowed, say recalc did not work as intended
+                    if ((insertPos == 0) || (insertPos > changeme.Length))
                     {
                         // we are done anyway
                         isntRunning = false;
