@@ -1,5 +1,6 @@
 using System;
 using System.Text;
+using System.Globalization;
 
 namespace IxnoRio.Library.Util.DataRelated
 {
@@ -73,7 +74,7 @@ namespace IxnoRio.Library.Util.DataRelated
         {
             try
             {
-                return "#" + d.ToString("MM/dd/yyyy") + "#";
+                return "#" + d.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "#";
             }
             catch (Exception e)
             {
@@ -88,7 +89,7 @@ namespace IxnoRio.Library.Util.DataRelated
         {
             try
             {
-                return "#" + d.ToString("MM/dd/yyyy HH:mm:ss") + "#";
+                return "#" + d.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "#";
             }
             catch (Exception e)
             {
