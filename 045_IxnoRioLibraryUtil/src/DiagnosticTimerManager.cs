@@ -58,6 +58,22 @@ namespace IxnoRio.Library.Util
 
         private int MaxOtherItems { get; set; } = 0;
         private bool HasOutputFileHeader { get; set; }
+        private bool IsGeneratingOnTheGo { get; set; }
+
+        /// <summary>
+        /// true when a later item in the same group has the same or a lower level, which is when
+        /// CalculateTimeDifferences can find the time difference of the item
+        /// </summary>
+        private bool HasEnd(int index)
+        {
+            var item = Items[index];
+            for (int j = index + 1; j < Items.Count; j++)
+            {
+                if (Items[j].GroupId == item.GroupId && Items[j].Level <= item.Level)
+                    return true;
+            }
+            return false;
+        }
 
         public void Clear()
         {
@@ -133,10 +149,17 @@ namespace IxnoRio.Library.Util
 
             if (OptionOutputOnTheGo)
             {
-                int itemIndex = Items.Count - 1; // get the last one 
-                // Writes only the new item, but first recalculates the time differences for all
-                // items.
-                this.GenerateOutput(itemIndex); //pass that in to avoid the need to recalculate all the rest!  
+                // Writes each item once the item that ends it has been added, as only then is its
+                // time difference known.
+                this.IsGeneratingOnTheGo = true;
+                try
+                {
+                    this.GenerateOutput(0);
+                }
+                finally
+                {
+                    this.IsGeneratingOnTheGo = false;
+                }
             }
         }
 
@@ -245,6 +268,10 @@ namespace IxnoRio.Library.Util
             for (int index = fromItemIndex; index < Items.Count; index++)
             {
                 var item = Items[index];
+                if (IsGeneratingOnTheGo && (item.IsOutputOnTheGo || !HasEnd(index)))
+                    continue;
+                if (IsGeneratingOnTheGo)
+                    item.IsOutputOnTheGo = true;
                 var lineOfData = item.ToOutputString();
 
 
@@ -307,6 +334,8 @@ namespace IxnoRio.Library.Util
             internal int Index { get; set; }
 
             internal bool IsOutputToFile { get; set; }
+
+            internal bool IsOutputOnTheGo { get; set; }
 
             public override string ToString()
             {
