@@ -14,7 +14,7 @@ namespace IxnoRio.Library.Util.FileRelated
         public byte[] FileToBytes(string fileLocation)
         {
             FileStream currFile = new FileStream(fileLocation,
-            FileMode.OpenOrCreate, FileAccess.Read);
+            FileMode.Open, FileAccess.Read);
             byte[] byteArrayGetFile = new byte[currFile.Length];
             // A single Read call is assumed to fill the buffer, and the stream is not closed if
             // this throws.
