@@ -10,6 +10,10 @@ namespace IxnoRio.Library.Util
 
         public static bool IsUserValid(string domainName, string userName, string password)
         {
+            if (string.IsNullOrEmpty(password))
+            {
+                return false;
+            }
             using (var context = new System.DirectoryServices.AccountManagement.PrincipalContext(System.DirectoryServices.AccountManagement.ContextType.Domain, domainName))
             {
                 return context.ValidateCredentials(userName, password);
