@@ -90,7 +90,7 @@ namespace IxnoRio.Library.Util
                     }
                     else
                     {
-                        String SimpleParamName = field.FieldName;
+                        String SimpleParamName = field.FieldName + "_w" + Convert.ToString( i );
                         paramValue = MakeParam( SimpleParamName );
                     }
 
@@ -245,6 +245,7 @@ namespace IxnoRio.Library.Util
                             else
                             {
                                 DbParameter whereParam = this._parentInfo.FillParameter( command, item );
+                                whereParam.ParameterName = this._parentInfo.MakeParam( item.FieldName + "_w" + Convert.ToString( i ) );
                                 command.Parameters.Add( whereParam );
                             }
                         }
