@@ -111,6 +111,14 @@ namespace IxnoRio.Library.Util
             return sqlStatement.ToString();
         }
 
+        /// <summary>
+        /// Where values are sent as parameters, so the text only holds their placeholders.
+        /// </summary>
+        internal override Object GetCheckedNumberValue( Object value )
+        {
+            return value;
+        }
+
         private String MakeParam( String fieldName )
         {
             switch( this._targetDatabaseType )

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using IxnoRio.Library.Util.DataRelated;
 
@@ -900,7 +901,7 @@ namespace IxnoRio.Library.Util
                         result = tableName + "." + fieldName + GetOperatorString(operatorType) + SQLHelperFunctions.SQLString(fieldValue);
                         break;
                     case FieldType.Number:
-                        result = tableName + "." + fieldName + GetOperatorString(operatorType) + GetNumberFieldValue(fieldValue);
+                        result = tableName + "." + fieldName + GetOperatorString(operatorType) + GetCheckedNumberValue(GetNumberFieldValue(fieldValue));
                         break;
                     case FieldType.DateType:
                         result = tableName + "." + fieldName + GetOperatorString(operatorType) + GetDateFieldValue(fieldValue);
@@ -934,6 +935,26 @@ namespace IxnoRio.Library.Util
             }
 
             return valuesArray;
+        }
+
+        /// <summary>
+        /// Ensures a text number value is a valid number.
+        /// </summary>
+        /// <param name="value">The value.</param>
+        /// <returns>The value, with text converted to an invariant number string.</returns>
+        internal virtual object GetCheckedNumberValue(object value)
+        {
+            string text = value as string;
+            if (text == null)
+            {
+                return value;
+            }
+            decimal number;
+            if (!decimal.TryParse(text.Trim(), NumberStyles.Float, CultureInfo.InvariantCulture, out number))
+            {
+                throw new ArgumentException("The value is not a valid number.", "value");
+            }
+            return number.ToString(CultureInfo.InvariantCulture);
         }
 
         #endregion
