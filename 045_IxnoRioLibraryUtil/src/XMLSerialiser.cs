@@ -88,6 +88,10 @@ namespace IxnoRio.Library.Util
                     sWriter.Close();
                 }
             }
+            else
+            {
+                return false;
+            }
 
             return true;
         }
@@ -188,7 +192,7 @@ namespace IxnoRio.Library.Util
             string xmlData = SerializeToXmlString<T>(obj);
 
             //Save string to file
-            File.AppendAllText(filename, xmlData);
+            File.WriteAllText(filename, xmlData);
         }
         /// <summary>
         /// Serializes to an XML Stream
