@@ -68,8 +68,9 @@ namespace IxnoRio.Library.UtilVisual
             {
                 if (_displayForm.InvokeRequired)
                 {
-                    // Allows for use from multiple threads but uses reflection to run the command
-                    TypeDescriptor.GetProperties(_displayForm)["Opacity"].SetValue(_displayForm, _currentOpacity);
+                    // Allows for use from multiple threads by running the change on the form's UI thread
+                    Form form = _displayForm;
+                    form.Invoke(new MethodInvoker(delegate { form.Opacity = newValue; }));
                 }
                 else
                 {
@@ -83,6 +84,7 @@ namespace IxnoRio.Library.UtilVisual
             // With fading off, opacity is already 1, so the first tick goes straight to Waiting
             // and raises OnFormOpaque.
             windowOpMode = WindowOpacityMode.FadingIn;
+            _formTimer.Interval = FadeInInterval;
             _formTimer.Start();
         }
 
@@ -130,7 +132,7 @@ namespace IxnoRio.Library.UtilVisual
         // Also sets opacity value to low value if ok otherwise will set to 100% opaque
         private void SetupFadeProperties()
         {
-            // FadeInInterval reaches the timer only here, during construction.
+            // FadeInInterval reaches the timer here, during construction, and again in Start.
             _formTimer.Interval = FadeInInterval;
 
             bool supportsFading = true;
@@ -377,7 +379,15 @@ namespace IxnoRio.Library.UtilVisual
                 // Refresh form only when fading is supported
                 if (_supportsFading && _displayForm != null)
                 {
-                    _displayForm.Refresh();
+                    Form form = _displayForm;
+                    if (form.InvokeRequired)
+                    {
+                        form.Invoke(new MethodInvoker(form.Refresh));
+                    }
+                    else
+                    {
+                        form.Refresh();
+                    }
                 }
 
                 // A handler raised above may have called KillLink, which nulls the timer.
