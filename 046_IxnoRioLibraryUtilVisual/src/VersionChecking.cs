@@ -103,7 +103,7 @@ namespace IxnoRio.Library.UtilVisual
             this.VersionChecker.RunVersionCheck();
 
             //update new date last as the version checker will skip running if you are already running a 'background worker'
-            this.UpdateNewDate(lastCheckDate.Value);
+            this.UpdateNewDate(DateTime.Today);
         }
     }
 
