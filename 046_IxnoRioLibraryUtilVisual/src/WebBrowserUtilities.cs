@@ -57,7 +57,7 @@ namespace IxnoRio.Library.UtilVisual
                 
                 ### WebView Runtime not installed or out of Date
                 The Microsoft Edge WebView Runtime is
-                {{(!string.IsNullOrEmpty(installedVersion) ? $"out of date\n\nYour Build: {runtimeVersion.Build}   -   Required Build: {assemblyVersion.Build}" : "not installed")}}.
+                {{(!string.IsNullOrEmpty(installedVersion) ? $"out of date\n\nYour Build: {runtimeVersion?.Build}   -   Required Build: {assemblyVersion?.Build}" : "not installed")}}.
 
                 In order to use the 'Chromium Software Browser' you need to install this runtime by downloading from the [Microsoft Download Site]
                 We recommend the 'Evergreen Bootstrap installed'.  Admin/Elevated permissions may be needed to install this.
