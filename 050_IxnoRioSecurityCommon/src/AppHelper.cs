@@ -81,7 +81,7 @@ namespace IxnoRio.Security.Common
 
                 try
                 {
-                    host = Dns.GetHostEntry(serverName);
+                    host = Dns.GetHostEntry(serverName.Split(':')[0]);
                     successfulQuery = true;
                 }
                 catch (SocketException e)
@@ -104,8 +104,15 @@ namespace IxnoRio.Security.Common
                         }
                     }
 
-                    result = foundIpAddress.ToString();
-                    result = @"tcp://" + result;
+                    if (foundIpAddress != null)
+                    {
+                        result = foundIpAddress.ToString();
+                        result = @"tcp://" + result;
+                        if (!needPort)
+                        {
+                            result += serverName.Substring(serverName.IndexOf(':'));
+                        }
+                    }
                 }
             }
 
