@@ -44,6 +44,7 @@ namespace IxnoRio.Security.Common
             return result;
         }
 
+        [Serializable]
         public class ResultDataCheck
         {
             public bool Result { get; set; }
@@ -56,6 +57,7 @@ namespace IxnoRio.Security.Common
             }
         }
 
+        [Serializable]
         public class ResultInfoItem
         {
             public UserItem[] ConnectedUsers { get; set; }
