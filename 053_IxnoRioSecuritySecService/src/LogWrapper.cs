@@ -157,16 +157,25 @@ namespace IxnoRio.Security.SecService
                 var maxItems = 100000;
                 var itemCount = 0;
 
-                if (_queue.Count == 0)
-                    return;
+                lock (_queue)
+                {
+                    if (_queue.Count == 0)
+                        return;
+                }
 
                 using (TextWriter tw = new StreamWriter(DestinationFile, true))
                 {
-                    while (_queue.Count > 0)
+                    while (true)
                     {
-                        itemCount++;
-                        //see: http://stackoverflow.com/questions/254266/is-there-a-synchronized-queue-in-net
-                        var item = _queue.Dequeue();
+                        LogItem item;
+                        lock (_queue)
+                        {
+                            if (_queue.Count == 0)
+                                break;
+                            itemCount++;
+                            //see: http://stackoverflow.com/questions/254266/is-there-a-synchronized-queue-in-net
+                            item = _queue.Dequeue();
+                        }
                         var textLine = string.Format("{0}\t:{1}\t:{2}", DateTime.Now.ToLongTimeString(), item.MessageLevel, item.Message);
                         tw.WriteLine(textLine);
 
@@ -185,7 +194,10 @@ namespace IxnoRio.Security.SecService
             }
             finally 
             {
-                _isProcessing = false;
+                lock (_queue)
+                {
+                    _isProcessing = false;
+                }
             }
         }
     }
