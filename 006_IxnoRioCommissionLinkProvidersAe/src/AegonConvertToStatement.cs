@@ -122,7 +122,7 @@ namespace IxnoRio.CommissionLink.Providers.Aegon {
         // A null, empty or blank amount adds nothing, for example a payment line with both values
         // null or a file type matching neither code leaving it null.
         if (!string.IsNullOrWhiteSpace(statementItem.FeeOrPayment))
-          totalStatementAmt += Convert.ToDecimal(statementItem.FeeOrPayment);
+          totalStatementAmt += Convert.ToDecimal(statementItem.FeeOrPayment, System.Globalization.CultureInfo.InvariantCulture);
       }
 
       // Set again because the value given at construction was only the starting zero.

@@ -71,13 +71,13 @@ namespace IxnoRio.CommissionLink.Providers.Aegon {
     public string AukFeeProductCode { get; set; }
 
     /// <summary>
-    /// Convert.ToDecimal uses the current culture and throws on text that is not a number.
+    /// Convert.ToDecimal uses the invariant culture and throws on text that is not a number.
     /// </summary>
     public override decimal GetAmount() {
       decimal amt = new decimal();
 
-      if (!this.FeeOrPayment.Equals(String.Empty))
-        amt = Convert.ToDecimal(this.FeeOrPayment);
+      if (!string.IsNullOrWhiteSpace(this.FeeOrPayment))
+        amt = Convert.ToDecimal(this.FeeOrPayment, System.Globalization.CultureInfo.InvariantCulture);
 
       return amt;
     }

@@ -32,12 +32,12 @@ namespace IxnoRio.CommissionLink.Providers.AegonWrap
         {
         }
         /// <summary>
-        /// Uses the current culture. It throws FormatException for text that is not a number, but
+        /// Uses the invariant culture. It throws FormatException for text that is not a number, but
         /// not for blanks, because those were already set to "0" during conversion.
         /// </summary>
         public override Decimal GetAmount()
         {
-            return Convert.ToDecimal(ChargesEarnedInPounds);
+            return Convert.ToDecimal(ChargesEarnedInPounds, System.Globalization.CultureInfo.InvariantCulture);
         }
         public override String GetClientName()
         {

@@ -100,7 +100,7 @@ namespace IxnoRio.CommissionLink.Providers.AegonWrap
 
                 // A blank charge becomes "0", so the Convert.ToDecimal call below does not fail on
                 // empty text. Any other text that is not a number still throws FormatException,
-                // using the current culture.
+                // using the invariant culture.
                 if (!String.IsNullOrEmpty(item.ChargesEarnedInPounds))
                 {
                     if (!item.ChargesEarnedInPounds.Trim().Equals(String.Empty))
@@ -118,7 +118,7 @@ namespace IxnoRio.CommissionLink.Providers.AegonWrap
                 }
                 // The total is the sum of each item's charge after the blank-to-zero rule. For
                 // example, "12.50", "" and "3" give 15.50.
-                statementTotal += Convert.ToDecimal(statementItem.ChargesEarnedInPounds);
+                statementTotal += Convert.ToDecimal(statementItem.ChargesEarnedInPounds, System.Globalization.CultureInfo.InvariantCulture);
                 
             }
             statement.StatementTotal = statementTotal;

@@ -36,7 +36,7 @@ namespace IxnoRio.CommissionLink.Providers.AJBell
         /// </summary>
         public override decimal GetAmount()
         {
-            return System.Convert.ToDecimal(NetAmount);
+            return System.Convert.ToDecimal(NetAmount, System.Globalization.CultureInfo.InvariantCulture);
         }
 
         /// <summary>

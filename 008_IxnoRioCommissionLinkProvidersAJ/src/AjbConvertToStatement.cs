@@ -73,9 +73,9 @@ namespace IxnoRio.CommissionLink.Providers.AJBell
                 person.FirstNames = statementItem.ClientFirstNames;
                 person.Surname = statementItem.ClientSurname;
 
-                // Convert.ToDecimal uses the current culture, so amounts must be in that culture's
-                // number format.
-                totalAmount = totalAmount + Convert.ToDecimal(statementItem.NetAmount);
+                // Convert.ToDecimal uses the invariant culture, so amounts must use a dot decimal
+                // separator.
+                totalAmount = totalAmount + Convert.ToDecimal(statementItem.NetAmount, System.Globalization.CultureInfo.InvariantCulture);
             }
             statement.StatementTotal = totalAmount;
 

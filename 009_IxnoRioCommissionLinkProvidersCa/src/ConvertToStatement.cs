@@ -116,7 +116,7 @@ namespace IxnoRio.CommissionLink.Providers.CanadaLife
                         {
                             if (!sourceStatementItem.Value.Trim().Equals(string.Empty))
                             {
-                                statementTotal += Convert.ToDecimal(sourceStatementItem.Value);
+                                statementTotal += Convert.ToDecimal(sourceStatementItem.Value, System.Globalization.CultureInfo.InvariantCulture);
                             }
                         }
 

@@ -130,7 +130,7 @@ namespace IxnoRio.CommissionLink.Providers.CanadaLife
 
         /// <summary>
         /// Blank text gives zero. A null Value throws, and the text must parse as a decimal in the
-        /// current culture.
+        /// invariant culture.
         /// </summary>
         public override decimal GetAmount()
         {
@@ -138,7 +138,7 @@ namespace IxnoRio.CommissionLink.Providers.CanadaLife
 
             if (!Value.Trim().Equals(string.Empty))
             {
-                result = Convert.ToDecimal(Value);
+                result = Convert.ToDecimal(Value, System.Globalization.CultureInfo.InvariantCulture);
             }
 
             return result;

@@ -67,7 +67,7 @@ namespace IxnoRio.CommissionLink.Providers.CanadaLifeOffshore
 				item.CreditDebit = line.CreditDebit;
 
 				// A non-numeric amount throws here and aborts the whole statement.
-				statementTotal += Convert.ToDecimal(item.TotalAmountPayable);
+				statementTotal += Convert.ToDecimal(item.TotalAmountPayable, System.Globalization.CultureInfo.InvariantCulture);
 			}
 
 			s.StatementTotal = statementTotal;

@@ -41,12 +41,12 @@ namespace IxnoRio.CommissionLink.Providers.CanadaLifeOffshore
 		}
 
 		/// <summary>
-		/// Throws FormatException if TotalAmountPayable is not a number in the current culture; the
+		/// Throws FormatException if TotalAmountPayable is not a number in the invariant culture; the
 		/// converter replaces a blank value with "0".
 		/// </summary>
 		public override decimal GetAmount()
 		{
-			return Convert.ToDecimal(this.TotalAmountPayable);
+			return Convert.ToDecimal(this.TotalAmountPayable, System.Globalization.CultureInfo.InvariantCulture);
 		}
 
 		/// <summary>

@@ -54,11 +54,11 @@ namespace IxnoRio.CommissionLink.Providers.Cofunds {
         }
 
         /// <summary>
-        /// Convert.ToDecimal uses the current culture and throws on an empty or non-numeric
+        /// Convert.ToDecimal uses the invariant culture and throws on an empty or non-numeric
         /// CommissionEarned.
         /// </summary>
         public override decimal GetAmount() {
-            return Convert.ToDecimal(this.CommissionEarned);
+            return Convert.ToDecimal(this.CommissionEarned, System.Globalization.CultureInfo.InvariantCulture);
         }
 
         /// <summary>

@@ -84,7 +84,7 @@ namespace IxnoRio.CommissionLink.Providers.Cofunds {
 
                 // amount
                 if (!sourceItem.CommissionEarned.Equals(string.Empty)) {
-                    total = total + Convert.ToDecimal(sourceItem.CommissionEarned);
+                    total = total + Convert.ToDecimal(sourceItem.CommissionEarned, System.Globalization.CultureInfo.InvariantCulture);
                 }
             }
             statement.StatementTotal = total;

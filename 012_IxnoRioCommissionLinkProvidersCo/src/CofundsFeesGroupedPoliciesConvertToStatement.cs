@@ -124,9 +124,9 @@ namespace IxnoRio.CommissionLink.Providers.CofundsFeesGroupedPolicies
                 statementItem.Client = client;
 
                 // An empty remuneration adds nothing; any other text must convert to decimal in
-                // the current culture, so "12.50" adds 12.50 and non-numeric text throws.
+                // the invariant culture, so "12.50" adds 12.50 and non-numeric text throws.
                 if (!item.RemunerationPaid.Equals(string.Empty))
-                    statementTotal = statementTotal + Convert.ToDecimal(item.RemunerationPaid);
+                    statementTotal = statementTotal + Convert.ToDecimal(item.RemunerationPaid, System.Globalization.CultureInfo.InvariantCulture);
                 
             }
 

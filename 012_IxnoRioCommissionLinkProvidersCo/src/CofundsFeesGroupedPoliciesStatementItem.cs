@@ -88,7 +88,7 @@ namespace IxnoRio.CommissionLink.Providers.CofundsFeesGroupedPolicies
         {
             decimal dividerAmount=0;
             if (!RemunerationPaid.Equals(string.Empty))
-                dividerAmount = Convert.ToDecimal(RemunerationPaid);
+                dividerAmount = Convert.ToDecimal(RemunerationPaid, System.Globalization.CultureInfo.InvariantCulture);
            
             return dividerAmount;
         }

@@ -176,7 +176,7 @@ namespace IxnoRio.CommissionLink.Providers.EasyLink
                         // Convert.ToDecimal throw and stops the whole conversion.
                         if (!String.IsNullOrEmpty(c.CommissionAmount))
                         {
-                            statementTotal += Convert.ToDecimal(c.CommissionAmount);
+                            statementTotal += Convert.ToDecimal(c.CommissionAmount, CultureInfo.InvariantCulture);
                         }
                     }
                 }

@@ -199,7 +199,7 @@ namespace IxnoRio.CommissionLink.Providers.EasyLink2
                         // Empty amounts are left out of the total; a non-numeric amount throws.
                         if (!string.IsNullOrEmpty(commissionLine.CommissionAmount))
                         {
-                            statementTotal += Convert.ToDecimal(commissionLine.CommissionAmount);
+                            statementTotal += Convert.ToDecimal(commissionLine.CommissionAmount, System.Globalization.CultureInfo.InvariantCulture);
                         }
 
                         #endregion

@@ -71,7 +71,7 @@ namespace IxnoRio.CommissionLink.Providers.EasyLink2
         /// </summary>
         public override decimal GetAmount()
         {
-            return Convert.ToDecimal(this.CommissionAmount);
+            return Convert.ToDecimal(this.CommissionAmount, CultureInfo.InvariantCulture);
         }
 
         /// <summary>

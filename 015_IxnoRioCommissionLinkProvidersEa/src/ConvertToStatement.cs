@@ -165,11 +165,11 @@ namespace IxnoRio.CommissionLink.Providers.EasyLink3
                 // FormatException.
                 if (!string.IsNullOrEmpty(s.CommissionRemunerationAmount))
                 {
-                    statementTotal = statementTotal + Convert.ToDecimal(s.CommissionRemunerationAmount);
+                    statementTotal = statementTotal + Convert.ToDecimal(s.CommissionRemunerationAmount, System.Globalization.CultureInfo.InvariantCulture);
                 }
                 else if (!string.IsNullOrEmpty(s.AdviserChargePaymentAmount))
                 {
-                    statementTotal = statementTotal + Convert.ToDecimal(s.AdviserChargePaymentAmount);
+                    statementTotal = statementTotal + Convert.ToDecimal(s.AdviserChargePaymentAmount, System.Globalization.CultureInfo.InvariantCulture);
                 }
             }
 

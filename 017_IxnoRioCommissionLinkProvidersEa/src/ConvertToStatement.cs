@@ -191,7 +191,7 @@ namespace IxnoRio.CommissionLink.Providers.EasyLinkOrigo
                 // 4.25 give 14.75.
                 if (!string.IsNullOrEmpty(sourceStatement.CommissionRemunerationAmount))
                 {
-                    statementTotal = statementTotal + Convert.ToDecimal(sourceStatement.CommissionRemunerationAmount);
+                    statementTotal = statementTotal + Convert.ToDecimal(sourceStatement.CommissionRemunerationAmount, CultureInfo.InvariantCulture);
                 }
 
                 

@@ -199,7 +199,7 @@ namespace IxnoRio.CommissionLink.Providers.EasyLinkOrigo
         /// </summary>
         public override decimal GetAmount()
         {
-            return Convert.ToDecimal(CommissionRemunerationAmount);
+            return Convert.ToDecimal(CommissionRemunerationAmount, System.Globalization.CultureInfo.InvariantCulture);
         }
 
         public override string GetClientName()            

@@ -33,9 +33,9 @@ namespace IxnoRio.CommissionLink.Providers.FriendsProvident
 
         public override decimal GetAmount()
         {
-            // Throws on an empty amount, although the statement total skips empty ones; it also
-            // parses in the current culture.
-            return Convert.ToDecimal(CommissionAmount);
+            // Throws on an empty amount, although the statement total skips empty ones; it
+            // parses with the invariant culture, as the statement total does.
+            return Convert.ToDecimal(CommissionAmount, CultureInfo.InvariantCulture);
         }
 
         public override string GetClientName()

@@ -268,11 +268,11 @@ namespace IxnoRio.CommissionLink.Providers.FundsNetwork
 				{
 					item.PolicyReference = s.IFASoftwareAccountNumber + "/" + s.IFASoftwareSchemeName;
 				}
-				// Blank amounts are skipped. Convert.ToDecimal parses with the current culture, so
-				// decimal and thousands separators must match the machine's settings.
+				// Blank amounts are skipped. Convert.ToDecimal parses with the invariant culture, so
+				// the decimal separator is a dot under any machine settings.
 				if (s.PaymentAmount.Equals(String.Empty) == false)
 				{
-					amt += Convert.ToDecimal(s.PaymentAmount);
+					amt += Convert.ToDecimal(s.PaymentAmount, CultureInfo.InvariantCulture);
 				}
 				item.Client = client;
 			}
@@ -604,7 +604,7 @@ namespace IxnoRio.CommissionLink.Providers.FundsNetwork
 		{
 			// This throws on an empty or non-numeric amount, unlike the statement total, which
 			// skips blank amounts.
-			return Convert.ToDecimal(this.PaymentAmount);
+			return Convert.ToDecimal(this.PaymentAmount, CultureInfo.InvariantCulture);
 		}
 
 		/// <summary>

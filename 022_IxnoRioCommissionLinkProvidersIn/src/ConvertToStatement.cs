@@ -51,9 +51,9 @@ namespace IxnoRio.CommissionLink.Providers.InPartnership
 
                 if (!item.NetAmount.Equals(string.Empty))
                 {
-                    // Convert.ToDecimal uses the current culture, so the separators in the amount
-                    // must match it.
-                    statementTotal += Convert.ToDecimal(item.NetAmount);
+                    // Convert.ToDecimal uses the invariant culture, so the amount has a dot decimal
+                    // separator.
+                    statementTotal += Convert.ToDecimal(item.NetAmount, System.Globalization.CultureInfo.InvariantCulture);
                 }
                 statement.Items.Add(sItem);
             }

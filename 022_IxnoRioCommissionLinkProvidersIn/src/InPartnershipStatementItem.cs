@@ -30,8 +30,8 @@ namespace IxnoRio.CommissionLink.Providers.InPartnership
 
         public override decimal GetAmount()
         {
-            // Throws on text that is not a number in the current culture.
-            return Convert.ToDecimal(this.NetAmount);
+            // Throws on text that is not a number in the invariant culture.
+            return Convert.ToDecimal(this.NetAmount, CultureInfo.InvariantCulture);
         }
 
         public override string GetClientName()

@@ -115,9 +115,9 @@ namespace IxnoRio.CommissionLink.Providers.Investec
 				statementItem.OldClientReference = sourceItem.OldClientReference;
 				statementItem.Narrative = sourceItem.Narrative;
 
-				// Convert.ToDecimal uses the current culture, so a non-numeric amount, or one in
+				// Convert.ToDecimal uses the invariant culture, so a non-numeric amount, or one in
 				// another number format, stops the whole statement with an exception.
-				statementTotal += Convert.ToDecimal(statementItem.CommissionAmount);
+				statementTotal += Convert.ToDecimal(statementItem.CommissionAmount, CultureInfo.InvariantCulture);
 			}
 
 			statement.StatementTotal = statementTotal;

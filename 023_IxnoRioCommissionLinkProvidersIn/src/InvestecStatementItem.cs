@@ -32,11 +32,11 @@ namespace IxnoRio.CommissionLink.Providers.Investec
 		}
 
 		/// <summary>
-		/// Parses with the current culture; a placeholder "0" amount returns zero.
+		/// Parses with the invariant culture; a placeholder "0" amount returns zero.
 		/// </summary>
 		public override decimal GetAmount()
 		{
-			return Convert.ToDecimal(CommissionAmount);
+			return Convert.ToDecimal(CommissionAmount, System.Globalization.CultureInfo.InvariantCulture);
 		}
 
 		public override string GetClientName()

@@ -201,10 +201,10 @@ namespace IxnoRio.CommissionLink.Providers.InvestmentFundsDirectLimited
                     {
                         try
                         {
-                            // Convert.ToDecimal uses the current culture, so separators must match
-                            // the machine's settings. Anything other than a format error, such as
+                            // Convert.ToDecimal uses the invariant culture, so the decimal separator
+                            // is a dot. Anything other than a format error, such as
                             // overflow, propagates.
-                            total += Convert.ToDecimal(import_item.Total);
+                            total += Convert.ToDecimal(import_item.Total, System.Globalization.CultureInfo.InvariantCulture);
                             // The raw text is kept rather than the parsed decimal, so GetAmount
                             // re-parses it later.
                             item.Total = import_item.Total;

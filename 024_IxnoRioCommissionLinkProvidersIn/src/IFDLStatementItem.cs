@@ -33,12 +33,11 @@ namespace IxnoRio.CommissionLink.Providers.InvestmentFundsDirectLimited
         }
 
         /// <summary>
-        /// Total is only ever set to "0" or text that already parsed in the current culture.
-        /// Parsing under a different culture could give a different value or throw.
+        /// Total is only ever set to "0" or text that already parsed in the invariant culture.
         /// </summary>
         public override decimal GetAmount()
         {
-            return Convert.ToDecimal(Total);
+            return Convert.ToDecimal(Total, CultureInfo.InvariantCulture);
         }
 
         public override string GetClientName()

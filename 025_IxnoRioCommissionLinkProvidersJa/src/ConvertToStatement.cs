@@ -132,9 +132,9 @@ namespace IxnoRio.CommissionLink.Providers.JamesHay
 				aJamesHayStatementItem.CommissionEntitlementType = aSource_StatementItem.CommissionEntitlementType;
 				aJamesHayStatementItem.CommissionEntitlement = aSource_StatementItem.CommissionEntitlement;
 
-				// Convert.ToDecimal uses the current culture and throws on text that is not a
+				// Convert.ToDecimal uses the invariant culture and throws on text that is not a
 				// number, which stops the whole statement.
-				lunTotal = lunTotal + Convert.ToDecimal(aJamesHayStatementItem.Amount);
+				lunTotal = lunTotal + Convert.ToDecimal(aJamesHayStatementItem.Amount, System.Globalization.CultureInfo.InvariantCulture);
 			}
 			// Add-up the total
 			aJamesHayStatement.StatementTotal = lunTotal;

@@ -36,7 +36,7 @@ namespace IxnoRio.CommissionLink.Providers.JamesHay
 		/// </summary>
 		public override decimal GetAmount()
 		{
-			return Convert.ToDecimal(this.Amount);
+			return Convert.ToDecimal(this.Amount, System.Globalization.CultureInfo.InvariantCulture);
 		}
 
 		/// <summary>

@@ -54,9 +54,9 @@ namespace IxnoRio.CommissionLink.Providers.NoviaFinancial
                 // empty amount.
                 if (!string.IsNullOrEmpty(sourceItem.CommissionAmount))
                 {
-                    // Converts with the current culture, so "10.30" parses as ten point three only
-                    // where "." is the decimal separator.
-                    statementTotal += System.Convert.ToDecimal(sourceItem.CommissionAmount);
+                    // Converts with the invariant culture, so "10.30" parses as ten point three
+                    // under any machine settings.
+                    statementTotal += System.Convert.ToDecimal(sourceItem.CommissionAmount, System.Globalization.CultureInfo.InvariantCulture);
                 }
             }
 

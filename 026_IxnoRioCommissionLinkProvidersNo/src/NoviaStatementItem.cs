@@ -36,7 +36,7 @@ namespace IxnoRio.CommissionLink.Providers.NoviaFinancial
         /// </summary>
         public override decimal GetAmount()
         {
-            return Convert.ToDecimal(CommissionAmount);
+            return Convert.ToDecimal(CommissionAmount, System.Globalization.CultureInfo.InvariantCulture);
         }
 
         /// <summary>

@@ -258,7 +258,7 @@ namespace IxnoRio.CommissionLink.Providers.NucleusFinancial
                             // Only amounts that parse are added to the total. A row holding
                             // "12.50" adds 12.50, while "n/a" is stored as "0" and leaves the
                             // total unchanged.
-                            statementTotal += Convert.ToDecimal(statementItem.FeePayment.Trim());
+                            statementTotal += Convert.ToDecimal(statementItem.FeePayment.Trim(), System.Globalization.CultureInfo.InvariantCulture);
 
                             nfCommissionLinkItem.FeePayment = statementItem.FeePayment.Trim();
                         }

@@ -108,7 +108,7 @@ namespace IxnoRio.CommissionLink.Providers.NucleusFinancial
         /// </summary>
         public override decimal GetAmount()
         {
-            return Convert.ToDecimal(FeePayment);
+            return Convert.ToDecimal(FeePayment, System.Globalization.CultureInfo.InvariantCulture);
         }
 
         /// <summary>

@@ -34,11 +34,11 @@ namespace IxnoRio.CommissionLink.Providers.Parmenion
         { }
 
         /// <summary>
-        /// Parses with the current culture. Blank amounts were already set to "0.0" during
+        /// Parses with the invariant culture. Blank amounts were already set to "0.0" during
         /// conversion.
         /// </summary>
         public override decimal GetAmount()
-        { return System.Convert.ToDecimal(PaymentAmount); }
+        { return System.Convert.ToDecimal(PaymentAmount, System.Globalization.CultureInfo.InvariantCulture); }
 
         /// <summary>
         /// Throws if the name is blank, though conversion normally puts a placeholder in place of a

@@ -82,7 +82,7 @@ namespace IxnoRio.CommissionLink.Providers.Melnebex
             // summed, e.g. " 12.50 " adds 12.50 and is stored as "12.50".
             try
             {
-              statementTotal += Convert.ToDecimal(sourceItem.Amount.Trim());
+              statementTotal += Convert.ToDecimal(sourceItem.Amount.Trim(), CultureInfo.InvariantCulture);
               statementItem.Amount = sourceItem.Amount.Trim();
             }
             catch(FormatException exception)

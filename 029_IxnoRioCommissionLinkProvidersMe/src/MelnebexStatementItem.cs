@@ -45,7 +45,7 @@ namespace IxnoRio.CommissionLink.Providers.Melnebex
     /// </summary>
     public override decimal GetAmount()
     {
-      return Convert.ToDecimal(Amount);
+      return Convert.ToDecimal(Amount, CultureInfo.InvariantCulture);
     }
 
     /// <summary>

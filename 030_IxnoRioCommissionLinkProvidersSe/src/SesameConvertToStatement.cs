@@ -57,10 +57,10 @@ namespace IxnoRio.CommissionLink.Providers.Sesame
                 statementItem.SchemeName = sourceItem.SchemeName;
                 statementItem.Summary = sourceItem.Summary;
                 // An empty Net adds nothing to the total, but the item is still kept and counted.
-                // A non-numeric Net throws, and it is parsed with the current culture.
+                // A non-numeric Net throws, and it is parsed with the invariant culture.
                 if (!String.IsNullOrEmpty(sourceItem.Net))
                 {
-                    decimalAmount = decimalAmount + Convert.ToDecimal(sourceItem.Net);
+                    decimalAmount = decimalAmount + Convert.ToDecimal(sourceItem.Net, System.Globalization.CultureInfo.InvariantCulture);
                 }
                 statement.Items.Add(statementItem);
             }

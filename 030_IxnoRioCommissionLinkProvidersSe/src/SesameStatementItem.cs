@@ -36,7 +36,7 @@ namespace IxnoRio.CommissionLink.Providers.Sesame
         /// </summary>
         public override decimal GetAmount()
         {
-            return Convert.ToDecimal(this.Net);
+            return Convert.ToDecimal(this.Net, System.Globalization.CultureInfo.InvariantCulture);
         }
 
         /// <summary>

@@ -77,7 +77,7 @@ namespace IxnoRio.CommissionLink.Providers.SevenInvestmentManagement
 
 				// Summed after the blank-to-"0" substitution, so blank amounts add nothing; a
 				// non-numeric amount throws and stops the whole statement.
-				statementTotal += Convert.ToDecimal(sim_item.ItemAmount);
+				statementTotal += Convert.ToDecimal(sim_item.ItemAmount, System.Globalization.CultureInfo.InvariantCulture);
 			}
 			sIMStatement.StatementTotal = statementTotal;
 

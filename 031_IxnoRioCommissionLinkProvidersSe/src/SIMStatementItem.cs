@@ -28,12 +28,12 @@ namespace IxnoRio.CommissionLink.Providers.SevenInvestmentManagement
 		}
 
 		/// <summary>
-		/// Throws if ItemAmount is not numeric in the current culture; the converter puts "0" in
+		/// Throws if ItemAmount is not numeric in the invariant culture; the converter puts "0" in
 		/// place of blank amounts.
 		/// </summary>
 		public override decimal GetAmount()
 		{
-			return Convert.ToDecimal(ItemAmount);
+			return Convert.ToDecimal(ItemAmount, System.Globalization.CultureInfo.InvariantCulture);
 		}
 
 		/// <summary>

@@ -51,10 +51,10 @@ namespace IxnoRio.CommissionLink.Providers.Skandia
 				sisi.Total = ssi.Total;
 
 				// Empty commission cells are skipped; any other value must parse as decimal under
-				// the current culture or this throws.
+				// the invariant culture or this throws.
 				if ( !ssi.Commission.Equals( string.Empty ) )
 				{
-					total += Convert.ToDecimal( ssi.Commission );
+					total += Convert.ToDecimal( ssi.Commission , CultureInfo.InvariantCulture );
 				}
 			}
 

@@ -111,7 +111,7 @@ namespace IxnoRio.CommissionLink.Providers.StandardLife
 				// Convert.ToDecimal throw and aborts the whole statement.
 				if(!sourceStatementItem.Amount.Equals(string.Empty))
 				{
-					StatementTotal += Convert.ToDecimal(sourceStatementItem.Amount);
+					StatementTotal += Convert.ToDecimal(sourceStatementItem.Amount, CultureInfo.InvariantCulture);
 				}
 			}
 			StandardLifeStatement.StatementTotal = StatementTotal;

@@ -50,7 +50,7 @@ namespace IxnoRio.CommissionLink.Providers.StandardLife
 		/// </summary>
 		public override decimal GetAmount()
 		{
-			return Convert.ToDecimal(Amount);
+			return Convert.ToDecimal(Amount, CultureInfo.InvariantCulture);
 		}
 		/// <summary>
 		/// Throws when Clients is empty. A null Clients throws a NullReferenceException instead.

@@ -56,7 +56,7 @@ namespace IxnoRio.CommissionLink.Providers.Tenet
         /// </summary>
         public override decimal GetAmount()
         {
-            return Convert.ToDecimal(NetPayment_Transaction);
+            return Convert.ToDecimal(NetPayment_Transaction, CultureInfo.InvariantCulture);
         }
 
         /// <summary>

@@ -133,8 +133,8 @@ namespace IxnoRio.CommissionLink.Providers.Transact
 				secondValue = "0";
 			}
 
-			decimal payment = Convert.ToDecimal(firstValue) + Convert.ToDecimal(secondValue);
-			return payment.ToString();
+			decimal payment = Convert.ToDecimal(firstValue, System.Globalization.CultureInfo.InvariantCulture) + Convert.ToDecimal(secondValue, System.Globalization.CultureInfo.InvariantCulture);
+			return payment.ToString(System.Globalization.CultureInfo.InvariantCulture);
 		}
 
 		/// <summary>

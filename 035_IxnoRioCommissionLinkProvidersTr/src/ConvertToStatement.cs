@@ -68,7 +68,7 @@ namespace IxnoRio.CommissionLink.Providers.Transact
 				// decimal.
 				if (!statementItem.AdviserPayment.Equals(string.Empty))
 				{
-					statementTotal += Convert.ToDecimal(statementItem.AdviserPayment);
+					statementTotal += Convert.ToDecimal(statementItem.AdviserPayment, CultureInfo.InvariantCulture);
 				}
 			}
 

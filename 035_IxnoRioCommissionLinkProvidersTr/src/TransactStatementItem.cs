@@ -56,7 +56,7 @@ namespace IxnoRio.CommissionLink.Providers.Transact
 		/// </summary>
 		public override decimal GetAmount()
 		{
-			return Convert.ToDecimal(AdviserPayment);
+			return Convert.ToDecimal(AdviserPayment, CultureInfo.InvariantCulture);
 		}
 
 		/// <summary>

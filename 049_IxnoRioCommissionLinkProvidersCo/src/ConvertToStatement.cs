@@ -106,7 +106,7 @@ namespace IxnoRio.CommissionLink.Providers.CofundsFees
                 // Total the statement commissions.
                 if (!item.RemunerationPaid.Equals(String.Empty))
                 {
-                    statementTotal += Convert.ToDecimal(item.RemunerationPaid);
+                    statementTotal += Convert.ToDecimal(item.RemunerationPaid, System.Globalization.CultureInfo.InvariantCulture);
                 }
 
             }

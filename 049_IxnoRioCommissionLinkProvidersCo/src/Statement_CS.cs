@@ -157,7 +157,7 @@ namespace IxnoRio.CommissionLink.Providers.CofundsFees
             // text throws.
             if (!RemunerationPaid.Equals(String.Empty))
             {
-                amount = Convert.ToDecimal(RemunerationPaid);
+                amount = Convert.ToDecimal(RemunerationPaid, System.Globalization.CultureInfo.InvariantCulture);
             }
             return amount;
         }
