@@ -55,9 +55,8 @@ namespace IxnoRio.CommissionLink.Providers.AegonWrap
             source.UniqueOriginalFilename = Path.GetFileNameWithoutExtension(_sourceFilePath);
 
             source.ProviderName = PROVIDER_NAME;
-            // The statement date is today's date in the current culture, cut to its first ten
-            // characters. It is not taken from the file.
-            source.StatementDate = DateTime.Today.ToString().Substring(0, 10);
+            // The statement date is today's date as dd/MM/yyyy. It is not taken from the file.
+            source.StatementDate = DateTime.Today.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
 
             using (CsvReader csvReader = new CsvReader(stringReader, true))
             {

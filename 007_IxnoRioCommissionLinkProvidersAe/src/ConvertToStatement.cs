@@ -75,8 +75,8 @@ namespace IxnoRio.CommissionLink.Providers.AegonWrap
                     statementItem.WrapperNumber = "<blank wrapper number>";
                 }
                 statementItem.ChargeType = item.ChargeType;
-                // A blank payment date falls back to today, in the same ten-character form used
-                // for the statement date.
+                // A blank payment date falls back to today, in the same dd/MM/yyyy form used for
+                // the statement date.
                 if (!String.IsNullOrEmpty(item.PaymentDate))
                 {
                     if (!item.PaymentDate.Trim().Equals(String.Empty))
@@ -85,12 +85,12 @@ namespace IxnoRio.CommissionLink.Providers.AegonWrap
                     }
                     else
                     {
-                        statementItem.PaymentDate = DateTime.Today.ToString().Substring(0, 10);
+                        statementItem.PaymentDate = DateTime.Today.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
                     }
                 }
                 else
                 {
-                    statementItem.PaymentDate = DateTime.Today.ToString().Substring(0, 10);
+                    statementItem.PaymentDate = DateTime.Today.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
                 }
                 statementItem.AdviserName = item.AdviserName;
                 statementItem.IFABranch = item.IFABranch;

@@ -80,14 +80,13 @@ namespace IxnoRio.CommissionLink.Providers.Investec
 					}
 					else
 					{
-						// A blank transaction date falls back to today, cut to ten characters in
-						// the current culture format.
-						statementItem.TransactionDate = DateTime.Today.ToString().Substring(0, 10);
+						// A blank transaction date falls back to today, as dd/MM/yyyy.
+						statementItem.TransactionDate = DateTime.Today.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
 					}
 				}
 				else
 				{
-					statementItem.TransactionDate = DateTime.Today.ToString().Substring(0, 10);
+					statementItem.TransactionDate = DateTime.Today.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
 				}
 
 				if (!string.IsNullOrEmpty(sourceItem.CommissionAmount))

@@ -59,8 +59,8 @@ namespace IxnoRio.CommissionLink.Providers.Investec
 		}
 
 		/// <summary>
-		/// Depends on the shared date parser accepting both file dates and today's
-		/// culture-formatted fallback.
+		/// Depends on the shared date parser accepting both file dates and today's dd/MM/yyyy
+		/// fallback.
 		/// </summary>
 		public override DateTime GetStatementItemDate()
 		{

@@ -76,14 +76,13 @@ namespace IxnoRio.CommissionLink.Providers.JamesHay
 					}
 					else
 					{
-						// A missing transaction date falls back to the first ten characters of
-						// today's date in the current culture's format.
-						aJamesHayStatementItem.TransactionDate = DateTime.Today.ToString().Substring(0, 10);
+						// A missing transaction date falls back to today's date as dd/MM/yyyy.
+						aJamesHayStatementItem.TransactionDate = DateTime.Today.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
 					}
 				}
 				else
 				{
-					aJamesHayStatementItem.TransactionDate = DateTime.Today.ToString().Substring(0, 10);
+					aJamesHayStatementItem.TransactionDate = DateTime.Today.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
 				}
 
 				aJamesHayStatementItem.SchemeDetails = aSource_StatementItem.SchemeDetails;

@@ -71,7 +71,7 @@ namespace IxnoRio.CommissionLink.Providers.JamesHay
 
 		public override DateTime GetStatementItemDate()
 		{
-			// Parses the stored date text, which may be the culture-formatted fallback date.
+			// Parses the stored date text, which may be the dd/MM/yyyy fallback date.
 			return CommonUtil.GetDateTime(this.TransactionDate);
 		}
 

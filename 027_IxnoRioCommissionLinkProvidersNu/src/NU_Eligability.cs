@@ -221,15 +221,15 @@ namespace IxnoRio.CommissionLink.Providers.NucleusFinancial
 
                 if (String.IsNullOrEmpty(statementItem.PaymentDate))
                 {
-                    // A missing payment date falls back to the load day, in the same culture
-                    // format used for the source date.
-                    nfCommissionLinkItem.PaymentDate = DateTime.Today.ToString();
+                    // A missing payment date falls back to the load day, in the same format
+                    // used for the source date.
+                    nfCommissionLinkItem.PaymentDate = DateTime.Today.ToString("dd/MM/yyyy HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture);
                 }
                 else
                 {
                     if (statementItem.PaymentDate.Trim().Equals(String.Empty))
                     {
-                        nfCommissionLinkItem.PaymentDate = DateTime.Today.ToString();
+                        nfCommissionLinkItem.PaymentDate = DateTime.Today.ToString("dd/MM/yyyy HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture);
                     }
                     else
                     {

@@ -116,13 +116,13 @@ namespace IxnoRio.CommissionLink.Providers.Melnebex
 
     /// <summary>
     /// An eight-character yyyyMMdd value becomes dd-MM-yyyy, e.g. "20140131" gives "31-01-2014";
-    /// any other length falls back to today's date in the current culture.
+    /// any other length falls back to today's date as dd/MM/yyyy HH:mm:ss.
     /// </summary>
     private void GetStatementDate(string dummyDate)
     {
       if(!dummyDate.Length.Equals(8))
       {
-        _source.StatementDate = DateTime.Today.ToString(CultureInfo.CurrentCulture);
+        _source.StatementDate = DateTime.Today.ToString("dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture);
         return;
       }
 
