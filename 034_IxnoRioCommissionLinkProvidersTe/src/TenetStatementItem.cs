@@ -107,9 +107,9 @@ namespace IxnoRio.CommissionLink.Providers.Tenet
         public override DateTime GetStatementItemDate()
         {
             IFormatProvider dateTimeProvider = new DateTimeFormatInfo();
-            // Expects day/month/year with slashes, for example "05/03/2021"; any other shape of
-            // PostedDate throws FormatException.
-            return DateTime.ParseExact(this.PostedDate, @"dd/MM/yyyy", dateTimeProvider);
+            // Expects day/month/year with slashes, for example "05/03/2021" or "5/3/2021"; any
+            // other shape of PostedDate throws FormatException.
+            return DateTime.ParseExact(this.PostedDate, @"d/M/yyyy", dateTimeProvider);
         }
 
         #endregion
