@@ -54,9 +54,12 @@ namespace IxnoRio.CommissionLink.Providers.Aegon {
       string fileLine = textReader.ReadLine();
       int itemCount = 0;
       while (fileLine != null) {
-        // An empty line makes Substring throw, so blank lines, including a trailing one, stop the
-        // import.
-        if (fileLine.Substring(0, 1).ToUpper().Equals("H"))
+        // An empty line has no first character, so blank lines, including a trailing one, are
+        // skipped.
+        if (fileLine.Length == 0) {
+          // nothing to process
+        }
+        else if (fileLine.Substring(0, 1).ToUpper().Equals("H"))
           ProcessHeaderLine(fileLine);
 
         else if (fileLine.Substring(0, 1).ToUpper().Equals("D")) {

@@ -72,13 +72,17 @@ namespace IxnoRio.CommissionLink.Providers.CofundsFeesGroupedPolicies
             _source = source;
 
             // Every line is classified by its first character, H, D or T in either case; any other
-            // start throws, and an empty line throws because Substring(0, 1) is out of range.
+            // start throws, and an empty line is skipped.
             var lineCurrent = reader.ReadLine();
             int itemNumber = 0;
 
             while (lineCurrent != null)
             {
-                if (lineCurrent.Substring(0, 1).ToUpper().Equals("H"))
+                if (lineCurrent.Length == 0)
+                {
+                    // nothing to process
+                }
+                else if (lineCurrent.Substring(0, 1).ToUpper().Equals("H"))
                 {
                     ProcessHeaderLine(lineCurrent);
                 }

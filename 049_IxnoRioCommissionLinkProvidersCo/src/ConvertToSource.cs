@@ -48,11 +48,15 @@ namespace IxnoRio.CommissionLink.Providers.CofundsFees
 
             // Keep going until end of file
             int count = 0;
-            // Every line, including a blank one, must start with H, D or T; an empty line makes
-            // Substring throw and any other letter stops the whole import.
+            // Every line must start with H, D or T; an empty line is skipped and any other
+            // letter stops the whole import.
             while (line != null)
             {
-                if (line.Substring(0, 1).ToUpper().Equals("H"))
+                if (line.Length == 0)
+                {
+                    // nothing to process
+                }
+                else if (line.Substring(0, 1).ToUpper().Equals("H"))
                 {
                     ProcessHeaderLine(line);
 
