@@ -172,9 +172,10 @@ namespace IxnoRio.CommissionLink.Providers.AegonWrap
             }
 
             StatementXmlText = Util.Serialize(_DDD_statements[0]);
-            // The sample item XML is taken from the first item, so a file with no rows cannot get
-            // past this point.
-            StatementItemXmlText = Util.Serialize(_DDD_statements[0].Items[0]);
+            // The sample item XML is taken from the first item; a file with no rows leaves it empty.
+            StatementItemXmlText = _DDD_statements[0].Items.Count > 0
+                ? Util.Serialize(_DDD_statements[0].Items[0])
+                : string.Empty;
 
         }
         private String GetSourceFileXsltText()

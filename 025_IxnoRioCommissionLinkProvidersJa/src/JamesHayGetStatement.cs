@@ -175,8 +175,10 @@ namespace IxnoRio.CommissionLink.Providers.JamesHay
 				this._DDD_statements[i] = aStatement;
 			}
 			StatementXmlText = CommissionLink.Core.Util.Serialize(_DDD_statements[0]);
-			// Throws when the statement has no items, since only the first item is serialized.
-			StatementItemXmlText = CommissionLink.Core.Util.Serialize(_DDD_statements[0].Items[0]);
+			// Only the first item is serialized; a statement with no items leaves this empty.
+			StatementItemXmlText = _DDD_statements[0].Items.Count > 0
+				? CommissionLink.Core.Util.Serialize(_DDD_statements[0].Items[0])
+				: string.Empty;
 		}
 
 		// CCC_ XSLT

@@ -138,7 +138,9 @@ namespace IxnoRio.CommissionLink.Providers.Parmenion
             StatementXmlText = Util.Serialize(_DDD_statements[0]);
 
             // Return statement item as xml
-            StatementItemXmlText = Util.Serialize(_DDD_statements[0].Items[0]);
+            StatementItemXmlText = _DDD_statements[0].Items.Count > 0
+                ? Util.Serialize(_DDD_statements[0].Items[0])
+                : string.Empty;
         }
 
         private string GetSourceFileXsltText()

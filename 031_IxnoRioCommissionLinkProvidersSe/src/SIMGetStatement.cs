@@ -137,8 +137,10 @@ namespace IxnoRio.CommissionLink.Providers.SevenInvestmentManagement
 			}
 
 			StatementXmlText = Util.Serialize(_dddStatements[0]);
-			// Serialises only the first item, so a file with no data rows throws here.
-			StatementItemXmlText = Util.Serialize(_dddStatements[0].Items[0]);
+			// Serialises only the first item; a file with no data rows leaves this empty.
+			StatementItemXmlText = _dddStatements[0].Items.Count > 0
+				? Util.Serialize(_dddStatements[0].Items[0])
+				: string.Empty;
 		}
 
 
