@@ -40,9 +40,10 @@ namespace IxnoRio.CommissionLink.Providers.AegonWrap
         public String GetStatements()
         {
             // Uses the one-argument constructor with no stylesheet folder, which is enough because
-            // the test run reads no stylesheets. Secure mode is not passed on, so the file is
-            // always read from disk.
+            // the test run reads no stylesheets. Secure mode is passed on as the adaptee does.
             var aegonWrapGetStatement = new AegonWrapGetStatement(fullFilePath) as AegonWrapGetStatement;
+            aegonWrapGetStatement.IsSecure = IsSecure;
+            aegonWrapGetStatement.TextFromSecureFile = TextFromSecureFile;
 
             aegonWrapGetStatement.Execute(IS_TEST);
 

@@ -31,6 +31,8 @@ namespace IxnoRio.CommissionLink.Providers.Investec
 			// Uses the constructor without a startup path; that is enough because a test run never
 			// reads the XSLT files.
 			InvestecGetStatement ggg = new InvestecGetStatement(fullFilePath) as InvestecGetStatement;
+			ggg.IsSecure = IsSecure;
+			ggg.TextFromSecureFile = TextFromSecureFile;
 
 			ggg.Execute(IS_TEST);
 

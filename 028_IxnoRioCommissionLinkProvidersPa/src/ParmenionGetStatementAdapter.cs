@@ -47,6 +47,8 @@ namespace IxnoRio.CommissionLink.Providers.Parmenion
         public string GetStatements()     // Once a test
         {
             ParmenionGetStatement getStatement = new ParmenionGetStatement(fullFilePath) as ParmenionGetStatement;
+            getStatement.IsSecure = IsSecure;
+            getStatement.TextFromSecureFile = TextFromSecureFile;
             getStatement.Execute(IS_TEST);
 
             SourceXmlText = getStatement.SourceXmlText;

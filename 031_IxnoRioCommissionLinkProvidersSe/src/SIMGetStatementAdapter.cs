@@ -28,6 +28,8 @@ namespace IxnoRio.CommissionLink.Providers.SevenInvestmentManagement
 		public string GetStatements()
 		{
 			var source = (SIMGetStatement)new SIMGetStatement(_fullFilePath);
+			source.IsSecure = IsSecure;
+			source.TextFromSecureFile = TextFromSecureFile;
 			source.Execute(IsTest);// true means we ARE running a test.
 
 			SourceXmlText = source.SourceXmlText;
