@@ -459,7 +459,7 @@ namespace IxnoRio.CommissionLink
 
             // An empty amount converts to 0.
             _renewalCommissionValues.TotalCommisionAmount = Convert.ToDecimal(calcEditTotalAmount.EditValue);
-            _renewalCommissionValues.ReasonWID =  lookUpEditReason.EditValue.ToString();
+            _renewalCommissionValues.ReasonWID = lookUpEditReason.EditValue == null ? null : lookUpEditReason.EditValue.ToString();
             _renewalCommissionValues.TypeWID = lookUpEditType.EditValue == null ? null : lookUpEditType.EditValue.ToString();
 
             if (_renewalCommissionValues.ReasonWID == None)
