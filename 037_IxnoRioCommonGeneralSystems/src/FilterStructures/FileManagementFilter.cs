@@ -495,7 +495,7 @@ namespace IxnoRio.Common.GeneralSystems.FilterStructures
 
         private string [] SplitString()
         {
-            return this.BranchWids.Split(',');
+            return this.BranchWids == null ? new string[0] : this.BranchWids.Split(',');
         }
         #endregion
 

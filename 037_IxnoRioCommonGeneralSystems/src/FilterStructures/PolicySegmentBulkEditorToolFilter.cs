@@ -438,7 +438,7 @@ namespace IxnoRio.Common.GeneralSystems.FilterStructures
 
         private string[] SplitString()
         {
-            return BranchWids.Split(',');
+            return BranchWids == null ? new string[0] : BranchWids.Split(',');
         }
         #endregion
 

@@ -136,7 +136,7 @@ namespace IxnoRio.Common.GeneralSystems.FilterStructures
         /// </summary>
         private string[] SplitString()
         {
-            return BranchWids.Split(',');
+            return BranchWids == null ? new string[0] : BranchWids.Split(',');
         }
 
         #endregion
@@ -249,7 +249,7 @@ namespace IxnoRio.Common.GeneralSystems.FilterStructures
 
         private string[] SplitString()
         {
-            return BranchWids.Split(',');
+            return BranchWids == null ? new string[0] : BranchWids.Split(',');
         }
 
         #endregion
@@ -400,7 +400,7 @@ namespace IxnoRio.Common.GeneralSystems.FilterStructures
 
         private string[] SplitString()
         {
-            return BranchWids.Split(',');
+            return BranchWids == null ? new string[0] : BranchWids.Split(',');
         }
 
         #endregion
@@ -638,7 +638,7 @@ namespace IxnoRio.Common.GeneralSystems.FilterStructures
 
         private string[] SplitString()
         {
-            return BranchWids.Split(',');
+            return BranchWids == null ? new string[0] : BranchWids.Split(',');
         }
 
         #endregion
@@ -879,7 +879,7 @@ namespace IxnoRio.Common.GeneralSystems.FilterStructures
 
         private string[] SplitString()
         {
-            return BranchWids.Split(',');
+            return BranchWids == null ? new string[0] : BranchWids.Split(',');
         }
 
         #endregion

@@ -227,7 +227,7 @@ namespace IxnoRio.Common.GeneralSystems.FilterStructures
         /// </summary>
         private string[] SplitString()
         {
-            return BranchWids.Split(',');
+            return BranchWids == null ? new string[0] : BranchWids.Split(',');
         }
         #endregion
 

@@ -168,9 +168,9 @@ namespace IxnoRio.Common.GeneralSystems.FilterStructures
         [XmlIgnore]
         string[] ISecurityFilterBasic.BranchWids { get { return SplitString(); } set { BranchWids = string.Join(",", value); } }  // comma seperated String <=> String[] 
         /// <summary>
-        /// Throws if no branch is set, because BranchWids is then null.
+        /// Returns an empty array if no branch is set, because BranchWids is then null.
         /// </summary>
-        string[] SplitString() { return BranchWids.Split(','); }
+        string[] SplitString() { return BranchWids == null ? new string[0] : BranchWids.Split(','); }
     } // end class
 } // end namespace
 #endregion

@@ -122,9 +122,9 @@ namespace IxnoRio.Common.GeneralSystems.FilterStructures
         [XmlIgnore]
         string[] ISecurityFilterBasic.BranchWids { get { return SplitString(); } set { BranchWids = string.Join(",", value); } }  // comma seperated String <=> String[] 
         /// <summary>
-        /// Throws when BranchWids is null, because no branch has been selected.
+        /// Returns an empty array when BranchWids is null, because no branch has been selected.
         /// </summary>
-        string[] SplitString() { return BranchWids.Split(','); }
+        string[] SplitString() { return BranchWids == null ? new string[0] : BranchWids.Split(','); }
     } // end class
 } // end namespace
 #endregion

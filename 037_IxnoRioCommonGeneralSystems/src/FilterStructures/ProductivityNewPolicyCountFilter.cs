@@ -119,9 +119,9 @@ namespace IxnoRio.Common.GeneralSystems.FilterStructures
         [XmlIgnore]
         string[] ISecurityFilterBasic.BranchWids { get { return SplitString(); } set { BranchWids = string.Join(",", value); } }  // comma seperated String <=> String[] 
         /// <summary>
-        /// Throws when no branch is chosen, because BranchWids is then null.
+        /// Returns an empty array when no branch is chosen, because BranchWids is then null.
         /// </summary>
-        string[] SplitString() { return BranchWids.Split(','); }
+        string[] SplitString() { return BranchWids == null ? new string[0] : BranchWids.Split(','); }
     } // end class
 } // end namespace
 #endregion

@@ -118,9 +118,9 @@ namespace IxnoRio.Common.GeneralSystems.FilterStructures
         [XmlIgnore]
         string[] ISecurityFilterBasic.BranchWids { get { return SplitString(); } set { BranchWid = string.Join(",", value); } }  // comma seperated String <=> String[] 
         /// <summary>
-        /// Throws if BranchWid is null, because no branch has been chosen.
+        /// Returns an empty array if BranchWid is null, because no branch has been chosen.
         /// </summary>
-        string[] SplitString() { return BranchWid.Split(','); }
+        string[] SplitString() { return BranchWid == null ? new string[0] : BranchWid.Split(','); }
     } // end class  
 } // end namespace
 #endregion

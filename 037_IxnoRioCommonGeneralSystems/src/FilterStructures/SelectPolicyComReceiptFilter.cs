@@ -170,7 +170,7 @@ namespace IxnoRio.Common.GeneralSystems.FilterStructures
 		/// </summary>
 		public void SetPresetShowAll()
 		{
-			ResetFilter();
+			ResetFilter(false);
 		}
 
 		#endregion Public method

@@ -163,7 +163,7 @@ namespace IxnoRio.Common.GeneralSystems.FilterStructures
 		{
 			get
 			{
-				// This throws when BranchWids is null. An empty string gives a one-element array
+				// A null BranchWids gives an empty array. An empty string gives a one-element array
 				// holding "".
 				return SplitString();
 			}
@@ -184,7 +184,7 @@ namespace IxnoRio.Common.GeneralSystems.FilterStructures
 		/// <returns>Array of branches</returns>
 		private string[] SplitString()
 		{
-			return this.BranchWids.Split(',');
+			return this.BranchWids == null ? new string[0] : this.BranchWids.Split(',');
 		}
 
 		#endregion
