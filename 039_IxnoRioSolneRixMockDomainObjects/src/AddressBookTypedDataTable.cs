@@ -265,7 +265,7 @@ namespace IxnoRio.SolneRix.MockDomainObjects {
                 // An empty Comment is stored as DBNull instead. The nested assignment raises this
                 // handler again with a DBNull proposed value, which does not equal string.Empty,
                 // so it stops after one level.
-                if (e.ProposedValue.Equals(string.Empty))
+                if (string.Empty.Equals(e.ProposedValue))
                 {
                     e.Row["Comment"] = DBNull.Value;
                 }

@@ -731,7 +731,7 @@ namespace IxnoRio.SolneRix.MockDomainObjects {
                     // AddressName, the Wid columns and the dates keep an assigned "" as it is.
                     // Only an exact empty string matches, so a value of spaces is stored
                     // unchanged.
-                    if (e.ProposedValue.Equals(string.Empty)) {
+                    if (string.Empty.Equals(e.ProposedValue)) {
                         // Writing DBNull raises this event again for the same column with DBNull
                         // as the proposed value. DBNull does not equal "", so the second pass
                         // leaves it alone and the recursion stops after one step. After this, the

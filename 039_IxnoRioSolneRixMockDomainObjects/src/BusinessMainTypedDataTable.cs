@@ -1000,7 +1000,7 @@ namespace IxnoRio.SolneRix.MockDomainObjects
             // The column-name test comes first, so ProposedValue is only inspected for these four
             // columns. The match is an exact Equals against string.Empty. A value such as " " or
             // "\r\n" is therefore kept as text, not turned into DBNull.
-            if (e.Column.ColumnName == ColumnNames.AssociatedBusinesses && e.ProposedValue.Equals(string.Empty))
+            if (e.Column.ColumnName == ColumnNames.AssociatedBusinesses && string.Empty.Equals(e.ProposedValue))
             {
                 // Writing the column again raises ColumnChanged a second time, now with DBNull as
                 // the proposed value. DBNull does not equal string.Empty, so the nested call skips
@@ -1009,15 +1009,15 @@ namespace IxnoRio.SolneRix.MockDomainObjects
                 // outer one whose ProposedValue is still "".
                 e.Row["AssociatedBusinesses"] = DBNull.Value;
             }
-            if (e.Column.ColumnName == ColumnNames.Details && e.ProposedValue.Equals(string.Empty))
+            if (e.Column.ColumnName == ColumnNames.Details && string.Empty.Equals(e.ProposedValue))
             {
                 e.Row["Details"] = DBNull.Value;
             }
-            if (e.Column.ColumnName == ColumnNames.Objectives && e.ProposedValue.Equals(string.Empty))
+            if (e.Column.ColumnName == ColumnNames.Objectives && string.Empty.Equals(e.ProposedValue))
             {
                 e.Row["Objectives"] = DBNull.Value;
             }
-            if (e.Column.ColumnName == ColumnNames.KeyPointsAndComments && e.ProposedValue.Equals(string.Empty))
+            if (e.Column.ColumnName == ColumnNames.KeyPointsAndComments && string.Empty.Equals(e.ProposedValue))
             {
                 e.Row["KeyPointsAndComments"] = DBNull.Value;
             }

@@ -254,19 +254,19 @@ namespace IxnoRio.SolneRix.MockDomainObjects
         /// Runs after the new value is already stored. Assigning to the row inside the handler
         /// raises this event again for the same column, but then the value is DBNull, which does
         /// not equal string.Empty, so the nested call falls through and there is no loop. A null
-        /// ProposedValue would throw here, since Equals is called on it.
+        /// ProposedValue from a string setter is passed to Equals, not called on, so it is kept.
         /// </summary>
         protected override void OnColumnChanged(System.Data.DataColumnChangeEventArgs e)
         {
             // An empty Comment is stored as DBNull, so a cleared comment and a never-set comment
             // look the same to IsNull checks and to saving.
-            if (e.Column.ColumnName == ColumnNames.Comment && e.ProposedValue.Equals(string.Empty))
+            if (e.Column.ColumnName == ColumnNames.Comment && string.Empty.Equals(e.ProposedValue))
             {
                 e.Row[ColumnNames.Comment] = System.DBNull.Value;
             }
 
             // CommentIfa follows the same rule as Comment: an empty string becomes DBNull.
-            if (e.Column.ColumnName == ColumnNames.CommentIfa && e.ProposedValue.Equals(string.Empty))
+            if (e.Column.ColumnName == ColumnNames.CommentIfa && string.Empty.Equals(e.ProposedValue))
             {
                 e.Row[ColumnNames.CommentIfa] = System.DBNull.Value;
             }

@@ -486,7 +486,7 @@ namespace IxnoRio.SolneRix.MockDomainObjects {
                 // An empty comment is stored as DBNull, so an empty string and no comment are held
                 // the same way. This write happens while the flag is still set, so it does not
                 // come back through the switch above.
-                if (e.Column.ColumnName == "Comment" && e.ProposedValue.Equals(string.Empty))
+                if (e.Column.ColumnName == "Comment" && string.Empty.Equals(e.ProposedValue))
                 {
                     e.Row["Comment"] = DBNull.Value;
                 }

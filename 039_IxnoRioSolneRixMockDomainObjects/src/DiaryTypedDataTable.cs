@@ -952,7 +952,7 @@ namespace IxnoRio.SolneRix.MockDomainObjects {
         protected override void OnColumnChanged(DataColumnChangeEventArgs e) {
             // Only Comment is normalised, and only an exact empty string is replaced. A value such
             // as a single space is kept as it is.
-            if (e.Column.ColumnName == ColumnNames.Comment && e.ProposedValue.Equals(string.Empty)) {
+            if (e.Column.ColumnName == ColumnNames.Comment && string.Empty.Equals(e.ProposedValue)) {
                 // Writing DBNull from inside ColumnChanged raises ColumnChanged again for Comment.
                 // That nested call stops at the test above because DBNull.Value is not equal to
                 // string.Empty.

@@ -396,7 +396,7 @@ namespace IxnoRio.SolneRix.MockDomainObjects {
 
         protected override void OnColumnChanged(DataColumnChangeEventArgs e) {
 
-            if (e.Column.ColumnName == "Comment" && e.ProposedValue.Equals(string.Empty)) {
+            if (e.Column.ColumnName == "Comment" && string.Empty.Equals(e.ProposedValue)) {
                 e.Row["Comment"] = DBNull.Value;
             }
             base.OnColumnChanged(e); 

@@ -801,7 +801,7 @@ namespace IxnoRio.SolneRix.MockDomainObjects {
 		/// Pairs each source row with the destination row at the same position once both default
 		/// views are sorted by WhoWid, then passes the three key columns to CopyRowData for that
 		/// pair. Rows are matched by sort position, not by equal key values, so the two tables are
-		/// expected to hold rows for the same set of people. The loop runs to the source row count
+		/// expected to hold rows for the same set of people. The loop runs to the source view count
 		/// and indexes the destination view at the same position, so the destination needs at least
 		/// as many rows or the view indexer throws.
 		/// </summary>
@@ -827,7 +827,7 @@ namespace IxnoRio.SolneRix.MockDomainObjects {
 			// column, so the values copied into a destination table must stay unique there.
 			string[] columns = new string[] {"Wid", "ClientReferenceWid", "WhoWid"};
 
-			for (int row = 0; row < sourceTable.Rows.Count; row++)
+			for (int row = 0; row < sourceTable.DefaultView.Count; row++)
 			{
 				// DefaultView[row].Row maps the sorted position back to the underlying row. The
 				// casts hold because NewRowFromBuilder creates every row of this table as a

@@ -78,10 +78,9 @@ namespace IxnoRio.SolneRix.MockDomainObjects {
 			// own key, client reference and WhoWid.
 			String[] columnsToSkip = { ColumnNames.PK_Wid, ColumnNames.ClientReferenceWid, ColumnNames.WhoWid };  
 
-			// The bound is sourceTable.Rows.Count while rows are read through the views: the
-			// source view must show every row and the destination view must hold at least as many,
-			// else DefaultView[i] throws IndexOutOfRangeException.
-			for (int i = 0; i < sourceTable.Rows.Count; i++)
+			// The bound is the number of rows the source view shows: the destination view must
+			// hold at least as many, else DefaultView[i] throws IndexOutOfRangeException.
+			for (int i = 0; i < sourceTable.DefaultView.Count; i++)
 			{
 				WillsTypedDataTableEnhanced.TypedDataRow sourceRow = (WillsTypedDataTableEnhanced.TypedDataRow)
 					sourceTable.DefaultView[i].Row;

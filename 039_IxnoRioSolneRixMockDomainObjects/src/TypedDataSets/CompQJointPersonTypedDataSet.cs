@@ -223,7 +223,7 @@ namespace IxnoRio.SolneRix.MockDomainObjects.TypedDataSets
                 case true:
                     // The loop is bounded by the source count; extra destination person rows are
                     // left untouched.
-                    for (int i = 0; i < sourceData._CompQPersonTypedDataTable.Rows.Count; i++)
+                    for (int i = 0; i < sourceData._CompQPersonTypedDataTable.DefaultView.Count; i++)
                     {
                         var sourcePersonRow1 = (CompQPersonTypedDataTable.TypedDataRow)
                             sourceData.CompQPersonTypedDataTable.DefaultView[i].Row;
@@ -236,7 +236,7 @@ namespace IxnoRio.SolneRix.MockDomainObjects.TypedDataSets
                     }
                     break;
                 case false:
-                    for (int i = 0; i < sourceData._CompQPersonTypedDataTable.Rows.Count; i++)
+                    for (int i = 0; i < sourceData._CompQPersonTypedDataTable.DefaultView.Count; i++)
                     {
                         var sourcePersonRow1 = (CompQPersonTypedDataTable.TypedDataRow)
                             sourceData.CompQPersonTypedDataTable.DefaultView[i].Row;

@@ -166,7 +166,7 @@ namespace IxnoRio.SolneRix.MockDomainObjects.TypedDataSets {
                 destinationData._ResidencyPersonTypedDataTable.DefaultView.Sort = destinationData._ResidencyPersonTypedDataTable.DefaultView.Sort + " DESC";
             }
             
-            for (int i = 0; i < sourceData._ResidencyPersonTypedDataTable.Rows.Count; i++)
+            for (int i = 0; i < sourceData._ResidencyPersonTypedDataTable.DefaultView.Count; i++)
             {
                 
                 ResidencyPersonTypedDataTable.TypedDataRow sourcePersonRow = (ResidencyPersonTypedDataTable.TypedDataRow)sourceData.ResidencyPersonTypedDataTable.DefaultView[i].Row;
