@@ -1675,7 +1675,9 @@ namespace IxnoRio.Library.Manager.Menu
                     }
                     else
                     {
-                        string hintText = ((Command)(((CommandMenuItem)myScreenItem).ItemCommand)).Description;
+                        CommandMenuItem myCommandItem = myScreenItem as CommandMenuItem;
+                        Command myCommand = myCommandItem != null ? myCommandItem.ItemCommand as Command : null;
+                        string hintText = myCommand != null ? myCommand.Description : null;
                         barItemFinal.Hint = hintText;
                     }
 
