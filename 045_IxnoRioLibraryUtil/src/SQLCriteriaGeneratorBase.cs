@@ -479,7 +479,7 @@ namespace IxnoRio.Library.Util
 
                 case SqlGeneratorBase.FieldType.Number:
 
-                    returnResult = notText + tableNameSql + fieldName + oper + _sqlGen.GetNumberFieldValue(fieldValue);
+                    returnResult = notText + tableNameSql + fieldName + oper + _sqlGen.GetCheckedNumberValue(_sqlGen.GetNumberFieldValue(fieldValue));
 
                     break;
 

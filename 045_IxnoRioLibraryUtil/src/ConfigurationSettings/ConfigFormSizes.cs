@@ -26,7 +26,8 @@ namespace IxnoRio.Library.Util.ConfigurationSettings
         /// </summary>
         public int AddFromForm(Form form)
         {
-            var item = new FormSizeData(form.Name, form.Size, form.Location, form.WindowState);
+            var bounds = form.WindowState == FormWindowState.Minimized ? form.RestoreBounds : form.Bounds;
+            var item = new FormSizeData(form.Name, bounds.Size, bounds.Location, form.WindowState);
             return List.Add(item);
         }
 
@@ -51,7 +52,8 @@ namespace IxnoRio.Library.Util.ConfigurationSettings
         /// </summary>
         public int Update(Form form, string formSettingsName, bool secondaryMenuIsVisible, bool searchMenuIsVisible)
         {
-            var item = new FormSizeData(formSettingsName, form.Size, form.Location, form.WindowState);
+            var bounds = form.WindowState == FormWindowState.Minimized ? form.RestoreBounds : form.Bounds;
+            var item = new FormSizeData(formSettingsName, bounds.Size, bounds.Location, form.WindowState);
             item.CustomOptionIsSecondaryMenuVisisble = secondaryMenuIsVisible;
             item.CustomOptionIsSearchMenuVisisble = searchMenuIsVisible;
             return Update(item);

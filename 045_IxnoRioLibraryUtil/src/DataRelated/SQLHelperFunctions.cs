@@ -103,13 +103,13 @@ namespace IxnoRio.Library.Util.DataRelated
         /// </summary>
         public string GetSQL7Date(DateTime d)
         {
-            string ourDate = d.ToString("dd/MM/yyyy");
+            string ourDate = d.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
             return "CONVERT(DATETIME,'" + ourDate + "',103)";
         }
 
         public string GetSQL7DateTime(DateTime d)
         {
-            string ourDateTime = d.ToString("dd/MM/yyyy HH:mm:ss");
+            string ourDateTime = d.ToString("dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture);
             return "CONVERT(DATETIME,'" + ourDateTime + "',103)";
         }   // convert(DATETIME,'22/10/2008 12:50:16',103) you must convert the user entered date to "dd/mm/yyyy hh:nn:ss" format else you will have errors if you just enter as strings
 
