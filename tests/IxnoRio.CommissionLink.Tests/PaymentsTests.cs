@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Data;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -392,6 +393,48 @@ namespace IxnoRio.CommissionLink.Tests
         }
 
         [Fact]
+        public void BatchRenewalList_EditKeepsTheEntrysOwnKeyAndDeleteResetsTheSelection()
+        {
+            var renewals = new RenewalConfiguration();
+            renewals.InitiateConfiguration();
+            var entry = new LookupProviders { ProviderWID = "P1", ProviderName = "Prov", RenewalPolicyNumber = "AB1", ReasonWID = "none", ReasonName = "(None)", TypeWID = "none", TypeName = "(None)", Network = "False" };
+            PaymentJobsTests.Call(renewals, "AddRenewalValues", entry);
+
+            entry.ReasonWID = "854_999999_000000002";
+            entry.XProviderWIDPolicyNumberKey = entry.ProviderWIDPolicyNumberKey;
+            Assert.Empty(ProviderImportTests.MessagesOf(() => PaymentJobsTests.Call(renewals, "EditRenewalValues", entry)));
+            Assert.Equal("854_999999_000000002", renewals.ProviderList[1].ReasonWID);
+
+            // Delete the edited last entry, then an add dialog is left with Exit.
+            PaymentJobsTests.Call(renewals, "DeleteRenewalValues", entry);
+            PaymentJobsTests.Call(renewals, "ExitedNoChange", new LookupProviders());
+            Assert.Equal("none", renewals.GetControlValue());
+        }
+
+        [Fact]
+        public void RenewalConfigurationForm_SaveStaysOpenWhenIncompleteAndTakesNoReasonAsNone()
+        {
+            var providers = new DataSet();
+            var table = providers.Tables.Add();
+            table.Columns.Add("WID");
+            table.Columns.Add("Description");
+            table.Rows.Add("P1", "Prov");
+            using (var form = new FormRenewalConfiguration { Providers = providers })
+            {
+                form.SetProviders();
+                form.Show();
+                var save = PaymentJobsTests.Field<Button>(form, "buttonSaveValue");
+                save.PerformClick();
+                Assert.Equal(DialogResult.None, form.DialogResult);
+
+                PaymentJobsTests.Field<LookUpEdit>(form, "lookUpEditProvider").EditValue = "P1";
+                PaymentJobsTests.Field<TextBox>(form, "textBoxRenewalPolicyNumber").Text = "AB1";
+                save.PerformClick();
+                Assert.Equal(new[] { "p1ab1", "none", "none" }, new[] { form.ReturnValues.ProviderWIDPolicyNumberKey, form.ReturnValues.ReasonWID, form.ReturnValues.TypeWID });
+            }
+        }
+
+        [Fact]
         public void PolicyNumberAdjustment_TestShowsTheResultAndApplyKeepsTheExpressions()
         {
             using (var form = new FormPolicyNumberAdjustment { PolicyNumbers = new[] { "XXABCDEFGHIJKLYY" } })
@@ -407,6 +450,19 @@ namespace IxnoRio.CommissionLink.Tests
                 PaymentJobsTests.Call(form, "simpleButtonApply_Click", form, EventArgs.Empty);
                 Assert.True(form.Apply);
                 Assert.Equal("$1-$2", File.ReadAllLines(Path.Combine(_folder, "PolicyNumberAdjustmentLastValueExpression.txt"))[1]);
+            }
+        }
+
+        [Fact]
+        public void PolicyNumberAdjustment_TestTrimsNoMoreThanTheSample()
+        {
+            using (var form = new FormPolicyNumberAdjustment { PolicyNumbers = new[] { "ABC" } })
+            {
+                form.PerformInitialAction();
+                PaymentJobsTests.Field<SpinEdit>(form, "spinEditFirstDigits").Value = 2;
+                PaymentJobsTests.Field<SpinEdit>(form, "spinEditLastDigits").Value = 2;
+                PaymentJobsTests.Call(form, "simpleButtonTest_Click", form, EventArgs.Empty);
+                Assert.Equal("", PaymentJobsTests.Field<TextEdit>(form, "textEditAdjusted").Text);
             }
         }
     }

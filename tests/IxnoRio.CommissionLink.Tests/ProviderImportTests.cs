@@ -98,6 +98,33 @@ namespace IxnoRio.CommissionLink.Tests
         }
 
         /// <summary>
+        /// A pipe-delimited file that ends in blank lines imports as the sample does: the blank
+        /// lines are skipped.
+        /// </summary>
+        [Theory]
+        [InlineData("Aegon", "_dtipmi_Aegon.txt", "_dtipmi_Aegon", "W0001", "Mrs Jane Smith", "12.50")]
+        [InlineData("Cofunds", "_dtcmii_Cofunds.txt", "_dtcmii_Cofunds", "PF0001", "Mr John Doe", "8.25")]
+        [InlineData("CofundsFeesGroupedPolicies", "CFGP_dt3438_Sample.txt", "CFGP_dt3438_Sample", "PAR0001", "Ms Ann Lee", "30.00")]
+        public void ImportsFileEndingInBlankLines(string provider, string file, string reference, string policy, string client, string amount)
+        {
+            var folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            var path = Path.Combine(folder, file);
+            File.WriteAllText(path, File.ReadAllText(Path.Combine(Samples, file)) + "\r\n\r\n");
+            var loaded = (Provider)Enum.Parse(typeof(Provider), provider);
+            try
+            {
+                Assert.Empty(Load(loaded, path));
+                AssertStored(loaded, file, reference, policy, client, decimal.Parse(amount, CultureInfo.InvariantCulture));
+            }
+            finally
+            {
+                Unload(reference);
+                Directory.Delete(folder, true);
+            }
+        }
+
+        /// <summary>
         /// A ".secure" file is base64 RSA blocks, one per line, decrypted with the private key from
         /// appSettings. The key pair is made here and the import runs in an application domain
         /// whose configuration file holds the private key and the data service's address.
@@ -186,6 +213,12 @@ namespace IxnoRio.CommissionLink.Tests
             {
                 Unload("GEN1");
             }
+        }
+
+        [Fact]
+        public void Generic2FileIsTakenByDragAndDrop()
+        {
+            Assert.True(new StatementsFormImports.LoadProducts.Generic2SourceFile().ProviderNameDragAndDrop(Path.Combine(Samples, "Generic2_31-01-2023.csv")));
         }
 
         /// <summary>

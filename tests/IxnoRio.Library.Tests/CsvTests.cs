@@ -45,6 +45,10 @@ namespace IxnoRio.Library.Tests
             Assert.Equal("Name", table.Columns[1].ColumnName);
             Assert.Equal(2, table.Rows.Count);
             Assert.Equal("Smith; J", table.Rows[0]["Name"]);
+
+            File.WriteAllText(file, "Id;Name\n1;apple\n2;Jones\n");
+            table = new CsvToDataset().LoadCsv(file, true, false, ';').Tables[0];
+            Assert.Equal(new object[] { "1", "apple" }, table.Rows[0].ItemArray);
         }
 
         [Fact]
@@ -56,6 +60,17 @@ namespace IxnoRio.Library.Tests
             var m = new CsvManipulator(source, target) { OrderIndexes = new[] { 0 } };
             Assert.True(m.ProcessFile());
             Assert.Equal(new[] { "k,v", "\"a\",\"1\"", "\"b\",\"2,x\"", "\"c\"" }, File.ReadAllLines(target));
+        }
+
+        [Fact]
+        public void CsvManipulatorKeepsFirstRowWithoutHeadersAndDoublesQuotes()
+        {
+            var source = Path.GetTempFileName();
+            var target = Path.GetTempFileName();
+            File.WriteAllText(source, "b,\"say \"\"hi\"\"\"\na,1\n");
+            var m = new CsvManipulator(source, target) { HasHeaders = false, OrderIndexes = new[] { 0 } };
+            Assert.True(m.ProcessFile());
+            Assert.Equal(new[] { "\"a\",\"1\"", "\"b\",\"say \"\"hi\"\"\"" }, File.ReadAllLines(target));
         }
     }
 }

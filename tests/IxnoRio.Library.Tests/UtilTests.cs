@@ -1,6 +1,11 @@
 using System;
+using System.Data;
+using System.Globalization;
+using System.Linq;
+using System.Threading;
 using IxnoRio.Library.Util;
 using IxnoRio.Library.Util.DataDictionary;
+using IxnoRio.Library.Util.DataRelated;
 using Xunit;
 
 namespace IxnoRio.Library.Tests
@@ -57,6 +62,61 @@ namespace IxnoRio.Library.Tests
             Assert.Equal("Surname", left.DictionaryFieldName);
             Assert.Equal("Smith", ((FilterCriteriaValueSimple)left.FilterValueObject).Value);
             Assert.True(((DictionaryFilterCriteriaItem)copy.FilterTree.Root.Right.Value).Not);
+        }
+
+        [Fact]
+        public void SqlDatesKeepSlashesAndColonsInAnyCulture()
+        {
+            var culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                var d = new DateTime(2008, 10, 22, 14, 5, 9);
+                Assert.Equal("#10/22/2008#", SQLHelperFunctions.SQLDate(d));
+                Assert.Equal("#10/22/2008 14:05:09#", SQLHelperFunctions.SQLDateTime(d));
+                Assert.Equal("CONVERT(DATETIME,'22/10/2008',103)", SQLHelperFunctions.SQL7Date(d));
+                Assert.Equal("CONVERT(DATETIME,'22/10/2008 14:05:09',103)", SQLHelperFunctions.SQL7DateTime(d));
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
+        [Fact]
+        public void RangeOnOneColumnGetsOneParameterPerCondition()
+        {
+            var generator = new SqlDBCommandGenerator(DatabaseTypes.SqlServerDB, "P");
+            generator.AddWhere("Age", 30, SqlGeneratorBase.FieldType.Number, SqlGeneratorBase.OperatorType.GreaterThan);
+            generator.AddWhere("Age", 40, SqlGeneratorBase.FieldType.Number, SqlGeneratorBase.OperatorType.LessThan);
+
+            var command = generator.GenerateCommandSelect();
+
+            var names = command.Parameters.Cast<IDataParameter>().Select(p => p.ParameterName).ToList();
+            Assert.Equal(2, names.Distinct().Count());
+            Assert.All(names, name => Assert.Contains(name, command.CommandText));
+        }
+
+        [Fact]
+        public void MergeLeavesTheCallersKeysAsPassed()
+        {
+            var parent = new DataTable("Client");
+            parent.Columns.Add("Id", typeof(int));
+            parent.Columns.Add("Name", typeof(string));
+            parent.Rows.Add(1, "Smith");
+            var child = new DataTable("Policy");
+            child.Columns.Add("ClientId", typeof(int));
+            child.Columns.Add("Number", typeof(string));
+            child.Rows.Add(1, "P1");
+            var parentKeys = new[] { "Id" };
+            var childKeys = new[] { "ClientId" };
+
+            var merge = new DataMergeFunctions();
+            merge.MergeResultsData(parent, child, parentKeys, childKeys);
+            var merged = merge.MergeResultsData(parent, child, parentKeys, childKeys).Tables[0];
+
+            Assert.Equal("ClientId", childKeys[0]);
+            Assert.Equal("Smith", merged.Rows[0]["Name"]);
         }
     }
 }

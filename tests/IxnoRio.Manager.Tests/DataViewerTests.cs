@@ -47,6 +47,40 @@ namespace IxnoRio.Manager.Tests
             }
         }
 
+        private static string[] ExportLines(GridView view, bool useQuotes)
+        {
+            var creator = typeof(DataViewerExport).GetNestedType("CsvCreator", BindingFlags.NonPublic);
+            var csv = Activator.CreateInstance(creator, view);
+            creator.GetMethod("CreateData", new[] { typeof(string), typeof(bool) }).Invoke(csv, new object[] { "\t", useQuotes });
+            var text = (string)creator.GetMethod("GetCreatedText").Invoke(csv, null);
+            return text.Split(new[] { "\r\n", "\n" }, StringSplitOptions.RemoveEmptyEntries);
+        }
+
+        [Fact]
+        public void ExportWritesTheOuterGroupFooterAfterItsContent()
+        {
+            using (var form = Open(out GridView view))
+            {
+                view.Columns["City"].GroupIndex = 0;
+                view.Columns["Name"].GroupIndex = 1;
+                view.GroupSummary.Add(new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "Age", null, null));
+                var lines = ExportLines(view, false).ToList();
+                int leedsTotal = lines.FindIndex(l => l.Contains("61"));
+                Assert.True(leedsTotal > lines.FindIndex(l => l.Contains("27")), string.Join("|", lines));
+                Assert.True(leedsTotal < lines.IndexOf("City: York"), string.Join("|", lines));
+            }
+        }
+
+        [Fact]
+        public void ExportDoublesQuotesInsideQuotedValues()
+        {
+            using (var form = Open(out GridView view))
+            {
+                view.SetRowCellValue(0, "Name", "Ann \"Nan\"");
+                Assert.Contains(ExportLines(view, true), l => l.Contains("\"Ann \"\"Nan\"\"\"\t\"Leeds\"\t\"34\""));
+            }
+        }
+
         [Fact]
         public void GroupedDataViewerHoldsTheGroupSummariesOfTheDisplay()
         {

@@ -41,5 +41,25 @@ namespace IxnoRio.Manager.Tests
                 Assert.False(view.Columns[2].OptionsColumn.ReadOnly);
             }
         }
+
+        [Fact]
+        public void EveryColumnTakesItsStoredWidth()
+        {
+            var structure = new VirtualInformationStructure { BandCaption = "Fees", RowHeaderColumnWidth = 60 };
+            structure.Columns.Add(new VirtualColumn { Caption = "Note", Key = "k0", SortId = 0, Width = 80 });
+            structure.Columns.Add(new VirtualColumn { Caption = "Fee", Key = "k1", SortId = 1, Width = 120 });
+            structure.Rows.Add(new VirtualRow { Description = "Year 1", SortId = 0 });
+
+            using (var grid = new GridControl())
+            {
+                var view = new AdvBandedGridView(grid);
+                grid.MainView = view;
+                new VirtualDataManager().ShowDesignWithData(view, structure, new VirtualInformationDataSource());
+
+                Assert.Equal(60, view.Columns[0].Width);
+                Assert.Equal(80, view.Columns[1].Width);
+                Assert.Equal(120, view.Columns[2].Width);
+            }
+        }
     }
 }

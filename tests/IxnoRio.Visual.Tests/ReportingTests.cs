@@ -110,5 +110,27 @@ namespace IxnoRio.Visual.Tests
             fields[InvestmentReportCaptionOptions.FieldId.Invested].IncludeField = true;
             Assert.False(fields.IsListValid());
         }
+
+        // Investment report: a type footer totals its own group, the page footer the whole report.
+        [Fact]
+        public void TypeFooterTotalsItsOwnGroup()
+        {
+            var fields = new InvestmentCustomFieldsCollection();
+            fields.LoadDefaultList();
+            fields.SetupDefaultPortrait();
+            XRLabel[] Cells() => Enumerable.Range(0, 4).Select(i => new XRLabel()).ToArray();
+            fields.CaptionCells = Cells();
+            fields.PolicyCells = Cells();
+            fields.FundCells = Cells();
+            fields.PolicyFooterCells = Cells();
+            fields.Footer1Cells = Cells();
+            fields.Footer2Cells = Cells();
+            fields[InvestmentReportCaptionOptions.FieldId.CurrentValue].SetupField("Policy.CurrentValue", "Fund.CurrentValue");
+
+            fields.UpdateReport();
+
+            Assert.Equal(SummaryRunning.Group, fields.Footer1Cells[3].Summary.Running);
+            Assert.Equal(SummaryRunning.Report, fields.Footer2Cells[3].Summary.Running);
+        }
     }
 }
