@@ -7,7 +7,7 @@ namespace IxnoRio.CommissionLink.Core
 {
 	/// <summary>
 	/// Base statement with a new id, InProgress status and an empty item list. Subtypes supply the
-	/// Get* values that DDDD copies into the database map.
+	/// Get* values that DatabaseRecordBuilder copies into the database map.
 	/// </summary>
 	public abstract class StatementCore
 	{

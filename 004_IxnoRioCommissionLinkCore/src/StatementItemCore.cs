@@ -44,7 +44,7 @@ namespace IxnoRio.CommissionLink.Core
 		
 		/// <summary>
 		/// These properties are get-only, and only Id is assigned here. The others keep their
-		/// default values unless a subtype overrides the Get* methods used by DDDD.
+		/// default values unless a subtype overrides the Get* methods used by DatabaseRecordBuilder.
 		/// </summary>
 		public decimal Amount { get; }
 		public string ClientName { get; set; }

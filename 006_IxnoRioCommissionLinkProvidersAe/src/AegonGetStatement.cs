@@ -65,8 +65,8 @@ namespace IxnoRio.CommissionLink.Providers.Aegon {
 
       AcquireStatement();
 
-      var dddd = new Core.DDDD(
-        new Core.DDDD.Info {
+      var recordBuilder = new Core.DatabaseRecordBuilder(
+        new Core.DatabaseRecordBuilder.Info {
           Provider = Core.Provider.Aegon,
           SourceFileId = this.SourceFileId,
           SourceFileName = Path.GetFileName(SourceFileFullPath),
@@ -83,7 +83,7 @@ namespace IxnoRio.CommissionLink.Providers.Aegon {
           Statements = ProviderStatements
         });
 
-      this.DatabaseRecord = dddd.Execute();
+      this.DatabaseRecord = recordBuilder.Execute();
     }
   }
 }

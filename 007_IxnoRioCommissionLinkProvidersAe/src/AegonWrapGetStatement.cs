@@ -103,8 +103,8 @@ namespace IxnoRio.CommissionLink.Providers.AegonWrap
 
             // Every statement item is stored as pending and not complete. The raw text, the three
             // XML forms and their stylesheets are all passed together.
-            DDDD dddd = new DDDD(
-                new DDDD.Info()
+            DatabaseRecordBuilder recordBuilder = new DatabaseRecordBuilder(
+                new DatabaseRecordBuilder.Info()
                 {
                     Provider = Provider.AegonWrap,
                     SourceFileId = GetSourceFileId(),
@@ -122,7 +122,7 @@ namespace IxnoRio.CommissionLink.Providers.AegonWrap
                     Statements = _DDD_statements
                 }
             );     
-            CCC_DatabaseRecord = dddd.Execute();
+            CCC_DatabaseRecord = recordBuilder.Execute();
         }
         private void TestExecute()
         {

@@ -66,7 +66,7 @@ namespace IxnoRio.CommissionLink.Providers.AJBell
             AcquireStatement();
 
             // New items start pending, not ignored and incomplete; the statement is in progress.
-            var logic = new DDDD(new DDDD.Info
+            var recordBuilder = new DatabaseRecordBuilder(new DatabaseRecordBuilder.Info
             {
                 Provider = Provider.AJBell,
                 SourceFileId = SourceFileId,
@@ -84,7 +84,7 @@ namespace IxnoRio.CommissionLink.Providers.AJBell
                 Statements = ProviderStatements
             });
 
-            DatabaseRecord = logic.Execute();
+            DatabaseRecord = recordBuilder.Execute();
         }
     }
 }

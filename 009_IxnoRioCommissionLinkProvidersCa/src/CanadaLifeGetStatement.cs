@@ -78,9 +78,9 @@ namespace IxnoRio.CommissionLink.Providers.CanadaLife
             DDD_ProcessSourceFile();
             DDD_ProcessStatements();
 
-            var dddd = new DDDD(new DDDD.Info
+            var recordBuilder = new DatabaseRecordBuilder(new DatabaseRecordBuilder.Info
             {
-                #region Setup Info object for DDDD class
+                #region Setup Info object for DatabaseRecordBuilder class
 
                 Provider = Provider.CanadaLife,
                 SourceFileId = GetSourceFileId(),
@@ -101,7 +101,7 @@ namespace IxnoRio.CommissionLink.Providers.CanadaLife
             });
 
             // Keeps the loader's result so callers can read it after Execute returns.
-            CccDatabaseRecord = dddd.Execute();
+            CccDatabaseRecord = recordBuilder.Execute();
         }
 
         private string GetSourceFileXsltText()

@@ -77,8 +77,8 @@ namespace IxnoRio.CommissionLink.Providers.CanadaLifeOffshore
 
 			// New items are stored as in progress, incomplete and with payment status Pending, with no
 			// ignore reason.
-			DDDD dddd = new DDDD(
-				new DDDD.Info()
+			DatabaseRecordBuilder recordBuilder = new DatabaseRecordBuilder(
+				new DatabaseRecordBuilder.Info()
 				{
 					Provider = Provider.CanadaLifeOffshore,
 					SourceFileId = this.SourceFileId,
@@ -96,7 +96,7 @@ namespace IxnoRio.CommissionLink.Providers.CanadaLifeOffshore
 					Statements = ProviderStatements
 				});
 
-			DatabaseRecord = dddd.Execute();
+			DatabaseRecord = recordBuilder.Execute();
 		}
 	}
 }

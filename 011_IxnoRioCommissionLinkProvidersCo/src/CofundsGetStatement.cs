@@ -4,7 +4,7 @@ using System.IO;
 namespace IxnoRio.CommissionLink.Providers.Cofunds {
     /// <summary>
     /// Reads one pipe-delimited file, builds its source and statement records, then hands both to
-    /// DDDD for storage.
+    /// DatabaseRecordBuilder for storage.
     /// </summary>
     public class CofundsGetStatement : GetStatementCore {
         private const string SourceXsltFilename = "CF_Source.xslt";
@@ -65,7 +65,7 @@ namespace IxnoRio.CommissionLink.Providers.Cofunds {
             DDD_ProcessSourceFile();
             DDD_ProcessStatements();
 
-            var databaseCreator = new DDDD(new DDDD.Info {
+            var databaseCreator = new DatabaseRecordBuilder(new DatabaseRecordBuilder.Info {
                 Provider = Provider.Cofunds,
                 SourceFileId = GetSourceFileId(),
                 SourceFileName = Path.GetFileName(_sourceFullPath),

@@ -87,7 +87,7 @@ namespace IxnoRio.CommissionLink.Providers.CofundsFeesGroupedPolicies
             AcquireStatement();
 
             // New statement items are recorded as pending, not ignored and incomplete.
-            var infoDddd = new DDDD.Info
+            var info = new DatabaseRecordBuilder.Info
             {
                 Provider = Provider.CofundsFeesGroupedPolicies,
                 SourceFileId = SourceFileId,
@@ -104,9 +104,9 @@ namespace IxnoRio.CommissionLink.Providers.CofundsFeesGroupedPolicies
                 StatementItemXsltText = GetStatementItemXsltText(StatementItemXsltFilename),
                 Statements = ProviderStatements
             };
-            var databaseRecord = new DDDD(infoDddd);
+            var recordBuilder = new DatabaseRecordBuilder(info);
 
-            DatabaseRecord = databaseRecord.Execute();
+            DatabaseRecord = recordBuilder.Execute();
         }
 
 

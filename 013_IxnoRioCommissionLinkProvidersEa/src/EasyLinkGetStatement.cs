@@ -95,7 +95,7 @@ namespace IxnoRio.CommissionLink.Providers.EasyLink
             DDD_ProcessSourceFile();
             DDD_ProcessStatements();
 
-            DDDD databaseRecordCreator = new DDDD(new DDDD.Info
+            DatabaseRecordBuilder databaseRecordCreator = new DatabaseRecordBuilder(new DatabaseRecordBuilder.Info
             {
                 Provider = Provider.EasyLink,
                 SourceFileId = GetSourceFileId(),

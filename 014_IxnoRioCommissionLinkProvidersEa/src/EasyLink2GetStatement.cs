@@ -5,7 +5,7 @@ namespace IxnoRio.CommissionLink.Providers.EasyLink2
 {
     /// <summary>
     /// Loads an EasyLink2 file, builds the Source and the statement, and hands them with the
-    /// stylesheets to DDDD to be stored.
+    /// stylesheets to DatabaseRecordBuilder to be stored.
     /// </summary>
     public class EasyLink2GetStatement : GetStatementCore
     {
@@ -122,8 +122,8 @@ namespace IxnoRio.CommissionLink.Providers.EasyLink2
             DDD_ProcessStatements();
 
             // New statements and items are stored as in progress/pending, not ignored and not complete.
-            DDDD dddd = new DDDD(
-                new DDDD.Info()
+            DatabaseRecordBuilder recordBuilder = new DatabaseRecordBuilder(
+                new DatabaseRecordBuilder.Info()
                 {
                     Provider = Provider.EasyLink2,
                     SourceFileId = base.GetSourceFileId(),
@@ -142,7 +142,7 @@ namespace IxnoRio.CommissionLink.Providers.EasyLink2
                 }
                     );
 
-            this._CCC_databaseRecord = dddd.Execute();
+            this._CCC_databaseRecord = recordBuilder.Execute();
         }
 
         #endregion

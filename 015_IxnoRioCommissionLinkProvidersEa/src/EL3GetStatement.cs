@@ -105,8 +105,8 @@ namespace IxnoRio.CommissionLink.Providers.EasyLink3
             DDD_ProcessSourceFile();
             DDD_ProcessStatements();
            
-            var ddd = new DDDD(
-                new DDDD.Info()
+            var recordBuilder = new DatabaseRecordBuilder(
+                new DatabaseRecordBuilder.Info()
                 {
                     Provider = Provider.EasyLink3,
                     SourceFileId = GetSourceFileId(),
@@ -124,7 +124,7 @@ namespace IxnoRio.CommissionLink.Providers.EasyLink3
                     Statements = _DDD_statements
                 });
 
-            _CCC_databaseRecord = ddd.Execute();
+            _CCC_databaseRecord = recordBuilder.Execute();
 
         }
 

@@ -101,7 +101,7 @@ namespace IxnoRio.CommissionLink.Providers.EasyLink4
             DDD_ProcessSourceFile();
             DDD_ProcessStatements();
 
-            var databaseRecordBuilder = new DDDD(new DDDD.Info()
+            var databaseRecordBuilder = new DatabaseRecordBuilder(new DatabaseRecordBuilder.Info()
             {
                 Provider=Provider.EasyLink4,
                 SourceFileId=GetSourceFileId(),

@@ -90,7 +90,7 @@ namespace IxnoRio.CommissionLink.Providers.EasyLinkOrigo
 
             DDD_ProcessStatements();
 
-            DDDD save = new DDDD(new DDDD.Info()
+            DatabaseRecordBuilder recordBuilder = new DatabaseRecordBuilder(new DatabaseRecordBuilder.Info()
             {
                 Provider = IxnoRio.CommissionLink.Core.Provider.EasyLinkOrigo,
                 SourceFileId = GetSourceFileId(),
@@ -109,7 +109,7 @@ namespace IxnoRio.CommissionLink.Providers.EasyLinkOrigo
             });
 
             // The saved record is exposed through CCC_DatabaseRecord only after Execute has run.
-            _CCC_databaseRecord = save.Execute();
+            _CCC_databaseRecord = recordBuilder.Execute();
 
 
         }

@@ -88,7 +88,7 @@ namespace IxnoRio.CommissionLink.Providers.FriendsProvident
             DDD_ProcessSourceFile();
             DDD_ProcessStatements();
 
-            DDDD ddd = new DDDD(new DDDD.Info()
+            DatabaseRecordBuilder recordBuilder = new DatabaseRecordBuilder(new DatabaseRecordBuilder.Info()
             {
                 Provider = Provider.FriendsProvident,
                 SourceFileId = GetSourceFileId(),
@@ -108,7 +108,7 @@ namespace IxnoRio.CommissionLink.Providers.FriendsProvident
             
             // The saved record is kept for callers through CCC_DatabaseRecord, which is null until
             // this has run.
-            _CCC_databaseRecord = ddd.Execute();
+            _CCC_databaseRecord = recordBuilder.Execute();
 
         }
 

@@ -352,8 +352,8 @@ namespace IxnoRio.CommissionLink.Providers.FundsNetwork
 			this.DDD_ProcessStatements();
 			// The XSLT files are read here from the "Xslt" folder under the startup path, so a
 			// missing file stops the import at this point.
-			DDDD ddd = new DDDD(
-				new DDDD.Info
+			DatabaseRecordBuilder recordBuilder = new DatabaseRecordBuilder(
+				new DatabaseRecordBuilder.Info
 				{
 					Provider = Provider.FundsNetwork,
 					SourceFileId = this.GetSourceFileId(),
@@ -370,7 +370,7 @@ namespace IxnoRio.CommissionLink.Providers.FundsNetwork
 					StatementItemXsltText = this.GetStatementItemXsltText(),
 					Statements = this._DDD_statements
 				});
-			this._CCC_databaseRecord = ddd.Execute();
+			this._CCC_databaseRecord = recordBuilder.Execute();
 		}
 
 		public void ProcessSourceFile()

@@ -100,8 +100,8 @@ namespace IxnoRio.CommissionLink.Providers.Generic
 
             DDD_ProcessStatements();
 
-            DDDD ddd = new DDDD(
-                new DDDD.Info
+            DatabaseRecordBuilder recordBuilder = new DatabaseRecordBuilder(
+                new DatabaseRecordBuilder.Info
                 {
 
                     Provider = Provider.Generic,
@@ -123,7 +123,7 @@ namespace IxnoRio.CommissionLink.Providers.Generic
             );
             // Items are saved as pending and not complete, with no ignore reason, while the statement
             // is saved as in progress.
-            _CCC_databaseRecord = ddd.Execute();
+            _CCC_databaseRecord = recordBuilder.Execute();
 
         }
 

@@ -70,7 +70,7 @@ namespace IxnoRio.CommissionLink.Providers.Generic2
 			this.DDD_ProcessSourceFile();
 			this.DDD_ProcessStatements();
 
-			DDDD d0db = new DDDD(new DDDD.Info()
+			DatabaseRecordBuilder recordBuilder = new DatabaseRecordBuilder(new DatabaseRecordBuilder.Info()
 			{
 				Provider = Provider.Generic2,
 
@@ -94,7 +94,7 @@ namespace IxnoRio.CommissionLink.Providers.Generic2
             
 			// The stored record is exposed through CCC_DatabaseRecord, which stays null until
 			// Execute finishes.
-			this._CCC_databaseRecord = d0db.Execute();
+			this._CCC_databaseRecord = recordBuilder.Execute();
 		}
 
 		string GetSourceFileXsltText()

@@ -78,25 +78,25 @@ namespace IxnoRio.CommissionLink.Providers.InPartnership
             DDD_ProcessSourceFile();
             DDD_ProcessStatements();
 
-            DDDD.Info ddddInfo = new DDDD.Info();
-            ddddInfo.Provider = Provider.InPartnership;
-            ddddInfo.SourceFileId = GetSourceFileId();
-            ddddInfo.SourceFileName = Path.GetFileName(_sourceFullPath);
-            ddddInfo.SourceFileText = _DDD_sourceText;
-            ddddInfo.SourceUniqueFileIdentifier = _DDD_Source.Reference;
-            ddddInfo.SourceXmlText = _DDD_sourceXmlText;
-            ddddInfo.SourceXsltText = GetSourceFileXsltText();
-            ddddInfo.StatementStatus = StatementStatus.InProgress;
-            ddddInfo.StatementXsltText = GetStatementXsltText();
-            ddddInfo.StatementItemIgnoreReason = IgnoreReason.NA;
+            DatabaseRecordBuilder.Info info = new DatabaseRecordBuilder.Info();
+            info.Provider = Provider.InPartnership;
+            info.SourceFileId = GetSourceFileId();
+            info.SourceFileName = Path.GetFileName(_sourceFullPath);
+            info.SourceFileText = _DDD_sourceText;
+            info.SourceUniqueFileIdentifier = _DDD_Source.Reference;
+            info.SourceXmlText = _DDD_sourceXmlText;
+            info.SourceXsltText = GetSourceFileXsltText();
+            info.StatementStatus = StatementStatus.InProgress;
+            info.StatementXsltText = GetStatementXsltText();
+            info.StatementItemIgnoreReason = IgnoreReason.NA;
             // Items are stored as not ignored, incomplete and with payment status Pending.
-            ddddInfo.StatementItemIsComplete = false;
-            ddddInfo.StatementItemStatus = PaymentStatus.Pending;
-            ddddInfo.StatementItemXsltText = GetStatementItemXsltText();
-            ddddInfo.Statements = _DDD_statements;
+            info.StatementItemIsComplete = false;
+            info.StatementItemStatus = PaymentStatus.Pending;
+            info.StatementItemXsltText = GetStatementItemXsltText();
+            info.Statements = _DDD_statements;
 
-            DDDD D = new DDDD(ddddInfo);
-            _CCC_databaseRecord = D.Execute();
+            DatabaseRecordBuilder recordBuilder = new DatabaseRecordBuilder(info);
+            _CCC_databaseRecord = recordBuilder.Execute();
         }
 
         private string GetSourceFileXsltText()

@@ -61,7 +61,7 @@ namespace IxnoRio.CommissionLink.Providers.Investec
 			DDD_ProcessSourceFile();
 			DDD_ProcessStatements();
 
-			var info = new CCC.DDDD.Info
+			var info = new CCC.DatabaseRecordBuilder.Info
 			{
 				Provider = Provider.Investec,
 				SourceFileId = GetSourceFileId(),
@@ -79,8 +79,8 @@ namespace IxnoRio.CommissionLink.Providers.Investec
 				Statements = _DDD_statements
 			};
 
-			var ddd = new CCC.DDDD(info);
-			CCC_DatabaseRecord = ddd.Execute();
+			var recordBuilder = new CCC.DatabaseRecordBuilder(info);
+			CCC_DatabaseRecord = recordBuilder.Execute();
 		}
 
 		private void TestExecute()

@@ -304,7 +304,7 @@ namespace IxnoRio.CommissionLink.Providers.InvestmentFundsDirectLimited
             DDD_ProcessStatements();
 
             // DB submission
-            DDDD obj = new DDDD(new DDDD.Info
+            DatabaseRecordBuilder recordBuilder = new DatabaseRecordBuilder(new DatabaseRecordBuilder.Info
             {
                 Provider = Provider.InvestmentFundsDirectLimited,
                 SourceFileId = GetSourceFileId(),
@@ -329,7 +329,7 @@ namespace IxnoRio.CommissionLink.Providers.InvestmentFundsDirectLimited
             }
             );
 
-            _CCC_databaseRecord = obj.Execute();
+            _CCC_databaseRecord = recordBuilder.Execute();
         }
 
         private string GetSourceFileXsltText()

@@ -74,11 +74,11 @@ namespace IxnoRio.CommissionLink.Providers.JamesHay
 			DDD_ProcessStatements();
 
 			// 3.  Prepare the 'Database Mapping Part' :: Start the Database Mapping process
-			DDDD dddd;
+			DatabaseRecordBuilder recordBuilder;
 
 			// Every item starts as pending and incomplete; the stylesheets are read from disk
 			// at this point.
-			DDDD.Info info = new DDDD.Info
+			DatabaseRecordBuilder.Info info = new DatabaseRecordBuilder.Info
 			{
 				Provider = Provider.JamesHay,
 				SourceFileId = GetSourceFileId(),
@@ -96,9 +96,9 @@ namespace IxnoRio.CommissionLink.Providers.JamesHay
 				Statements = _DDD_statements
 
 			};
-			dddd = new DDDD(info);
+			recordBuilder = new DatabaseRecordBuilder(info);
 
-			CCC_DatabaseRecord = dddd.Execute();
+			CCC_DatabaseRecord = recordBuilder.Execute();
 		}
 
 		private void TestExecute()

@@ -84,7 +84,7 @@ namespace IxnoRio.CommissionLink.Providers.NoviaFinancial
 
             // New statements and items enter as in progress/pending, not ignored and not complete; the raw file
             // text goes along for duplicate file detection.
-            DDDD ddddDDDD = new DDDD(new DDDD.Info
+            DatabaseRecordBuilder recordBuilder = new DatabaseRecordBuilder(new DatabaseRecordBuilder.Info
             {
                 Provider = Provider.NoviaFinancial,
                 SourceFileId = GetSourceFileId(),    // Local(Server) Unique Value (SourceFile.ID)
@@ -103,7 +103,7 @@ namespace IxnoRio.CommissionLink.Providers.NoviaFinancial
             });
 
             // The result stays available through CCC_DatabaseRecord after Execute returns.
-            _CCC_databaseRecord = ddddDDDD.Execute();
+            _CCC_databaseRecord = recordBuilder.Execute();
         }
 
         /// <summary>

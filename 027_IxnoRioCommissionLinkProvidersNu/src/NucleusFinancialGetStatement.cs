@@ -87,7 +87,7 @@ namespace IxnoRio.CommissionLink.Providers.NucleusFinancial
             //  Save to database
             //
 
-            DDDD dddd = new DDDD(new DDDD.Info
+            DatabaseRecordBuilder recordBuilder = new DatabaseRecordBuilder(new DatabaseRecordBuilder.Info
             {
                 Provider = Provider.NucleusFinancial,
                 SourceFileId = GetSourceFileId(),
@@ -107,7 +107,7 @@ namespace IxnoRio.CommissionLink.Providers.NucleusFinancial
 
             // The templates are read from disk only here, so a missing XSLT file fails the save
             // after the CSV has already been parsed.
-            _CCC_databaseRecord = dddd.Execute();
+            _CCC_databaseRecord = recordBuilder.Execute();
 
             return;
         }

@@ -68,7 +68,7 @@ namespace IxnoRio.CommissionLink.Providers.Parmenion
             DDD_ProcessStatements();
 
             // Finalise Data
-            DDDD processor = new DDDD(new DDDD.Info {
+            DatabaseRecordBuilder processor = new DatabaseRecordBuilder(new DatabaseRecordBuilder.Info {
                 Provider = Provider.Parmenion,
                 SourceFileId = base.GetSourceFileId(),
                 SourceFileName = Path.GetFileName(_sourceFullPath),

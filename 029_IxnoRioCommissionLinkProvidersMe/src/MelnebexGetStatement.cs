@@ -66,8 +66,8 @@ namespace IxnoRio.CommissionLink.Providers.Melnebex
       // Everything is sent to the database step in one go: raw text, XML, the three templates and
       // the statements, with items starting pending and not complete.
       var databaseManager =
-          new DDDD(
-              new DDDD.Info
+          new DatabaseRecordBuilder(
+              new DatabaseRecordBuilder.Info
               {
                 Provider = Provider.Melnebex,
                 SourceFileId = GetSourceFileId(),

@@ -68,7 +68,7 @@ namespace IxnoRio.CommissionLink.Providers.Sesame
             DDD_ProcessSourceFile();
             DDD_ProcessStatements();
 
-            DDDD dddd = new DDDD(new DDDD.Info()
+            DatabaseRecordBuilder recordBuilder = new DatabaseRecordBuilder(new DatabaseRecordBuilder.Info()
             {
 
             Provider = Provider.Sesame,
@@ -98,7 +98,7 @@ namespace IxnoRio.CommissionLink.Providers.Sesame
 
 
 
-            _CCC_databaseRecord = dddd.Execute();
+            _CCC_databaseRecord = recordBuilder.Execute();
         }
 
         private string GetSourceFileXsltText()

@@ -70,8 +70,8 @@ namespace IxnoRio.CommissionLink.Providers.SevenInvestmentManagement
 			DDD_ProcessSourceFile();
 			DDD_ProcessStatements();
 
-			DDDD dddd = new DDDD(
-					new DDDD.Info
+			DatabaseRecordBuilder recordBuilder = new DatabaseRecordBuilder(
+					new DatabaseRecordBuilder.Info
 							{
 								Provider = Provider.SevenInvestmentManagement,
 								SourceFileId = GetSourceFileId(),
@@ -89,7 +89,7 @@ namespace IxnoRio.CommissionLink.Providers.SevenInvestmentManagement
 								Statements = _dddStatements
 							}
 				);
-			CccDatabaseRecord = dddd.Execute();
+			CccDatabaseRecord = recordBuilder.Execute();
 		}
 
 		private void TestExecute()

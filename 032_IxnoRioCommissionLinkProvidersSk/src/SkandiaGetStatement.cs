@@ -76,9 +76,9 @@ namespace IxnoRio.CommissionLink.Providers.Skandia
 			this.DDD_ProcessStatements();
 
 			// Items start as Pending with no ignore reason; the statement is marked InProgress.
-			this._CCC_databaseRecord = new DDDD
+			this._CCC_databaseRecord = new DatabaseRecordBuilder
 			( 
-				new DDDD.Info
+				new DatabaseRecordBuilder.Info
 				{ 
 					Provider = Provider.Skandia,
 					SourceFileId = this.GetSourceFileId(),

@@ -77,7 +77,7 @@ namespace IxnoRio.CommissionLink.Providers.StandardLife
 			DDD_ProcessSourceFile();
 			DDD_ProcessStatements();
 
-			DDDD DDDD = new DDDD(new DDDD.Info()
+			DatabaseRecordBuilder recordBuilder = new DatabaseRecordBuilder(new DatabaseRecordBuilder.Info()
 			{
 				Provider = Provider.StandardLife,
 				SourceFileId = GetSourceFileId(),
@@ -96,7 +96,7 @@ namespace IxnoRio.CommissionLink.Providers.StandardLife
 			});
 			// The resulting database record is exposed through CCC_DatabaseRecord, which stays
 			// null until Execute completes.
-			_CCC_databaseRecord = DDDD.Execute();
+			_CCC_databaseRecord = recordBuilder.Execute();
 
 		}
 		string GetSourceFileXsltText()

@@ -437,7 +437,7 @@ namespace IxnoRio.CommissionLink.Providers.Tenet
 
     /// <summary>
     /// Reads the file, builds the Source and one statement, then passes them with three XSLT texts
-    /// from the "Xslt" folder to DDDD for storage.
+    /// from the "Xslt" folder to DatabaseRecordBuilder for storage.
     /// </summary>
     public class TenetGetStatement : GetStatementCore
     {
@@ -519,8 +519,8 @@ namespace IxnoRio.CommissionLink.Providers.Tenet
             DDD_ProcessSourceFile();
             DDD_ProcessStatements();
 
-            var DDD = new DDDD(
-             new DDDD.Info
+            var recordBuilder = new DatabaseRecordBuilder(
+             new DatabaseRecordBuilder.Info
              {
                  // Source File Info
                  Provider = Provider.Tenet,
@@ -554,7 +554,7 @@ namespace IxnoRio.CommissionLink.Providers.Tenet
                  Statements = _DDD_statements
              });
 
-            _CCC_databaseRecord = DDD.Execute();
+            _CCC_databaseRecord = recordBuilder.Execute();
         }
         /// <summary>
         /// Reads the file from the startup path's "Xslt" folder each time; a missing file throws.

@@ -70,8 +70,8 @@ namespace IxnoRio.CommissionLink.Providers.Transact
 			// Items start out incomplete and pending with no ignore reason. The raw text, the
 			// serialised source XML and all three stylesheets are stored together with the
 			// statements.
-			DDDD ddd = new DDDD(
-				new DDDD.Info {
+			DatabaseRecordBuilder recordBuilder = new DatabaseRecordBuilder(
+				new DatabaseRecordBuilder.Info {
 					Provider = Provider.Transact,
 					SourceFileId = base.GetSourceFileId(),
 					SourceFileName = Path.GetFileName(_sourceFullPath),
@@ -88,7 +88,7 @@ namespace IxnoRio.CommissionLink.Providers.Transact
 					Statements = _DDD_statements
 				});
 
-			_CCC_databaseRecord = ddd.Execute();
+			_CCC_databaseRecord = recordBuilder.Execute();
 		}
 
 		/// <summary>

@@ -5,7 +5,7 @@ namespace IxnoRio.CommissionLink.Providers.CofundsFees
 {
 	/// <summary>
 	/// Reads a fee file, converts it to one statement and saves it with its stylesheets through
-	/// DDDD.
+	/// DatabaseRecordBuilder.
 	/// </summary>
 	public class CofundsFeesGetStatement: GetStatementCore
     {
@@ -81,8 +81,8 @@ namespace IxnoRio.CommissionLink.Providers.CofundsFees
 
             // The stylesheet files are read here, so a missing file throws after parsing but
             // before anything is saved.
-            DDDD dddd = new DDDD(
-                new DDDD.Info()
+            DatabaseRecordBuilder recordBuilder = new DatabaseRecordBuilder(
+                new DatabaseRecordBuilder.Info()
                 {
                     Provider = Provider.CofundsFees,
                     SourceFileId = GetSourceFileId(),
@@ -99,7 +99,7 @@ namespace IxnoRio.CommissionLink.Providers.CofundsFees
                     StatementItemXsltText = GetStatementItemXsltText(),
                     Statements = _DDD_statements
                 });
-            _CCC_databaseRecord = dddd.Execute();
+            _CCC_databaseRecord = recordBuilder.Execute();
         }
 
         private string GetSourceFileXsltText()

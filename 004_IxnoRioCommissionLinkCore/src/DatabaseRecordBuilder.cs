@@ -5,13 +5,13 @@ namespace IxnoRio.CommissionLink.Core
 	/// <summary>
 	/// Builds a DBMap_DatabaseRecord from an Info snapshot.
 	/// </summary>
-	public class DDDD
+	public class DatabaseRecordBuilder
 	{
 		#region Member Variable Declarations
 		private Info _info;
 		#endregion
 		#region Public Methods
-		public DDDD(Info info)
+		public DatabaseRecordBuilder(Info info)
 		{
 			_info = info;
 		}
