@@ -132,7 +132,7 @@ namespace IxnoRio.Security.Common
         {
             string result = "";
 
-            IPAddress doneIpAddress = null;
+            IPAddress ipAddress = null;
             bool successfulQuery = false;
             IPHostEntry host = null;
 
@@ -154,8 +154,8 @@ namespace IxnoRio.Security.Common
             {
                 for (int i = 0; i < host.AddressList.Length; i++)
                 {
-                    doneIpAddress = host.AddressList[i];
-                    result += string.Format("Item: {0}, IP address: {1} Family: {2} {3}", i, doneIpAddress.ToString(), doneIpAddress.AddressFamily, "\r\n");
+                    ipAddress = host.AddressList[i];
+                    result += string.Format("Item: {0}, IP address: {1} Family: {2} {3}", i, ipAddress.ToString(), ipAddress.AddressFamily, "\r\n");
                 }
                 result = "IP host info Count:" + host.AddressList.Length + "\r\n" + result;
             }

@@ -70,16 +70,16 @@ namespace IxnoRio.Security.MucApp
 
         static void SelectMainForm()
         {
-            foreach (Form ff in Application.OpenForms)
+            foreach (Form form in Application.OpenForms)
             {
 
-                if (ff is FormMain)
+                if (form is FormMain)
                 {
-                    if (ff.WindowState == FormWindowState.Minimized)
+                    if (form.WindowState == FormWindowState.Minimized)
                     {
-                        ff.WindowState = FormWindowState.Normal;
+                        form.WindowState = FormWindowState.Normal;
                     }
-                    ff.Show();
+                    form.Show();
                     break;
                 }
 

@@ -233,9 +233,9 @@ namespace IxnoRio.Security.MucConsoleApp
                 Console.WriteLine($"---------------------------------------------------");
                 // ReadLine returns null once input ends, for example after Control-Z, so null is
                 // mapped to "Q" to leave the loop rather than fail on ToUpper.
-                string extra = (Console.ReadLine() ?? "Q").ToUpper();
+                string choice = (Console.ReadLine() ?? "Q").ToUpper();
 
-                if (extra == "Q")
+                if (choice == "Q")
                 {
                     doLoop = false;     // exit while
                 }
@@ -244,7 +244,7 @@ namespace IxnoRio.Security.MucConsoleApp
                     // Only whole numbers reach the switch. Numbers outside 1 to 4 hit the empty
                     // default case and just redisplay the menu, while non-numeric text other than
                     // "Q" prints the invalid option message.
-                    if (int.TryParse(extra, out int action))
+                    if (int.TryParse(choice, out int action))
                     {
                         switch (action)
                         {

@@ -127,11 +127,11 @@ namespace IxnoRio.CommissionLink.Renewals
                 fConfigurationForm.Text += @"-Edit";
                 fConfigurationForm.IsEditing = true;
             }
-            foreach (var item1 in _providerList)
+            foreach (var lookupProvider in _providerList)
             {
-                if (item == item1.ProviderWIDPolicyNumberKey)
+                if (item == lookupProvider.ProviderWIDPolicyNumberKey)
                 {
-                    fConfigurationForm.SetLookupProviders = item1;
+                    fConfigurationForm.SetLookupProviders = lookupProvider;
                     break;
                 }
             }

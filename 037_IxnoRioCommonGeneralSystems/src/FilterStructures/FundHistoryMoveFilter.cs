@@ -66,11 +66,11 @@ namespace IxnoRio.Common.GeneralSystems.FilterStructures
             ct.BasicOperator = FilterFieldItemAbs.SimpleOperator.InSubQueryValue;
 
             // Product Type
-            FilterFieldItemComboList CPRzTypesListctV2 = new FilterFieldItemComboList(LookupListsAvailable.LookupLists.CPRTypes_InvestmentsPensions, PROP_TypeId, "Policy Type");
-            CPRzTypesListctV2.SqlTableName = "tblClientProduct_Reference";
-            CPRzTypesListctV2.SqlFieldName = PROP_TypeId;
-            CPRzTypesListctV2.OptionIsReadOnly = false;
-            AddItem(CPRzTypesListctV2);
+            FilterFieldItemComboList policyTypeItem = new FilterFieldItemComboList(LookupListsAvailable.LookupLists.CPRTypes_InvestmentsPensions, PROP_TypeId, "Policy Type");
+            policyTypeItem.SqlTableName = "tblClientProduct_Reference";
+            policyTypeItem.SqlFieldName = PROP_TypeId;
+            policyTypeItem.OptionIsReadOnly = false;
+            AddItem(policyTypeItem);
 
             #endregion
             // Fund Code

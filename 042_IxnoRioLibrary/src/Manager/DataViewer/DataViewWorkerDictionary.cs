@@ -45,29 +45,29 @@ namespace IxnoRio.Library.Manager.DataViewer
             //*note - only in the case of passed data view and not legacy view
             //no design changes required as we are filtering off the existing columns
 
-            DataSet xx = null;
+            DataSet sourceDataSet = null;
             var currentSource = DataSource as DataTable;
 
 
 
-            if (currentSource == null) xx = DataSource as DataSet;
+            if (currentSource == null) sourceDataSet = DataSource as DataSet;
             else
             {
-                xx = currentSource.DataSet;
+                sourceDataSet = currentSource.DataSet;
 
-                if (xx != null)
+                if (sourceDataSet != null)
                 {
                     // The table's index in its data set replaces the stored default table id; a
                     // table outside any data set keeps the stored id.
-                    var idx = xx.Tables.IndexOf(currentSource.TableName);
+                    var idx = sourceDataSet.Tables.IndexOf(currentSource.TableName);
 
                     _dictionaryEntity.DefaultDataViewTableId = idx;
                 }
             }
 
-            if (xx != null && _dictionaryEntity.DefaultDataViewTableId >= 0)
+            if (sourceDataSet != null && _dictionaryEntity.DefaultDataViewTableId >= 0)
             {
-                _dataSource = xx.Tables[_dictionaryEntity.DefaultDataViewTableId];
+                _dataSource = sourceDataSet.Tables[_dictionaryEntity.DefaultDataViewTableId];
             }
 
             // Swaps the main view to the chosen child view; this needs that join name to have
