@@ -260,8 +260,7 @@ namespace IxnoRio.CommissionLink.Commands
 
         private static string SelectViaUrl()
         {
-            var getConnection = UrlHelper.GetLocalZenbevanDataServiceViaUrl();
-            return getConnection;
+            return UrlHelper.GetLocalZenbevanDataServiceViaUrl();
         }
 
         /// <summary>

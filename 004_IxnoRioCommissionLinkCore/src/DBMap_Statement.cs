@@ -28,8 +28,8 @@ namespace IxnoRio.CommissionLink.Core
 		/// Milliseconds are stripped on set, so a value read back can differ from the one assigned
 		/// by up to 999 ms.
 		/// </summary>
-		public DateTime CCC_StatementDate		{ get { return _statementDate; } set { DateTime dt = value; _statementDate = DateCalculator.DateTimeRemoveMilliseconds(dt); } }
-		public DateTime CCC_LoadedDate		{ get { return _loadedDate; } set { DateTime dt = value; _loadedDate = DateCalculator.DateTimeRemoveMilliseconds(dt); } }
+		public DateTime CCC_StatementDate		{ get { return _statementDate; } set { _statementDate = DateCalculator.DateTimeRemoveMilliseconds(value); } }
+		public DateTime CCC_LoadedDate		{ get { return _loadedDate; } set { _loadedDate = DateCalculator.DateTimeRemoveMilliseconds(value); } }
 		public Provider CCC_Provider		{ get; set; }
 		/// <summary>
 		/// The string properties round-trip the enums by name. Parsing text that is not a member

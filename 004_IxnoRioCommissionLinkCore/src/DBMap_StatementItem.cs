@@ -22,7 +22,7 @@ namespace IxnoRio.CommissionLink.Core
 		/// <summary>
 		/// Milliseconds are dropped on set, as with the statement dates.
 		/// </summary>
-		public DateTime StatementItemDate	{ get { return _statementItemDate; } set { DateTime dt = value; _statementItemDate = DateCalculator.DateTimeRemoveMilliseconds(dt); } }
+		public DateTime StatementItemDate	{ get { return _statementItemDate; } set { _statementItemDate = DateCalculator.DateTimeRemoveMilliseconds(value); } }
 		public decimal Amount		{ get; set; }
 		public PaymentStatus Status		{ get; set; }
 		public string StatusString	{ get { return Status.ToString(); } set { Status = (PaymentStatus)Enum.Parse(typeof(PaymentStatus), value); } }

@@ -71,7 +71,7 @@ namespace IxnoRio.CommissionLink.Core
 		public DateTime LoadedDate
 		{
 			get { return _loadedDate; }
-			set { DateTime dt = value; _loadedDate = DateCalculator.DateTimeRemoveMilliseconds(dt); }
+			set { _loadedDate = DateCalculator.DateTimeRemoveMilliseconds(value); }
 		}
 		/// <summary>
 		/// Read-only, so it is serialised only if XmlSerializer can write it. Set it through
@@ -81,7 +81,7 @@ namespace IxnoRio.CommissionLink.Core
 		public DateTime StatementDate
 		{
 			get { return _statementDate; }
-			set { DateTime dt = value; _statementDate = DateCalculator.DateTimeRemoveMilliseconds(dt); }
+			set { _statementDate = DateCalculator.DateTimeRemoveMilliseconds(value); }
 		}
 		[XmlIgnore]
 		public StatementStatus Status

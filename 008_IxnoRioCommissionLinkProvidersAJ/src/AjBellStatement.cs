@@ -36,8 +36,7 @@ namespace IxnoRio.CommissionLink.Providers.AJBell
                 ProviderName = Enum.GetName(typeof (Provider), Provider),
                 StatementReference = GetReference()
             };
-            var s = Util.Serialize(key);
-            return s;
+            return Util.Serialize(key);
         }
 
         public override DateTime GetLoadedDate()

@@ -39,8 +39,7 @@ namespace IxnoRio.CommissionLink.Providers.CanadaLifeOffshore
             Key s = new Key();
             s.ProviderName = Enum.GetName(typeof(Provider), Provider);
             s.StatementReference = GetReference();
-            string r = IxnoRio.CommissionLink.Core.Util.Serialize(s);
-            return r;
+            return IxnoRio.CommissionLink.Core.Util.Serialize(s);
         }
 
         public override DateTime GetLoadedDate()

@@ -657,11 +657,10 @@ namespace IxnoRio.CommissionLink.Providers.FundsNetwork
 		}
 
 		/// <summary>
-		/// The double cast through object allows the base Statement to be returned as the
-		/// provider-specific type. It throws InvalidCastException if the item belongs to another
-		/// statement type.
+		/// Returns the base Statement as the provider-specific type. It throws InvalidCastException
+		/// if the item belongs to another statement type.
 		/// </summary>
-		new public FundsNetworkStatement Statement { get { return (FundsNetworkStatement)(object)base.Statement; } }
+		new public FundsNetworkStatement Statement { get { return (FundsNetworkStatement)base.Statement; } }
 
 		public override string DisplayClientName { get { throw new Exception("The method or operation is not implemented."); } }
 

@@ -129,8 +129,7 @@ namespace IxnoRio.Common.GeneralSystems
         public string ToDisplayText(string separator)
         {
             var resultsArray = this.ToDisplayArray();
-            string returnValue = string.Join(separator, resultsArray);
-            return returnValue;
+            return string.Join(separator, resultsArray);
         }
     }
     [Serializable]
@@ -280,8 +279,7 @@ namespace IxnoRio.Common.GeneralSystems
         public string ToDisplayText(string separator)
         {
             var resultsArray = this.ToDisplayArray();
-            string returnValue = string.Join(separator, resultsArray);
-            return returnValue;
+            return string.Join(separator, resultsArray);
         }
     }
     [Serializable]

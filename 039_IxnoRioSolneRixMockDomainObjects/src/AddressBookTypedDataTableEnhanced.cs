@@ -46,8 +46,7 @@ namespace IxnoRio.SolneRix.MockDomainObjects {
 
         protected override BrokenRules ValidateRow(DataRow row)
         {
-            BrokenRules rules = base.ValidateRow(row);
-            return rules;
+            return base.ValidateRow(row);
         }
         #endregion aen
 

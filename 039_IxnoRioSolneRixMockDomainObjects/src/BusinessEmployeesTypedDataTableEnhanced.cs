@@ -137,16 +137,14 @@ namespace IxnoRio.SolneRix.MockDomainObjects {
         #region New
         [System.Diagnostics.DebuggerNonUserCode()]
         public TypedDataRow NewTypedDataRow() {
-            TypedDataRow newRow = ((TypedDataRow)(this.NewRow()));
-            return newRow;
+            return ((TypedDataRow)(this.NewRow()));
         }
         #endregion New
 
         #region New from builder
         [System.Diagnostics.DebuggerNonUserCode()]
         protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
-            TypedDataRow newRow = new TypedDataRow(builder);
-            return newRow;
+            return new TypedDataRow(builder);
         }
         #endregion New builder
 		

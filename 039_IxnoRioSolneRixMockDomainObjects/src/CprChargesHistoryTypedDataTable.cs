@@ -363,7 +363,7 @@ namespace IxnoRio.SolneRix.MockDomainObjects
 			// This false never reaches a row. SetDefaults on the next line sets IncludeInReport to
 			// true, so new rows start with IncludeInReport true. Moving or dropping that call
 			// would turn the default into false.
-			this.Columns["IncludeInReport"].DefaultValue = (bool)false;
+			this.Columns["IncludeInReport"].DefaultValue = false;
 
 			// SetDefaults looks columns up by name, so it must run after every Columns.Add above.
 			// If it ran earlier, the name indexer would return null and the DefaultValue

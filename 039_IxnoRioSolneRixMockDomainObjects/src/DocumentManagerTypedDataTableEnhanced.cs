@@ -181,8 +181,7 @@ namespace IxnoRio.SolneRix.MockDomainObjects {
         {
             // Adds no rules of its own. The result is exactly what the base validation returns, so
             // the five columns declared here get only the checks the base applies.
-            IxnoRio.Library.MockDomainObject.BrokenRules brokenRules = base.ValidateRow(row);
-            return brokenRules;
+            return base.ValidateRow(row);
         }
 
         /// <summary>

@@ -260,7 +260,7 @@ namespace IxnoRio.SolneRix.MockDomainObjects {
             cprParentWidTest.CaptionColumnName = "Parent Policy";
             cprParentWidTest.ColumnName = "CprParentWid";
             // CprParentWid and ClientReferenceWid are both checked against a length of 20.
-            bool rtn = IxnoRio.Library.MockDomainObject.BrokenRule.CheckRuleLength(cprParentWidTest, row, "CprParentWid", (int)20, false);
+            bool rtn = IxnoRio.Library.MockDomainObject.BrokenRule.CheckRuleLength(cprParentWidTest, row, "CprParentWid", 20, false);
             brokenRules.Add(cprParentWidTest, rtn);
             // A new BrokenRule is created rather than renaming the one already passed to Add, so
             // that first rule keeps its Parent Policy names.
@@ -268,7 +268,7 @@ namespace IxnoRio.SolneRix.MockDomainObjects {
             cprParentWidTest.RuleName = "ClientReferenceWid";
             cprParentWidTest.CaptionColumnName = "Client";
             cprParentWidTest.ColumnName = "ClientReferenceWid";
-            rtn = IxnoRio.Library.MockDomainObject.BrokenRule.CheckRuleLength(cprParentWidTest, row, "ClientReferenceWid", (int)20, false);
+            rtn = IxnoRio.Library.MockDomainObject.BrokenRule.CheckRuleLength(cprParentWidTest, row, "ClientReferenceWid", 20, false);
             brokenRules.Add(cprParentWidTest, rtn);
 
             IxnoRio.Library.MockDomainObject.BrokenRule reviewReasonTest = new IxnoRio.Library.MockDomainObject.BrokenRule();
@@ -277,7 +277,7 @@ namespace IxnoRio.SolneRix.MockDomainObjects {
             reviewReasonTest.ColumnName = "ReviewReason";
             // ReviewReason is checked against a length of 255, the largest length limit in this
             // table.
-            rtn = IxnoRio.Library.MockDomainObject.BrokenRule.CheckRuleLength(reviewReasonTest, row, "ReviewReason", (int)255, false);
+            rtn = IxnoRio.Library.MockDomainObject.BrokenRule.CheckRuleLength(reviewReasonTest, row, "ReviewReason", 255, false);
             brokenRules.Add(reviewReasonTest, rtn);
 
             IxnoRio.Library.MockDomainObject.BrokenRule gadYieldPercentTest = new IxnoRio.Library.MockDomainObject.BrokenRule();

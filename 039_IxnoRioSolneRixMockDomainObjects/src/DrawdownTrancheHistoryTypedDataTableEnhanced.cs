@@ -125,9 +125,7 @@ namespace IxnoRio.SolneRix.MockDomainObjects
         protected override BrokenRules ValidateRow(DataRow row)
         {
             // No rules of its own; the base table's rules are returned unchanged.
-            BrokenRules brokenRules = base.ValidateRow(row);
-
-            return brokenRules;
+            return base.ValidateRow(row);
         }
 
         #region ColumnNames

@@ -191,9 +191,7 @@ namespace IxnoRio.SolneRix.MockDomainObjects
         protected override BrokenRules ValidateRow(DataRow row)
         {
             // No rules for the four Latest columns; the result is the base table's tranche rules.
-            BrokenRules brokenRules = base.ValidateRow(row);
-
-            return brokenRules;
+            return base.ValidateRow(row);
         }
 
         #region ColumnNames

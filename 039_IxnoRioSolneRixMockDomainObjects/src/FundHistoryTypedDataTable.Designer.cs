@@ -344,7 +344,7 @@ namespace IxnoRio.SolneRix.MockDomainObjects {
 
         protected void SetDefaults() 
         {
-            Columns[FundHistoryTypedDataTable.ColumnNames.CurrencyId].DefaultValue = (int)15;
+            Columns[FundHistoryTypedDataTable.ColumnNames.CurrencyId].DefaultValue = 15;
             Columns[FundHistoryTypedDataTable.ColumnNames.ExchangeRate].DefaultValue = 1;
             Columns[FundHistoryTypedDataTable.ColumnNames.IncludeInCalculation].DefaultValue = true;
             Columns[FundHistoryTypedDataTable.ColumnNames.TransactionDate].DefaultValue = DateTime.Today;

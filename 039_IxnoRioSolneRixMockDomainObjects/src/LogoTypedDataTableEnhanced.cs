@@ -153,9 +153,7 @@ namespace IxnoRio.SolneRix.MockDomainObjects
 		#region Validate
 		protected override BrokenRules ValidateRow(DataRow row)
 		{
-			BrokenRules brokenRules = base.ValidateRow(row);
-
-			return brokenRules;
+			return base.ValidateRow(row);
 		}
 		#endregion // Validate
 

@@ -203,8 +203,7 @@ namespace IxnoRio.SolneRix.MockDomainObjects
         /// </summary>
         protected override DataTable CreateInstance()
         {
-            var olTable = new OtherLoansTypedDataTable();
-            return olTable;
+            return new OtherLoansTypedDataTable();
         }
 
         [DebuggerNonUserCode()]

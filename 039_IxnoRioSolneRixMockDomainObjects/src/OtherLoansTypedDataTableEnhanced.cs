@@ -90,8 +90,7 @@ namespace IxnoRio.SolneRix.MockDomainObjects
         /// </summary>
         protected override DataTable CreateInstance()
         {
-            var olTable = new OtherLoansTypedDataTableEnhanced();
-            return olTable;
+            return new OtherLoansTypedDataTableEnhanced();
         }
 
         [DebuggerNonUserCode()]

@@ -209,8 +209,7 @@ namespace IxnoRio.SolneRix.MockDomainObjects
         protected override BrokenRules ValidateRow(DataRow row)
         {
             // This table adds no rules of its own, so only the base table's checks apply.
-            BrokenRules brokenRules = base.ValidateRow(row);
-            return brokenRules;
+            return base.ValidateRow(row);
         }
 
         public class ColumnNames : TrackItemTypedDataTable.ColumnNames

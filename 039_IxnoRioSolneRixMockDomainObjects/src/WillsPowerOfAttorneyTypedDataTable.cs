@@ -241,8 +241,7 @@ namespace IxnoRio.SolneRix.MockDomainObjects
 		/// </summary>
 		public TypedDataRow NewTypedDataRow()
 		{
-  			TypedDataRow row = ((TypedDataRow)(this.NewRow()));
-   			return row;
+  			return ((TypedDataRow)(this.NewRow()));
 		}
 
 		/// <summary>

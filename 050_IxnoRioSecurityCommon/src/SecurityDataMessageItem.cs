@@ -52,8 +52,7 @@ namespace IxnoRio.Security.Common
 
             public ResultDataCheck Copy()
             {
-                ResultDataCheck result = (ResultDataCheck)this.MemberwiseClone();
-                return result;
+                return (ResultDataCheck)this.MemberwiseClone();
             }
         }
 

@@ -251,7 +251,7 @@ namespace DevExpress.XtraBars
     {
         internal override ToolStripItem CreateStripItem(bool inMenu, BarItemLink link, LinkPersistInfo info)
         {
-            ToolStripItem view = inMenu ? (ToolStripItem)new ToolStripMenuItem() : new ToolStripButton();
+            ToolStripItem view = inMenu ? new ToolStripMenuItem() : new ToolStripButton();
             view.DoubleClickEnabled = true;
             view.Click += (s, e) => OnClick(link);
             view.DoubleClick += (s, e) => OnDoubleClick(link);
@@ -291,7 +291,7 @@ namespace DevExpress.XtraBars
 
         internal override ToolStripItem CreateStripItem(bool inMenu, BarItemLink link, LinkPersistInfo info)
         {
-            ToolStripItem view = inMenu ? (ToolStripItem)new ToolStripMenuItem() : new ToolStripButton();
+            ToolStripItem view = inMenu ? new ToolStripMenuItem() : new ToolStripButton();
             view.Click += (s, e) => OnClick(link);
             return view;
         }

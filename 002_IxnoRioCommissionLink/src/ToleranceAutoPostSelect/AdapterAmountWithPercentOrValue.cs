@@ -133,7 +133,7 @@ namespace IxnoRio.CommissionLink.ToleranceAutoPostSelect
 
             // Example: amount 250 at 4 percent gives 10. The product is decimal, so no integer
             // rounding occurs.
-            var percentage = (commissionAmount * amountPercent) / 100;
+            var percentage = (commissionAmount * amountPercent) / AutoPostSelect.Percent;
 
             if (percentage < amountValue)
                 result = true;

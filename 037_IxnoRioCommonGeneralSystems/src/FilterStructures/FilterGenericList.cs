@@ -216,22 +216,19 @@ namespace IxnoRio.Common.GeneralSystems.FilterStructures
             {
                 value = "'" + value?.Replace("'", "''") + "'";
             }
-            string ret = @"SELECT t812aWID FROM tblCB_Common812a WHERE BranchWID IN (" + value + @") AND t812aTypeWID IN ('855_999999_000000006','855_999999_000000004','640_999999_000000003')";
-            return ret;
+            return @"SELECT t812aWID FROM tblCB_Common812a WHERE BranchWID IN (" + value + @") AND t812aTypeWID IN ('855_999999_000000006','855_999999_000000004','640_999999_000000003')";
         }
 
         public static string GetDeactivatedClientSubQuery(bool isDeactivated = true)
         {
             int bitValue = isDeactivated ? 1 : 0;
-            string subQueryAppendix = $@"SELECT DISTINCT ClientRefWID FROM tblParty874a WHERE TableCode = 200001 AND IsDeactivated = {bitValue}";
-            return subQueryAppendix;
+            return $@"SELECT DISTINCT ClientRefWID FROM tblParty874a WHERE TableCode = 200001 AND IsDeactivated = {bitValue}";
         }
 
         public static string GetDeactivatedPolicySubQuery(bool isDeactivated = true)
         {
             int bitValue = isDeactivated ? 1 : 0;
-            string subQueryAppendix = $@"SELECT PartyWid From tblParty874a WHERE TableCode = 200002 AND PartyTypeWid NOT IN('RFD','POS') AND IsDeactivated = {bitValue}";
-            return subQueryAppendix;
+            return $@"SELECT PartyWid From tblParty874a WHERE TableCode = 200002 AND PartyTypeWid NOT IN('RFD','POS') AND IsDeactivated = {bitValue}";
         }
 
         protected internal string GetClientsInConsultantWidSubQuery(bool includeSecondaryConsultantsClients = true)

@@ -70,8 +70,7 @@ namespace IxnoRio.Common.GeneralSystems.FilterStructures
         {
             get
             {
-                string t = (string)this[PROP_ClientWID].Value;
-                return t;
+                return (string)this[PROP_ClientWID].Value;
             }
             set
             {
@@ -188,8 +187,7 @@ namespace IxnoRio.Common.GeneralSystems.FilterStructures
         {
             get
             {
-                string t=(string )this[PROP_ClientWID].Value;
-                return t;
+                return (string )this[PROP_ClientWID].Value;
             }
             set
             {

@@ -515,8 +515,7 @@ namespace IxnoRio.SolneRix.MockDomainObjects.Classes
                     }
                     // One earner per line, and null entries show as blank lines, so the line count
                     // always matches the array length.
-                    string currItemsDisplayed = String.Join("\r\n", currItems);
-                    return currItemsDisplayed;
+                    return String.Join("\r\n", currItems);
                 }
             }
 

@@ -12,7 +12,7 @@ namespace IxnoRio.Library.Commands
     {
       get
       {
-        return (object)base.Value;
+        return base.Value;
       }
     } // end property Value
 

@@ -261,10 +261,9 @@ namespace IxnoRio.Library.Util.DataRelated
                             // leaving the column as plain data.
                             dtChild2.Columns[i].Expression = currExp;
                         }
-                        catch (EvaluateException ex)
+                        catch (EvaluateException)
                         {
                             dtChild2.Columns[i].Expression = "";
-                            string fffx = ex.Message;
                         }
                     }
                 }
@@ -453,7 +452,7 @@ namespace IxnoRio.Library.Util.DataRelated
                                 else
                                 {
                                     // return 0, or the default value of a value type
-                                    aNewRow[dc] = dc.DataType.IsValueType ? Activator.CreateInstance(dc.DataType) : (object)0;
+                                    aNewRow[dc] = dc.DataType.IsValueType ? Activator.CreateInstance(dc.DataType) : 0;
                                 }
                             }
                         }

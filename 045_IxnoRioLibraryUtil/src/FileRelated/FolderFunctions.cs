@@ -354,7 +354,6 @@ namespace IxnoRio.Library.Util.FileRelated
             string[] strDirs;
             DirectoryInfo DI;
 
-            string fx = string.Empty;
             string fullPath = currentLocation + @"\" + targetFolder;
 
             string Location = string.Empty;
@@ -377,9 +376,8 @@ namespace IxnoRio.Library.Util.FileRelated
                             break;
                         }
                     }
-                    catch (UnauthorizedAccessException UAE)
+                    catch (UnauthorizedAccessException)
                     {
-                        fx = UAE.Message;
                     }
                 }
             }
@@ -417,9 +415,8 @@ namespace IxnoRio.Library.Util.FileRelated
                             break;
                         }
                     }
-                    catch (UnauthorizedAccessException UAE)
+                    catch (UnauthorizedAccessException)
                     {
-                        string fx = UAE.Message;
                     }
                 }
             }

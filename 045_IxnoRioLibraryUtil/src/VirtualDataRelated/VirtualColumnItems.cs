@@ -16,7 +16,7 @@ namespace IxnoRio.Library.Util.VirtualDataRelated
         {
             for (int i = 0; i < this.Count; i++)
             {
-                var myVirtualColumn = this[i] as VirtualColumn;
+                var myVirtualColumn = this[i];
                 myVirtualColumn.SortId = i;
 
             }
@@ -39,17 +39,17 @@ namespace IxnoRio.Library.Util.VirtualDataRelated
 
             if (((isForward == true) && (index < (this.Count - 1))) || ((isForward == false) && (index > 0)))
             {
-                var currCol = (VirtualColumn)this[index];
+                var currCol = this[index];
 
                 if (isForward == true)
                 {
-                    var forwardCol = (VirtualColumn)this[index + 1];
+                    var forwardCol = this[index + 1];
                     currCol.SortId = currCol.SortId + 1;
                     forwardCol.SortId = forwardCol.SortId - 1;
                 }
                 else
                 {
-                    var backwardsCol = (VirtualColumn)this[index - 1];
+                    var backwardsCol = this[index - 1];
                     currCol.SortId = currCol.SortId - 1;
                     backwardsCol.SortId = backwardsCol.SortId + 1;
                 }

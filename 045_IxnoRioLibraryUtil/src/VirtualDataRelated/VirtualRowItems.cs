@@ -16,7 +16,7 @@ namespace IxnoRio.Library.Util.VirtualDataRelated
         {
             for (int i = 0; i < this.Count; i++)
             {
-                var myVirtualRow = (VirtualRow)this[i];
+                var myVirtualRow = this[i];
                 myVirtualRow.SortId = i;
 
             }
@@ -40,17 +40,17 @@ namespace IxnoRio.Library.Util.VirtualDataRelated
 
             if (((isDown == true) && (index < (this.Count - 1))) || ((isDown == false) && (index > 0)))
             {
-                var currRow = (VirtualRow)this[index];
+                var currRow = this[index];
 
                 if (isDown == true)
                 {
-                    var forwardCol = (VirtualRow)this[index + 1];
+                    var forwardCol = this[index + 1];
                     currRow.SortId = currRow.SortId + 1;
                     forwardCol.SortId = forwardCol.SortId - 1;
                 }
                 else
                 {
-                    var backwardsCol = (VirtualRow)this[index - 1];
+                    var backwardsCol = this[index - 1];
                     currRow.SortId = currRow.SortId - 1;
                     backwardsCol.SortId = backwardsCol.SortId + 1;
                 }

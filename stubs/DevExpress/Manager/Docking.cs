@@ -77,7 +77,7 @@ namespace DevExpress.XtraBars.Docking2010
         }
         public Views.BaseView[] ViewCollection => _view == null ? new Views.BaseView[0] : new[] { _view };
 
-        internal Control Host => (Control)ContainerControl ?? MdiParent;
+        internal Control Host => ContainerControl ?? MdiParent;
     }
 }
 

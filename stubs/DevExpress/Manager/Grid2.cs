@@ -232,14 +232,12 @@ namespace DevExpress.XtraGrid.Menu
 
         protected DXMenuItem CreateMenuItem(string caption, Image image, object tag, bool enabled, bool beginGroup = false)
         {
-            var item = new DXMenuItem(caption, OnMenuItemClick, image) { Tag = tag, Enabled = enabled, BeginGroup = beginGroup };
-            return item;
+            return new DXMenuItem(caption, OnMenuItemClick, image) { Tag = tag, Enabled = enabled, BeginGroup = beginGroup };
         }
 
         protected DXMenuCheckItem CreateMenuCheckItem(string caption, bool check, Image image, object tag, bool enabled, bool beginGroup = false)
         {
-            var item = new DXMenuCheckItem(caption, check, image, OnMenuItemClick) { Tag = tag, Enabled = enabled, BeginGroup = beginGroup };
-            return item;
+            return new DXMenuCheckItem(caption, check, image, OnMenuItemClick) { Tag = tag, Enabled = enabled, BeginGroup = beginGroup };
         }
 
         protected virtual void OnMenuItemClick(object sender, EventArgs e)

@@ -3,7 +3,6 @@
 // SetFocusedRowCellValue, BandedGridView.PopulateColumns (DevExpress.XtraGrid); PopupContainerControl's designer
 // initialisation (DevExpress.XtraEditors), which has nothing to do. Written from the callers in this code base on the stand-in's
 // plain WinForms bars and DataGridView-based views; Border is a designer-only setting. No vendor code.
-using System;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
@@ -29,7 +28,7 @@ namespace DevExpress.XtraBars
         {
             if (ShowingEditor == null || !editor.IsHandleCreated) return;
             // Raised after Enter has finished, so a handler that switches Edit does not dispose the editor inside its own Enter.
-            editor.BeginInvoke((Action)(() =>
+            editor.BeginInvoke(() =>
             {
                 if (editor.IsDisposed) return;
                 var panel = editor.Parent;
@@ -38,7 +37,7 @@ namespace DevExpress.XtraBars
                 {
                     panel.Controls.Cast<Control>().FirstOrDefault(c => _editors.Contains(c))?.Focus();
                 }
-            }));
+            });
         }
     }
 }

@@ -182,8 +182,6 @@ namespace IxnoRio.Library.Manager.DataViewer
                 var gridLevel = _existingView.GetRowLevel(nRowHandle);
                 var isGroupRow = _existingView.IsGroupRow(nRowHandle);
 
-                var str = $"VisibleRowIndex {nVisibleIndex}, RowHandle {nRowHandle}";
-
                 if (isGroupRow)
                 {
                     // Values are kept by level, so a deeper group row reuses the outer values

@@ -1365,7 +1365,7 @@ namespace IxnoRio.Library.Manager.Menu
                     TileGroup newGroup = new TileGroup();
                     if (rootScreenNodeItem is CategoryMenuItem)
                     {
-                        CategoryMenuItem myCategoryItem = (CoreMenuItem)rootScreenNodeItem as CategoryMenuItem;
+                        CategoryMenuItem myCategoryItem = rootScreenNodeItem as CategoryMenuItem;
 
                         newGroup.Text = myCategoryItem.Caption;
                         _tileControl.Groups.Add(newGroup);
@@ -1419,7 +1419,7 @@ namespace IxnoRio.Library.Manager.Menu
                 // order.
                 if (myScreenItem is CategoryMenuItem)
                 {
-                    CategoryMenuItem category = (CoreMenuItem)myScreenItem as CategoryMenuItem;
+                    CategoryMenuItem category = myScreenItem as CategoryMenuItem;
                     AddItemsToGroup(myGroup, category);
                     return;
                 }

@@ -514,7 +514,7 @@ namespace IxnoRio.Library.Manager.Menu
             {
                 // Moving to the screen at the top of the stack counts as going back: it is popped
                 // instead of pushing the current screen.
-                if ((object)newScreen == (object)ViewPrevious())
+                if (newScreen == ViewPrevious())
                 {
                     GoUp();
                 }

@@ -674,7 +674,7 @@ namespace IxnoRio.Library.Manager.View
                         OptionsEditor.AdvancedCategoryBarParent.InsertItem(OptionsEditor.AdvancedCategoryBarParent.ItemLinks[0], myItem);
 
                     myItem.ItemClick += myItem_ItemClick;
-                    myItem.Tag = (object)vGrid;
+                    myItem.Tag = vGrid;
 
                     hasBeenSetup = true;
                 }
@@ -808,7 +808,7 @@ namespace IxnoRio.Library.Manager.View
                         {
                             //remove the bar, because we know it's the first one that was there
                             if (OptionsEditor.AdvancedCategoryBarParent.ItemLinks.Count > 0
-                                && OptionsEditor.AdvancedCategoryBarParent.ItemLinks[0].Item.Tag == (object)vGrid)
+                                && OptionsEditor.AdvancedCategoryBarParent.ItemLinks[0].Item.Tag == vGrid)
                                 OptionsEditor.AdvancedCategoryBarParent.ItemLinks.RemoveAt(0);
                         }
                     }
