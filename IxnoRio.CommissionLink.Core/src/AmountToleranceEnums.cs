@@ -18,8 +18,8 @@ namespace IxnoRio.CommissionLink.Core
 			Add (Tolerance.AmountExactDateDays     , A.Amount);
 			Add (Tolerance.AmountPercentDateExact  , A.Percentage);
 			Add (Tolerance.AmountPercentDateDays   , A.Percentage);
-			Add (Tolerance.AmountValueDateExact    , A.Percentage);
-			Add (Tolerance.AmountValueDateDays     , A.Percentage);
+			Add (Tolerance.AmountValueDateExact    , A.Amount);
+			Add (Tolerance.AmountValueDateDays     , A.Amount);
 			Add (Tolerance.AmountValueAndPercentDateExact, A.Percentage);
 			Add (Tolerance.AmountValueAndPercentDateDays, A.Percentage);
 		}

@@ -90,7 +90,7 @@ namespace IxnoRio.CommissionLink.Providers.AJBell
                         letsProceed = true;
                         break;
                     }
-                    hasContent = false;
+                    hasContent = !letsProceed;
                     if (!letsProceed)
                     {
                         continue;

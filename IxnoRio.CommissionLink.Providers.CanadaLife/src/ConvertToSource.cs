@@ -292,7 +292,7 @@ namespace IxnoRio.CommissionLink.Providers.CanadaLife
 
         /// <summary>
         /// Network charge layout differs from network commission in columns 11, 12 and 14. Column
-        /// 14 goes into CommissionRate and ChargeRate is "n/a".
+        /// 14 goes into ChargeRate and CommissionRate is "n/a", as in the agent charge layout.
         /// </summary>
         private void GetNetworkCharge(CsvReader csv)
         {
@@ -322,8 +322,8 @@ namespace IxnoRio.CommissionLink.Providers.CanadaLife
                     CreditDebit = stringValues[10],
                     PaymentType = stringValues[11],
                     FundValue = stringValues[12],
-                    CommissionRate = stringValues[14],
-                    ChargeRate = NotApplicable,
+                    CommissionRate = NotApplicable,
+                    ChargeRate = stringValues[14],
                     Detail = stringValues[13],
                     NetworkNumber = stringValues[0],
                     Addressee = stringValues[2]

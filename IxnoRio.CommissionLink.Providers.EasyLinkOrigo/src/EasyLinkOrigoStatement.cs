@@ -12,9 +12,8 @@ namespace IxnoRio.CommissionLink.Providers.EasyLinkOrigo
         public EasyLinkOrigoStatement()
             : base()
         {
-            // Set to Provider.EasyLink, not EasyLinkOrigo; GetKey uses this value as the provider
-            // name.
-            SetProvider(Provider.EasyLink);
+            // GetKey uses this value as the provider name.
+            SetProvider(Provider.EasyLinkOrigo);
         }
 
         public override string GetId()

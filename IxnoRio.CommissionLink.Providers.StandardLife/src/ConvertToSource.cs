@@ -36,8 +36,8 @@ namespace IxnoRio.CommissionLink.Providers.StandardLife
 			Source source = new Source();
 
 
-			// The statement date starts as today's date in the current culture's format. Any
-			// non-empty column 6 overrides it, so the last row with a date wins.
+			// The statement date starts as today's date in the form the statement converter reads.
+			// Any non-empty column 6 overrides it, so the last row with a date wins.
 			string[] sourcePreliminaryValues = GetSourcePreliminaryValues();
 			source.UniqueIdentificationNumber = sourcePreliminaryValues[0];
 			source.StatementDate = sourcePreliminaryValues[1];
@@ -96,7 +96,7 @@ namespace IxnoRio.CommissionLink.Providers.StandardLife
 			return new string[]
 			{
 				GetUniqueReference(),
-				DateTime.Today.ToString()
+				DateTime.Today.ToString("dd-MM-yyyy", System.Globalization.CultureInfo.InvariantCulture)
 			};
 		}
 

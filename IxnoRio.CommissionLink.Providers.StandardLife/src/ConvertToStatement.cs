@@ -25,8 +25,7 @@ namespace IxnoRio.CommissionLink.Providers.StandardLife
 
 			StandardLifeStatement.LoadedDate = DateTime.Today;
 			// The date must be day-month-year with dots or dashes, such as 05.04.2016 becoming
-			// 05-04-2016. Otherwise ParseExact throws. This includes the DateTime.Today fallback
-			// whenever its format differs.
+			// 05-04-2016. Otherwise ParseExact throws.
 			string sDate = _source.StatementDate.Replace(".","-");
 			StandardLifeStatement.StatementDate = DateTime.ParseExact(sDate, "dd-MM-yyyy", new DateTimeFormatInfo());
 			StandardLifeStatement.SetReference(IxnoRio.CommissionLink.Library.CommonUtil.CheckUniqueReferenceLength(_source.UniqueIdentificationNumber));

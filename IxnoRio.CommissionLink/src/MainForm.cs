@@ -205,8 +205,17 @@ namespace IxnoRio.CommissionLink
             // _currentDisplayStatementListItem.
             _currentDisplayStatementListItem = statementCore;
 
-            // The fill runs outside the try, so a failure here leaves the form in the busy state.
-            _currentDisplayStatementListItem.FillDisplayPaymentList(out _cofundsFeesPaymentStatusComplete);
+            // The fill runs outside the try, so that its failure is shown; the busy state is
+            // cleared first.
+            try
+            {
+                _currentDisplayStatementListItem.FillDisplayPaymentList(out _cofundsFeesPaymentStatusComplete);
+            }
+            catch
+            {
+                SetFormBusyState(false);
+                throw;
+            }
             try
             {
 
@@ -349,12 +358,24 @@ namespace IxnoRio.CommissionLink
             if (_currentDisplayStatementListItem == null) return;
             if (_isBusy) return;
             SetFormBusyState(true);
-            // Status is set in memory then written through the underlying Statement; the busy
-            // state is not cleared if the update throws.
-            _currentDisplayStatementListItem.Status = StatementStatus.Completed;
-            ComStatementCommands.CCC_UpdateStatement(_currentDisplayStatementListItem.Statement);
-            imageComboBoxEditStatementStatus.EditValue = _currentDisplayStatementListItem.Status;
-            SetFormBusyState(false);
+            // Status is set in memory then written through the underlying Statement; if the update
+            // throws, the status goes back to the stored one and the busy state is cleared.
+            var storedStatus = _currentDisplayStatementListItem.Status;
+            try
+            {
+                _currentDisplayStatementListItem.Status = StatementStatus.Completed;
+                ComStatementCommands.CCC_UpdateStatement(_currentDisplayStatementListItem.Statement);
+                imageComboBoxEditStatementStatus.EditValue = _currentDisplayStatementListItem.Status;
+            }
+            catch
+            {
+                _currentDisplayStatementListItem.Status = storedStatus;
+                throw;
+            }
+            finally
+            {
+                SetFormBusyState(false);
+            }
         }
 
         private void StatementUndoComplete()
@@ -367,10 +388,22 @@ namespace IxnoRio.CommissionLink
                 @"Are you actually sure you want to Undo Complete?");
             if (!requestConfirmation.ConfirmRequest()) return;
             SetFormBusyState(true);
-            _currentDisplayStatementListItem.Status = StatementStatus.InProgress;
-            ComStatementCommands.CCC_UpdateStatement(_currentDisplayStatementListItem.Statement);
-            imageComboBoxEditStatementStatus.EditValue = _currentDisplayStatementListItem.Status;
-            SetFormBusyState(false);
+            var storedStatus = _currentDisplayStatementListItem.Status;
+            try
+            {
+                _currentDisplayStatementListItem.Status = StatementStatus.InProgress;
+                ComStatementCommands.CCC_UpdateStatement(_currentDisplayStatementListItem.Statement);
+                imageComboBoxEditStatementStatus.EditValue = _currentDisplayStatementListItem.Status;
+            }
+            catch
+            {
+                _currentDisplayStatementListItem.Status = storedStatus;
+                throw;
+            }
+            finally
+            {
+                SetFormBusyState(false);
+            }
         }
 
         private void StatementViewSource()

@@ -59,14 +59,17 @@ namespace IxnoRio.Library.Query
 
         /// <summary>
         /// The value must be in the list by reference, since CustomStringIntObject keeps the
-        /// default Equals. Otherwise FindIndex gives -1 and RemoveAt throws. Only the first match
-        /// is removed.
+        /// default Equals. Otherwise FindIndex gives -1 and the list is unchanged. Only the first
+        /// match is removed.
         /// </summary>
         public void RemoveInItem(CustomStringIntObject value)
         {
             _testValue = value;
             int i = _list.FindIndex(TestObject);
-            _list.RemoveAt(i);
+            if (i >= 0)
+            {
+                _list.RemoveAt(i);
+            }
         }
 
         public void ClearIn()

@@ -190,7 +190,16 @@ namespace IxnoRio.Library.Util
                     criteriaStatement = _query.getWhereCode();
 
                     n = newBasicSql.ToString().ToUpper().IndexOf(" GROUP BY ");
-                    newBasicSql.Insert(n, " WHERE (" + criteriaStatement + " ) ");
+                    if (hasWhereStatment)
+                    {
+                        //We want to do an "AND" with the last WHERE before the GROUP BY
+                        newBasicSql.Insert(newBasicSql.ToString().ToUpper().LastIndexOf(" WHERE ", n) + 7, " ((");
+                        newBasicSql.Insert(n + 3, ")) AND (" + criteriaStatement + " ) ");
+                    }
+                    else
+                    {
+                        newBasicSql.Insert(n, " WHERE (" + criteriaStatement + " ) ");
+                    }
                 }
 
 
@@ -233,8 +242,18 @@ namespace IxnoRio.Library.Util
                 {
                     string criteriaStatement = _query.getWhereCode();
 
-                    //Place Code in brackets
-                    newBasicSql.Append(" WHERE (");
+                    if (hasWhereStatment)
+                    {
+                        //We want to do an "AND"
+                        n = newBasicSql.ToString().ToUpper().LastIndexOf(" WHERE ") + 7;
+                        newBasicSql.Insert(n, " ((");
+                        newBasicSql.Append(")) AND (");
+                    }
+                    else
+                    {
+                        //Place Code in brackets
+                        newBasicSql.Append(" WHERE (");
+                    }
                     newBasicSql.Append(criteriaStatement);
                     newBasicSql.Append(")");
 
@@ -457,7 +476,7 @@ namespace IxnoRio.Library.Util
             
             if (fieldValue == System.DBNull.Value)
             {
-                if ( (operatorType == Criteria.CriteriaOperator.IsBlank) | (notText.Length > 0))
+                if ( (operatorType == Criteria.CriteriaOperator.NotEquals) | (notText.Length > 0))
                 {
                     returnResult = tableNameSql + fieldName +  " IS NOT NULL";
                 }

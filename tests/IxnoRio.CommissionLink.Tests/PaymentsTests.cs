@@ -272,6 +272,20 @@ namespace IxnoRio.CommissionLink.Tests
         }
 
         [Fact]
+        public void MarkComplete_FailingUpdateKeepsTheStoredStatusAndFreesTheForm()
+        {
+            var statement = SelectStatement(Provider.Generic, "Generic_Sample.csv");
+            ProviderImportTests.Unload(_reference);
+            using (var form = new MainForm())
+            {
+                typeof(MainForm).GetField("_currentDisplayStatementListItem", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, statement);
+                Assert.IsType<ApplicationException>(Assert.Throws<TargetInvocationException>(() => Call(form, "barButtonItem12MarkComplete_ItemClick", null, null)).InnerException);
+                Assert.Equal(StatementStatus.InProgress, statement.Status);
+                Assert.False(Field<bool>(form, "_isBusy"));
+            }
+        }
+
+        [Fact]
         public void PolicyNumberAdjustment_WildcardAndProviderFilter_ApplyToTheSearch()
         {
             // AJ Bell writes AB123/ISS for the seed's AJ Bell policy AB123.

@@ -124,6 +124,55 @@ namespace IxnoRio.CommissionLink.Tests
             }
         }
 
+        [Fact]
+        public void AjBellTitleBlockOfTwoLinesIsSkipped()
+        {
+            ImportWritten(Provider.AJBell, "AJB_Sample_31012023.csv", "A J Bell Commission Statement,,,,,,,,,,\r\nAdviser Payments,,,,,,,,,,\r\n" + File.ReadAllText(Path.Combine(Samples, "AJB_Sample_31012023.csv")), "AJB_Sample_31012023",
+                statement => AssertStored(Provider.AJBell, "AJB_Sample_31012023.csv", "AJB_Sample_31012023", "AB123/ISS", "Jane Smith", 10.00m));
+        }
+
+        [Fact]
+        public void StandardLifeFileWithoutStatementDatesIsDatedToday()
+        {
+            ImportWritten(Provider.StandardLife, "sl1_Sample.csv", File.ReadAllText(Path.Combine(Samples, "sl1_Sample.csv")).Replace(",31.01.2023,Jane", ",,Jane"), "sl1_Sample",
+                statement => Assert.Equal(DateTime.Today, statement.CCC_StatementDate));
+        }
+
+        [Fact]
+        public void CanadaLifeNetworkChargeKeepsItsChargeRate()
+        {
+            ImportWritten(Provider.CanadaLife, "NetworkCharge_20230131.csv",
+                "Network Number,Agent Number,Addressee,Statement Date,Statement Number,Policy Number,Policy Holder,Plan Type,Charge Type,Value,Credit/Debit,Payment Type,Fund Value,Detail,Charge Rate\r\n" +
+                "N1,A1,Adviser Ltd,31/01/2023,S1,CL0001,Jane Smith,Bond,Ongoing,15.00,C,Renewal,1500.00,Jan,0.5\r\n", "CL_NetworkCharge20230131",
+                statement =>
+                {
+                    var itemXml = Assert.Single(ComStatementCommands.CCC_SelectStatementItems(statement)).StatementItemXml;
+                    Assert.Contains("<CommissionRate>n/a</CommissionRate>", itemXml);
+                    Assert.Contains("<ChargeRate>0.5</ChargeRate>", itemXml);
+                });
+        }
+
+        /// <summary>
+        /// Imports the text as a file of that name and hands its stored statement to the check.
+        /// </summary>
+        private static void ImportWritten(Provider provider, string file, string text, string reference, Action<DBMap_Statement> check)
+        {
+            var folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            var path = Path.Combine(folder, file);
+            File.WriteAllText(path, text);
+            try
+            {
+                Assert.Empty(Load(provider, path));
+                check(Assert.Single(ComStatementCommands.CCC_SelectStatements(null, null), s => s.CCC_Reference == reference));
+            }
+            finally
+            {
+                Unload(reference);
+                Directory.Delete(folder, true);
+            }
+        }
+
         /// <summary>
         /// A ".secure" file is base64 RSA blocks, one per line, decrypted with the private key from
         /// appSettings. The key pair is made here and the import runs in an application domain
@@ -277,6 +326,7 @@ namespace IxnoRio.CommissionLink.Tests
         {
             var statement = Assert.Single(ComStatementCommands.CCC_SelectStatements(null, null), s => s.CCC_Reference == reference);
             Assert.Equal(provider, statement.CCC_Provider);
+            Assert.Contains(">" + provider + "<", statement.CCC_StatementKey);
             Assert.Equal(StatementStatus.InProgress, statement.CCC_Status);
             Assert.Equal(amount, statement.CCC_StatementTotal);
 

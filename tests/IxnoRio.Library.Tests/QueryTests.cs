@@ -28,10 +28,23 @@ namespace IxnoRio.Library.Tests
             query.AddCriteria(new Criteria(Criteria.CriteriaOperator.YearPart, "", "Start", 2020, CriteriaBase.FieldType.DateTime));
             query.AddCriteria(new Criteria(Criteria.CriteriaOperator.Equals, "", "Ended", System.DBNull.Value, CriteriaBase.FieldType.DateTime));
             query.AddCriteria(new Criteria(Criteria.CriteriaOperator.IsIn, "", "Wid", "1,2", CriteriaBase.FieldType.Number));
+            query.AddCriteria(new Criteria(Criteria.CriteriaOperator.IsBlank, "", "Left", System.DBNull.Value, CriteriaBase.FieldType.DateTime));
+            query.AddCriteria(new Criteria(Criteria.CriteriaOperator.NotEquals, "", "Joined", System.DBNull.Value, CriteriaBase.FieldType.DateTime));
 
             string sql = new SQLCriteriaGenerator(DatabaseTypes.SqlServerDB, "SELECT * FROM P WHERE Live=1", query).CreateModifiedStatement(true);
 
-            Assert.Equal("SELECT * FROM P WHERE  ((Live=1)) AND (DatePart(yyyy,Start)=2020) AND (Ended IS NULL) AND (Wid IN (1,2))  ", sql);
+            Assert.Equal("SELECT * FROM P WHERE  ((Live=1)) AND (DatePart(yyyy,Start)=2020) AND (Ended IS NULL) AND (Wid IN (1,2)) AND (Left IS NULL) AND (Joined IS NOT NULL)  ", sql);
+        }
+
+        [Fact]
+        public void CustomWhereCodeJoinsAnExistingWhere()
+        {
+            var query = new QueryObject();
+            query.setWhereCode("Age>30");
+
+            Assert.Equal("SELECT * FROM P WHERE  ((Live=1)) AND (Age>30)", new SQLCriteriaGenerator(DatabaseTypes.SqlServerDB, "SELECT * FROM P WHERE Live=1", query).CreateModifiedStatement(true));
+            Assert.Equal("SELECT A FROM P WHERE  ((Live=1)) AND (Age>30 )  GROUP BY A", new SQLCriteriaGenerator(DatabaseTypes.SqlServerDB, "SELECT A FROM P WHERE Live=1 GROUP BY A", query).CreateModifiedStatement(true, false, true));
+            Assert.Equal("SELECT A FROM P WHERE (Age>30 )  GROUP BY A", new SQLCriteriaGenerator(DatabaseTypes.SqlServerDB, "SELECT A FROM P GROUP BY A", query).CreateModifiedStatement(false, false, true));
         }
 
         [Fact]
@@ -51,6 +64,19 @@ namespace IxnoRio.Library.Tests
             var parameters = mapper.GenerateParameters();
             Assert.Equal(DbType.Int32, parameters[1].ParamType);
             Assert.Equal(4, parameters[1].ParamValue);
+        }
+
+        [Fact]
+        public void OracleParametersOfOneFieldGetTheirOwnNamesAndAnEmptyInListStillGivesAClause()
+        {
+            var map = new DataMap();
+            map.AddTable("tblClient").AddColumn("Age", "Age", DbType.Int32);
+            var query = new QueryObject();
+            query.AddCriteria(new CriteriaBetween("Age", 20, 30));
+            query.AddCriteria(new CriteriaIn("Age", new CriteriaValueInObject(25, 26)));
+            query.AddCriteria(new CriteriaIn("Age", new CriteriaValueInObject(new int[0])));
+
+            Assert.Equal("tblClient.Age  BETWEEN  :Age1 AND :Age2 AND tblClient.Age  IN  (:Age3, :Age4)  AND tblClient.Age  IN  () ", new QueryObjectMapper(query, map, ProviderType.Oracle).GenerateWhereSearchCondition());
         }
     }
 }

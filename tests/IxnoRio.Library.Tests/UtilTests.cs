@@ -65,6 +65,21 @@ namespace IxnoRio.Library.Tests
         }
 
         [Fact]
+        public void InListRemoveLeavesTheListAsItIsForAnAbsentValue()
+        {
+            var first = new Query.CustomStringIntObject("A");
+            var filterList = new FilterCriteriaValueInObject(first, new Query.CustomStringIntObject("B"));
+            filterList.RemoveInItem(new Query.CustomStringIntObject("C"));
+            filterList.RemoveInItem(first);
+            Assert.Equal(new[] { "B" }, filterList.GetStrings());
+
+            var queryList = new Query.CriteriaValueInObject(first);
+            queryList.RemoveInItem(new Query.CustomStringIntObject("C"));
+            queryList.RemoveInItem(first);
+            Assert.Empty(queryList.InList);
+        }
+
+        [Fact]
         public void SqlDatesKeepSlashesAndColonsInAnyCulture()
         {
             var culture = Thread.CurrentThread.CurrentCulture;

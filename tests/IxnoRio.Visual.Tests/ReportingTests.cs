@@ -1,7 +1,10 @@
+using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Linq;
+using System.Reflection;
+using DevExpress.XtraGrid;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using IxnoRio.Library.Reporting;
@@ -109,6 +112,22 @@ namespace IxnoRio.Visual.Tests
 
             fields[InvestmentReportCaptionOptions.FieldId.Invested].IncludeField = true;
             Assert.False(fields.IsListValid());
+        }
+
+        [Fact]
+        public void CustomColumnDesignerPlacesCopiesOfTheSavedColumns()
+        {
+            var fields = new InvestmentCustomFieldsCollection();
+            fields.LoadDefaultList();
+            fields.SetupDefaultPortrait();
+            fields.MaxFieldCount = 4;
+            var flags = BindingFlags.Instance | BindingFlags.NonPublic;
+            using (var designer = (FormCustomColumnDesigner)Activator.CreateInstance(typeof(FormCustomColumnDesigner), flags, null, new object[] { fields, new string[0] }, null))
+            {
+                var slots = (InvestmentCustomFieldItem[])((GridControl)typeof(FormCustomColumnDesigner).GetField("gridControlDesign", flags).GetValue(designer)).DataSource;
+                Assert.Contains(slots, slot => slot.BaseItem.Key == fields[InvestmentReportCaptionOptions.FieldId.CurrentValue].BaseItem.Key);
+                Assert.DoesNotContain(slots, slot => fields.ColumnList.Any(item => ReferenceEquals(item, slot)));
+            }
         }
 
         // Investment report: a type footer totals its own group, the page footer the whole report.

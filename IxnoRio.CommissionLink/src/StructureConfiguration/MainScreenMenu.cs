@@ -22,11 +22,14 @@ namespace IxnoRio.CommissionLink.StructureConfiguration
         /// <returns></returns>
         public string GetDefaultListWid(MainScreenSettings areaCategory)
         {
-            // Only SeconderyToolbars returns a value; every other area category returns null, including
-            // Primary.
+            // Only the two toolbar categories return a value; every other area category returns null.
             string wid = null;
 
-            if (areaCategory == MainScreenSettings.SeconderyToolbars)
+            if (areaCategory == MainScreenSettings.PrimaryToolbars)
+            {
+                wid = PrimaryToolbars;
+            }
+            else if (areaCategory == MainScreenSettings.SeconderyToolbars)
             {
                 wid = SeconderyToolbars;
             }

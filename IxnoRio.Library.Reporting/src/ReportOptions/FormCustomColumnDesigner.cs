@@ -125,7 +125,6 @@ namespace IxnoRio.Library.Reporting.ReportOptions
                 {
                     itemCopy = new InvestmentCustomFieldItem();
                     itemCopy = checkItem.Copy();
-                    itemCopy = checkItem;
                     int offset = itemCopy.ColumnId - 1;
 
                     // Each saved item goes into the slot given by its ColumnId, so ColumnId must

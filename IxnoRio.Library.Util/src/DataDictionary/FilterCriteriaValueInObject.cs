@@ -54,14 +54,15 @@ namespace IxnoRio.Library.Util.DataDictionary {
         private CustomStringIntObject _testValue;
 
         /// <summary>
-        /// Removes only the first entry equal to value. If none matches, FindIndex returns -1 and
-        /// RemoveAt throws ArgumentOutOfRangeException.
+        /// Removes only the first entry equal to value. If none matches, the list is unchanged.
         /// </summary>
         public void RemoveInItem(CustomStringIntObject value) {
             // TestObject matches against this field, so it has to be set before FindIndex runs.
             this._testValue = value;
             var where = InList.FindIndex(TestObject);
-            InList.RemoveAt(where);
+            if (where >= 0) {
+                InList.RemoveAt(where);
+            }
         }
 
         public void ClearIn() {

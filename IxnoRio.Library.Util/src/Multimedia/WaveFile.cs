@@ -306,11 +306,26 @@ namespace IxnoRio.Library.Util.Multimedia
 				throw new ObjectDisposedException(GetType().FullName);
 			}
 
-			// A second call while playing returns the current result instead of reopening the
-			// device.
+			// A call while paused resumes, and a second call while playing returns the current
+			// result instead of reopening the device.
+			if (Status == MediaStatus.Paused) 
+			{
+				Paused		= false;
+			}
 			if (Status == MediaStatus.Playing) 
 			{
 				return m_AsyncResult;
+			}
+
+			// The device that a play left open when it reached the end is released first.
+			if (Output != IntPtr.Zero) 
+			{
+				for (int i = 0; i < m_Header.Length; i++) 
+				{
+					waveOutUnprepareHeader(Output, ref m_Header[i], Marshal.SizeOf(m_Header[i]));
+				}
+				waveOutClose(Output);
+				Output		= IntPtr.Zero;
 			}
 
 			// Allocates the instance of the delegate
@@ -419,7 +434,9 @@ namespace IxnoRio.Library.Util.Multimedia
 				throw new ObjectDisposedException(GetType().FullName);
 			}
 
-			if (Status == MediaStatus.Stopped) 
+			// A play that reached the end leaves its device open, so the device and not the status
+			// tells whether there is anything to stop.
+			if (Output == IntPtr.Zero) 
 			{
 				return;
 			}
@@ -435,6 +452,7 @@ namespace IxnoRio.Library.Util.Multimedia
 				waveOutUnprepareHeader(Output, ref m_Header[i], Marshal.SizeOf(m_Header[i]));
 			}
 			waveOutClose(Output);
+			Output			= IntPtr.Zero;
 			Position		= 0;
 			m_Status		= MediaStatus.Stopped;
 		}
@@ -661,10 +679,8 @@ namespace IxnoRio.Library.Util.Multimedia
 		{
 			if (m_Disposed == false) 
 			{
-				if (Status == MediaStatus.Playing) 
-				{
-					Stop();
-				}
+				// Stops a paused play or releases the device of a finished one too.
+				Stop();
 				// Set before releasing so that a second Close, including the one from the
 				// finalizer, does nothing.
 				m_Disposed			= true;
@@ -672,7 +688,8 @@ namespace IxnoRio.Library.Util.Multimedia
 				mmioClose(Input, 0);
 
 				// Frees the global memory blocks
-				for (int i = 0; i < m_Buffer.Length; i++) 
+				// The buffers are not allocated yet when Open fails.
+				for (int i = 0; m_Buffer != null && i < m_Buffer.Length; i++) 
 				{
 					Marshal.FreeHGlobal(m_Buffer[i]);
 				}

@@ -252,7 +252,7 @@ namespace IxnoRio.Library.Framework
                     return "@" + fieldName + paramNo.ToString();
 
                 case ProviderType.Oracle:
-                    return ":" + fieldName;
+                    return ":" + fieldName + paramNo.ToString();
 
                 default:
                     return "";
@@ -300,7 +300,10 @@ namespace IxnoRio.Library.Framework
                         inParams += cIn.ParameterNames[i] + ", ";
                     }
 
-                    inParams = inParams.Substring(0, inParams.Length - 2);
+                    if (inParams.Length > 0)
+                    {
+                        inParams = inParams.Substring(0, inParams.Length - 2);
+                    }
 
                     predicate = cIn.NotText() + _DataMap.GetColumnForField(cIn.FieldName) + " " + cIn.Operation() + " (" + inParams + ") ";
                     break;
