@@ -568,7 +568,7 @@ namespace IxnoRio.Library.UtilVisual
             string folderSlot = this.ProductFolderName;
             string major = myVersion.Major.ToString() + "_" + myVersion.Minor.ToString() + "_" +
                       myVersion.Build.ToString("00");
-            string fileName = fileNamePrefix + "_" + myVersion.Major.ToString() + "_" +
+            string fileName = fileNamePrefix + "_" + myVersion.Major.ToString() + "_" + myVersion.Minor.ToString() + "_" +
                               myVersion.Build.ToString("00") + ".msi";
 
             return string.Format(@"ftp://{0}:{1}@{2}{3}/{4}/{5}/{6}",

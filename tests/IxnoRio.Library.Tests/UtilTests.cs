@@ -132,6 +132,35 @@ namespace IxnoRio.Library.Tests
 
             Assert.Equal("ClientId", childKeys[0]);
             Assert.Equal("Smith", merged.Rows[0]["Name"]);
+
+            // A child row with no key matches no parent in a numeric join, and the merge goes on.
+            child.Rows.Add(DBNull.Value, "P2");
+            var byNumber = merge.MergeResultsData(parent, child, "ClientId", "Id", true).Tables[0];
+            Assert.Equal("Smith", byNumber.Rows[0]["Name"]);
+            Assert.Equal(DBNull.Value, byNumber.Rows[1]["Name"]);
+        }
+
+        [Fact]
+        public void JoinsRelateEachChildToTheParentInItsOwnSet()
+        {
+            var set = new DataSet();
+            set.Tables.Add(new DataTable("Other"));
+            var parent = set.Tables.Add("Client");
+            parent.Columns.Add("Id", typeof(int));
+            parent.Rows.Add(1);
+            var policy = new DataTable("Policy");
+            policy.Columns.Add("ClientId", typeof(int));
+            policy.Rows.Add(1);
+            var note = new DataTable("Note");
+            note.Columns.Add("ClientId", typeof(int));
+            note.Rows.Add(1);
+
+            var merge = new DataMergeFunctions();
+            merge.JoinResultsData(parent, policy, "Id", "ClientId");
+            merge.JoinResultsData(parent, note, "Id", "ClientId");
+
+            Assert.Equal(new[] { "Policy", "Note" }, set.Relations.Cast<DataRelation>().Select(r => r.ChildTable.TableName));
+            Assert.All(set.Relations.Cast<DataRelation>(), r => Assert.Same(parent, r.ParentTable));
         }
     }
 }

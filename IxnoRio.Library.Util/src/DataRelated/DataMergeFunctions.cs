@@ -75,8 +75,8 @@ namespace IxnoRio.Library.Util.DataRelated
             if (!string.IsNullOrEmpty(
                 dtChild2.DefaultView.Sort))
             {
-                // It does, set our new table sorting to be the same as the other table
-                dstSub.Tables[1].DefaultView.Sort = dtChild2.DefaultView.Sort;
+                // It does, set the added child table, the set's last, to sort the same way
+                dstSub.Tables[dstSub.Tables.Count - 1].DefaultView.Sort = dtChild2.DefaultView.Sort;
             }
 
             return dstSub;
@@ -97,7 +97,7 @@ namespace IxnoRio.Library.Util.DataRelated
         {
             DataSet dstSub = JoinResultsDataNoRelationship(dtResultsMain, dtChild);
             // Link them
-            this.JoinAddParentChildRelationship(dstSub, parentKeyFieldName, childTableLinkToParentField);
+            this.JoinAddParentChildRelationship(dstSub, dtResultsMain.DataSet == dstSub ? dtResultsMain : dstSub.Tables[0], parentKeyFieldName, childTableLinkToParentField);
 
             // Return our new dataset.
             return dstSub;
@@ -110,28 +110,30 @@ namespace IxnoRio.Library.Util.DataRelated
         {
             DataSet dstSub = JoinResultsDataNoRelationship(dtResultsMain, dtChild);
             // Link them
-            this.JoinAddParentChildRelationship(dstSub, parentKeyFieldNames, childTableLinkToParentFields);
+            this.JoinAddParentChildRelationship(dstSub, dtResultsMain.DataSet == dstSub ? dtResultsMain : dstSub.Tables[0], parentKeyFieldNames, childTableLinkToParentFields);
 
             // Return our new dataset.
             return dstSub;
         }
         /// <summary>
-        /// Adds a DataRelation to a DataSet and links the columns provided.
+        /// Adds a DataRelation to a DataSet and links the columns provided. The child is the
+        /// set's last table, the one just added.
         /// </summary>
         /// <param name="dst"></param>
+        /// <param name="parent"></param>
         /// <param name="parentField"></param>
         /// <param name="childField"></param>
-        private void JoinAddParentChildRelationship(DataSet dst, string parentField, string childField)
+        private void JoinAddParentChildRelationship(DataSet dst, DataTable parent, string parentField, string childField)
         {
             // Define Data Column array for parent and child columns.
-            DataColumn dc_parent = dst.Tables[0].Columns[parentField];
-            DataColumn dc_child = dst.Tables[1].Columns[childField];
+            DataColumn dc_parent = parent.Columns[parentField];
+            DataColumn dc_child = dst.Tables[dst.Tables.Count - 1].Columns[childField];
             // Define a DataRelation
-            DataRelation drel = new DataRelation(DataMergeFunctions.Default_JoinData_ParentChildRelationshipName, dc_parent, dc_child, false);
+            DataRelation drel = new DataRelation(JoinRelationName(dst), dc_parent, dc_child, false);
             // Add the relationship
             dst.Relations.Add(drel);
         }
-        private void JoinAddParentChildRelationship(DataSet dst, string[] parentFields, string[] childFields)
+        private void JoinAddParentChildRelationship(DataSet dst, DataTable parent, string[] parentFields, string[] childFields)
         {
             // Define Data Column array for parent and child columns.
             DataColumn[] dc_parent = new DataColumn[parentFields.Length];
@@ -140,20 +142,32 @@ namespace IxnoRio.Library.Util.DataRelated
             for (int i = 0; i < parentFields.Length; i++)
             {
                 string mergeName = parentFields[i];
-                DataColumn col = dst.Tables[0].Columns[mergeName];
+                DataColumn col = parent.Columns[mergeName];
                 dc_parent[i] = col;
             }
             // Go through each child field and get the respective column
             for (int i = 0; i < childFields.Length; i++)
             {
                 string mergeName = childFields[i];
-                DataColumn col = dst.Tables[1].Columns[mergeName];
+                DataColumn col = dst.Tables[dst.Tables.Count - 1].Columns[mergeName];
                 dc_child[i] = col;
             }
             // Define a DataRelation
-            DataRelation drel = new DataRelation(DataMergeFunctions.Default_JoinData_ParentChildRelationshipName, dc_parent, dc_child, false);
+            DataRelation drel = new DataRelation(JoinRelationName(dst), dc_parent, dc_child, false);
             // Add the relationship
             dst.Relations.Add(drel);
+        }
+        /// <summary>
+        /// The first join in a set is named "Join"; a later one gets the first free "Join1", "Join2"...
+        /// </summary>
+        private static string JoinRelationName(DataSet dst)
+        {
+            string relationName = DataMergeFunctions.Default_JoinData_ParentChildRelationshipName;
+            for (int i = 1; dst.Relations.Contains(relationName); i++)
+            {
+                relationName = DataMergeFunctions.Default_JoinData_ParentChildRelationshipName + i;
+            }
+            return relationName;
         }
         #endregion
         #region Merge Data
@@ -519,10 +533,15 @@ namespace IxnoRio.Library.Util.DataRelated
                 currentSearchValue = dr[t_Value].ToString();
                 if (lastSearchValue != currentSearchValue)
                 {
-                    if (isJoinNumberType)
+                    if (isJoinNumberType && currentSearchValue.Length == 0)
                     {
-                        // Throws FormatException if a child key is not a whole number, and on
-                        // DBNull, whose text is "".
+                        // A null key has no number and, like a text key that no parent holds,
+                        // matches no parent row.
+                        colName = "false";
+                    }
+                    else if (isJoinNumberType)
+                    {
+                        // Throws FormatException if a child key is not a whole number.
                         Int32 intt_Value = Convert.ToInt32(currentSearchValue);
                         colName = originalKeyFldName + "=" + intt_Value.ToString();
                     }

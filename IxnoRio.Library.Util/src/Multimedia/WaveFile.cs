@@ -178,10 +178,10 @@ namespace IxnoRio.Library.Util.Multimedia
 		/// <returns>Time length</returns>
 		public int ToMilliSeconds(int byteOffset) 
 		{
-			// The offset is in blocks. With 4-byte blocks and 176400 bytes per second: 44100 * 4 /
-			// 176400 = 1, times 1000 gives 1000. The division runs in integers before the multiply
-			// by 1000.
-			return byteOffset * m_Format.nBlockAlign / (int) m_Format.nAvgBytesPerSec * 1000;
+			// The offset is in blocks. With 4-byte blocks and 176400 bytes per second: 22050 * 4 *
+			// 1000 / 176400 = 500. The multiply by 1000 comes before the division, in long so it
+			// cannot overflow.
+			return (int) ((long) byteOffset * m_Format.nBlockAlign * 1000 / (int) m_Format.nAvgBytesPerSec);
 		}
 
 		/// <summary>
@@ -191,9 +191,9 @@ namespace IxnoRio.Library.Util.Multimedia
 		/// <returns>Offset in blocks</returns>
 		public int ToByteOffset(int milliseconds) 
 		{
-			// The inverse of ToMilliSeconds, also in integers: 1500 / 1000 = 1, then 1 * 176400 /
-			// 4 = 44100 blocks.
-			return milliseconds / 1000 * (int) m_Format.nAvgBytesPerSec / m_Format.nBlockAlign;
+			// The inverse of ToMilliSeconds, also multiplying first: 1500 * 176400 / 1000 / 4 =
+			// 66150 blocks.
+			return (int) ((long) milliseconds * (int) m_Format.nAvgBytesPerSec / 1000 / m_Format.nBlockAlign);
 		}
 		#endregion
 
@@ -351,6 +351,9 @@ namespace IxnoRio.Library.Util.Multimedia
 					throw new MediaException("An error occurs while preparing the WAVE buffers.");
 				}
 			}
+			// The result is set before any buffer is queued, since a short file can finish on the
+			// device thread, which notifies it, before this method returns.
+			m_AsyncResult = new MediaResult(callback, state);
 			m_Stopping		= -1;
 			m_Status		= MediaStatus.Playing;
 			// waveOutGetPosition counts from zero for each opened device. The data offset where
@@ -364,7 +367,6 @@ namespace IxnoRio.Library.Util.Multimedia
 				// completion, once per buffer.
 				WaveCallBack(Input, MM_WOM_DONE, 0, ref m_Header[i], 0);
 			}
-			m_AsyncResult = new MediaResult(callback, state);
 			return m_AsyncResult;
 		}
 
@@ -441,8 +443,12 @@ namespace IxnoRio.Library.Util.Multimedia
 				return;
 			}
 
-			// Stops waveform-audio output
-			m_Stopping		= 1;
+			// Stops waveform-audio output. Once the last data has been read the count is already
+			// running, and only the buffers still queued come back, so it is kept.
+			if (m_Stopping == -1) 
+			{
+				m_Stopping	= 1;
+			}
 			waveOutReset(Output);
 
 			for (int i = 0; i < m_Header.Length; i++) 
